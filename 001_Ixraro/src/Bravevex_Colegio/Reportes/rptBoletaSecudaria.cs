@@ -1,0 +1,11 @@
+namespace Ixraro.Reportes
+{
+    public partial class rptBoletaSecudaria : DevExpress.XtraReports.UI.XtraReport
+    {
+        public rptBoletaSecudaria()
+        {
+            InitializeComponent();
+        }
+
+    }
+}
