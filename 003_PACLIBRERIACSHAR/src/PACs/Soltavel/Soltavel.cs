@@ -51,6 +51,7 @@ namespace LibPAC
             bind.Security.Transport.Realm = string.Empty;
             bind.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.UserName;
             bind.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
+            if (webServiceWS != null && webServiceWS.StartsWith("http://")) bind.Security.Mode = BasicHttpSecurityMode.None;
         }
 
         private void AsignaValoresPac(string u)
