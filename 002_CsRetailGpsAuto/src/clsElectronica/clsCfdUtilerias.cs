@@ -532,7 +532,7 @@ namespace LibExpress.clsElectronica
                 SHA1CryptoServiceProvider sha = new SHA1CryptoServiceProvider();
                 hashValue = rsacryptoServiceProvider.SignData(Encoding.UTF8.GetBytes(nCadena), sha);
             }
-            else if (tipo == "33")
+            else if (tipo == "33" || tipo == "RET10")
             {
                 SHA256CryptoServiceProvider sha = new SHA256CryptoServiceProvider();
                 hashValue = rsacryptoServiceProvider.SignData(Encoding.UTF8.GetBytes(nCadena), sha);

@@ -408,7 +408,7 @@ namespace LibExpress.clsElectronica
         {
             var asm = Assembly.GetExecutingAssembly();
             return asm.GetManifestResourceNames()
-                      .Where(resource => resource.EndsWith(absoluteUri.LocalPath.Substring(absoluteUri.LocalPath.LastIndexOf('\\') + 1)))
+                      .Where(resource => resource.EndsWith(absoluteUri.LocalPath.Substring(absoluteUri.LocalPath.LastIndexOfAny(new[] { '\\', '/' }) + 1)))
                       .Select(resource => asm.GetManifestResourceStream(resource))
                       .Select(xslt => XmlReader.Create(new StreamReader(xslt), null, absoluteUri.LocalPath))
                       .FirstOrDefault();
