@@ -57,6 +57,7 @@ namespace Ixraro
 		{
 			InitializeComponent();
             varMessages.objFrm = this;
+            this.Shown += new System.EventHandler(this.frmEntrando_Activated); //sin administrador de ventanas (Mono/X11) Activated no llega
             try
             {
                 Bitmap image1 = new Bitmap("entrada.jpg");

@@ -2,7 +2,6 @@ namespace Ixraro
 {
     using DPFP;
     using DPFP.Verification;
-    using IniManager;
     using MySql.Data.MySqlClient;
     using System;
     using System.Data;

@@ -139,6 +139,7 @@ namespace Ixraro
             {
                 SocketPacket theSockId = (SocketPacket)asyn.AsyncState;
                 int iRx = theSockId.thisSocket.EndReceive(asyn);
+                if (iRx == 0) throw new SocketException((int)SocketError.ConnectionReset); //Centinela cerro la conexion
                 char[] chars = new char[iRx + 1];
                 System.Text.Decoder d = System.Text.Encoding.UTF8.GetDecoder();
                 int charLen = d.GetChars(theSockId.dataBuffer, 0, iRx, chars, 0);
@@ -226,7 +227,7 @@ namespace Ixraro
                 if (Cont_Err <= 0)
                 {
                     Cont_Err++;
-                    objFrmmenu.ErrorSocket("Se ha perdido la conexion con el servidor el sistema se cerrara en este momento\n\nPara continuar favor de verificar que el servidor este encendido, que haya red\no que el programa ServerAnglo este corriendo normalmente\n\nError Genearado: \n" + se.Message, "Servidor Error");
+                    ErrorSocket("Se ha perdido la conexion con el servidor el sistema se cerrara en este momento\n\nPara continuar favor de verificar que el servidor este encendido, que haya red\no que el programa ServerAnglo este corriendo normalmente\n\nError Genearado: \n" + se.Message, "Servidor Error");
                 }
             }
         }
@@ -260,7 +261,7 @@ namespace Ixraro
             }
             catch (SocketException se)
             {
-                objFrmmenu.ErrorSocket(se.Message, "Error de conexion");
+                ErrorSocket(se.Message, "Error de conexion");
             }
         }
 
@@ -276,9 +277,23 @@ namespace Ixraro
             }
             catch (SocketException se)
             {
-                objFrmmenu.ErrorSocket(se.Message, "Error de conexion");
+                ErrorSocket(se.Message, "Error de conexion");
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Antes de que exista el menu (durante la platica inicial) avisa y cierra el programa desde frmEntrando
+        /// </summary>
+        private void ErrorSocket(string msg, string titulo)
+        {
+            if (objFrmmenu != null)
+            {
+                objFrmmenu.ErrorSocket(msg, titulo);
+                return;
+            }
+            MessageBox.Show(msg, titulo, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            objFrm.Cierra();
         }
 
         public void Closed()
