@@ -28,6 +28,15 @@ namespace Ixraro
             this.menuBarra = new DevExpress.XtraBars.Bar();
             this.mnuSistema = new DevExpress.XtraBars.BarSubItem();
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
+            this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
+            this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
+            this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
+            this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
+            this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
             this.statusCentro = new DevExpress.XtraBars.BarStaticItem();
             this.statusMensajes = new DevExpress.XtraBars.BarStaticItem();
@@ -57,11 +66,20 @@ namespace Ixraro
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.mnuSistema,
             this.mnuSalir,
+            this.mnuCaja,
+            this.mnuAlumnos,
+            this.mnuCobranza,
+            this.mnuFacturacion,
+            this.mnuPersonal,
+            this.mnuCheques,
+            this.mnuEscolar,
+            this.mnuRepPagos,
+            this.mnuEstadisticas,
             this.statusCentro,
             this.statusMensajes,
             this.statusHora});
             this.barManager1.MainMenu = this.menuBarra;
-            this.barManager1.MaxItemId = 5;
+            this.barManager1.MaxItemId = 14;
             this.barManager1.StatusBar = this.barEstado;
             // 
             // menuBarra
@@ -71,7 +89,16 @@ namespace Ixraro
             this.menuBarra.DockRow = 0;
             this.menuBarra.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.menuBarra.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuSistema)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuSistema),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCaja),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAlumnos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCobranza),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuFacturacion),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPersonal),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCheques),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEscolar),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepPagos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEstadisticas)});
             this.menuBarra.OptionsBar.MultiLine = true;
             this.menuBarra.OptionsBar.UseWholeRow = true;
             this.menuBarra.Text = "Menu principal";
@@ -90,6 +117,78 @@ namespace Ixraro
             this.mnuSalir.Id = 1;
             this.mnuSalir.Name = "mnuSalir";
             this.mnuSalir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuSalir_ItemClick);
+            // 
+            // mnuCaja
+            // 
+            this.mnuCaja.Caption = "&Caja";
+            this.mnuCaja.Id = 5;
+            this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuCaja.Name = "mnuCaja";
+            // 
+            // mnuAlumnos
+            // 
+            this.mnuAlumnos.Caption = "&Alumnos";
+            this.mnuAlumnos.Id = 6;
+            this.mnuAlumnos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuAlumnos.Name = "mnuAlumnos";
+            // 
+            // mnuCobranza
+            // 
+            this.mnuCobranza.Caption = "C&obranza";
+            this.mnuCobranza.Id = 7;
+            this.mnuCobranza.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuCobranza.Name = "mnuCobranza";
+            // 
+            // mnuFacturacion
+            // 
+            this.mnuFacturacion.Caption = "&Facturacion";
+            this.mnuFacturacion.Id = 8;
+            this.mnuFacturacion.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuFacturacion.Name = "mnuFacturacion";
+            // 
+            // mnuPersonal
+            // 
+            this.mnuPersonal.Caption = "&Personal";
+            this.mnuPersonal.Id = 9;
+            this.mnuPersonal.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuPersonal.Name = "mnuPersonal";
+            // 
+            // mnuCheques
+            // 
+            this.mnuCheques.Caption = "C&heques y libros";
+            this.mnuCheques.Id = 10;
+            this.mnuCheques.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuCheques.Name = "mnuCheques";
+            // 
+            // mnuEscolar
+            // 
+            this.mnuEscolar.Caption = "Control &escolar";
+            this.mnuEscolar.Id = 11;
+            this.mnuEscolar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuEscolar.Name = "mnuEscolar";
+            // 
+            // mnuRepPagos
+            // 
+            this.mnuRepPagos.Caption = "&Reportes de pagos";
+            this.mnuRepPagos.Id = 12;
+            this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuEstadisticas
+            // 
+            this.mnuEstadisticas.Caption = "Es&tadisticas";
+            this.mnuEstadisticas.Id = 13;
+            this.mnuEstadisticas.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            });
+            this.mnuEstadisticas.Name = "mnuEstadisticas";
             // 
             // barEstado
             // 
@@ -181,6 +280,15 @@ namespace Ixraro
         public DevExpress.XtraBars.Bar menuBarra;
         private DevExpress.XtraBars.BarSubItem mnuSistema;
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
+        private DevExpress.XtraBars.BarSubItem mnuCaja;
+        private DevExpress.XtraBars.BarSubItem mnuAlumnos;
+        private DevExpress.XtraBars.BarSubItem mnuCobranza;
+        private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarSubItem mnuPersonal;
+        private DevExpress.XtraBars.BarSubItem mnuCheques;
+        private DevExpress.XtraBars.BarSubItem mnuEscolar;
+        private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;
         public DevExpress.XtraBars.BarStaticItem statusCentro;
         public DevExpress.XtraBars.BarStaticItem statusMensajes;

@@ -188,6 +188,26 @@ namespace Ixraro
             this.Close();
         }
 
+        // Pantallas: cada una se abre con su GetChildInstance(), MdiParent y objFrmmain (o herpad) = este menu.
+
+        // Caja
+
+        // Alumnos
+
+        // Cobranza
+
+        // Facturacion
+
+        // Personal
+
+        // Cheques y libros
+
+        // Control escolar
+
+        // Reportes de pagos
+
+        // Estadisticas
+
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)
         {
             objFrmp.Cierra();
