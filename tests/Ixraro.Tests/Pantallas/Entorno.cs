@@ -178,6 +178,23 @@ namespace Ixraro.Tests.Pantallas
             });
         }
 
+        // The text of the report preview window that is open (the reports stand-in's "Vista previa"), which it then closes.
+        public static string Vista()
+        {
+            return UI(() =>
+            {
+                foreach (Form f in new List<Form>(OpenForms()))
+                {
+                    if (!f.Text.StartsWith("Vista previa"))
+                        continue;
+                    string texto = f.Controls.Find("txtPaginas", true)[0].Text;
+                    f.Close();
+                    return texto;
+                }
+                return null;
+            });
+        }
+
         public static void Cierra(Form forma)
         {
             UI(() => { forma.Close(); forma.Dispose(); });
