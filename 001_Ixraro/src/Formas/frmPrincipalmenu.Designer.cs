@@ -35,6 +35,7 @@ namespace Ixraro
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
+            this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -73,6 +74,7 @@ namespace Ixraro
             this.mnuPersonal,
             this.mnuCheques,
             this.mnuEscolar,
+            this.mnuMaestrosAsignados,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -171,8 +173,15 @@ namespace Ixraro
             this.mnuEscolar.Caption = "Control &escolar";
             this.mnuEscolar.Id = 11;
             this.mnuEscolar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados)});
             this.mnuEscolar.Name = "mnuEscolar";
+            // 
+            // mnuMaestrosAsignados
+            // 
+            this.mnuMaestrosAsignados.Caption = "Maestros asignados";
+            this.mnuMaestrosAsignados.Id = 1701;
+            this.mnuMaestrosAsignados.Name = "mnuMaestrosAsignados";
+            this.mnuMaestrosAsignados.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMaestrosAsignados_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -287,6 +296,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
+        private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

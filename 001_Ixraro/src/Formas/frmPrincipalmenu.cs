@@ -203,6 +203,13 @@ namespace Ixraro
         // Cheques y libros
 
         // Control escolar
+        private void mnuMaestrosAsignados_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.formilarioReporteDeMaestrosAsignados forma = Reportes.formilarioReporteDeMaestrosAsignados.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 
