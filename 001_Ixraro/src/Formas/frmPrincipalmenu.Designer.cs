@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -75,6 +76,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuMaestrosAsignados,
+            this.mnuAsignaciones,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -173,7 +175,8 @@ namespace Ixraro
             this.mnuEscolar.Caption = "Control &escolar";
             this.mnuEscolar.Id = 11;
             this.mnuEscolar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -182,6 +185,13 @@ namespace Ixraro
             this.mnuMaestrosAsignados.Id = 1701;
             this.mnuMaestrosAsignados.Name = "mnuMaestrosAsignados";
             this.mnuMaestrosAsignados.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMaestrosAsignados_ItemClick);
+            // 
+            // mnuAsignaciones
+            // 
+            this.mnuAsignaciones.Caption = "Asignacion de docentes";
+            this.mnuAsignaciones.Id = 1702;
+            this.mnuAsignaciones.Name = "mnuAsignaciones";
+            this.mnuAsignaciones.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAsignaciones_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -297,6 +307,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
+        private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

@@ -210,6 +210,13 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+        private void mnuAsignaciones_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmAsignaciones forma = ControlEscolar.frmAsignaciones.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

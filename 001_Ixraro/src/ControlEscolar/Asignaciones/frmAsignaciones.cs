@@ -1176,10 +1176,13 @@ namespace Ixraro.ControlEscolar
 							"where idtbCentros = "+objFrmmain.nidtbCentros+" and idgrupos = "+MyGrupo.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString()+
 							" and idhorarios = "+MyHora.Table.Rows[cmbHorario.SelectedIndex]["idhorarios"].ToString();
 						MyUpdate=objFrmmain.varEntorno.UpdateRQ(query,objFrmmain.varEntorno.conexion,objFrmmain.varEntorno.MyTrans);
+						if (MyUpdate.errors.Length == 0)
+						{
 						query = "update asignaciones set idempleados = "+gvDocentes.GetRowCellValue(nFocusRow,"idempleados").ToString()+",idempleados_ing="+iiddocing+",last_update = now() "+
 							"where idtbCentros = "+objFrmmain.nidtbCentros+" and idgrupos = (select idgrupos from grupos where parent_grupo = "+MyGrupo.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString()+")"+
 							" and idhorarios = "+MyHora.Table.Rows[cmbHorario.SelectedIndex]["idhorarios"].ToString();
 						MyUpdate=objFrmmain.varEntorno.UpdateRQ(query,objFrmmain.varEntorno.conexion,objFrmmain.varEntorno.MyTrans);
+						}
 						if (MyUpdate.errors.Length != 0)
 						{
 							MessageBox.Show(MyUpdate.errors[0],"Imposible actualizar las asignaciones...",MessageBoxButtons.OK,MessageBoxIcon.Error);
