@@ -74,3 +74,61 @@ ALTER TABLE centros_grupos
 CREATE TABLE IF NOT EXISTS centros_horarios (idtbCentros int NOT NULL, idhorarios int NOT NULL, PRIMARY KEY (idtbCentros, idhorarios));
 ALTER TABLE centros_horarios
   ADD COLUMN IF NOT EXISTS orden int NOT NULL DEFAULT 0;
+
+ALTER TABLE itecstatus
+  ADD COLUMN IF NOT EXISTS DESCRIP varchar(45) NOT NULL DEFAULT '';
+UPDATE itecstatus SET DESCRIP = descripcion WHERE DESCRIP = '';
+
+CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE carreras
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave_carrera varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS STATUS int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idhorarios int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idcarreras int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idplanes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idlocalidades int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS sexo varchar(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS fecha_nacimiento date NULL,
+  ADD COLUMN IF NOT EXISTS edad int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS rfc varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS curp varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS direccion varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS telefono_empresa varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS fecha_alta date NULL;
+
+-- Documents a student delivers: the catalogue, the package each group asks for, and what each student delivered
+-- (entrego 'true'/'false'); doctos_recepcion.fecha_entrega is set once the whole package is delivered.
+CREATE TABLE IF NOT EXISTS doctos (iddocto int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE doctos
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS doctos_paquetes (idtbcentros int NOT NULL, idgrupos int NOT NULL, iddocto int NOT NULL, PRIMARY KEY (idtbcentros, idgrupos, iddocto));
+
+CREATE TABLE IF NOT EXISTS doctos_recepcion (idtbcentros int NOT NULL, clave varchar(20) NOT NULL, PRIMARY KEY (idtbcentros, clave));
+ALTER TABLE doctos_recepcion
+  ADD COLUMN IF NOT EXISTS fecha_entrega datetime NULL,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+CREATE TABLE IF NOT EXISTS doctos_recepcion_detalle (idtbcentros int NOT NULL, clave varchar(20) NOT NULL, iddocto int NOT NULL, PRIMARY KEY (idtbcentros, clave, iddocto));
+ALTER TABLE doctos_recepcion_detalle
+  ADD COLUMN IF NOT EXISTS entrego varchar(5) NOT NULL DEFAULT 'false',
+  ADD COLUMN IF NOT EXISTS fecha_entrega datetime NULL,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;

@@ -37,6 +37,7 @@ namespace Ixraro
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRecepdoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -77,6 +78,7 @@ namespace Ixraro
             this.mnuEscolar,
             this.mnuMaestrosAsignados,
             this.mnuAsignaciones,
+            this.mnuRecepdoc,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -176,7 +178,8 @@ namespace Ixraro
             this.mnuEscolar.Id = 11;
             this.mnuEscolar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepdoc)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -192,6 +195,13 @@ namespace Ixraro
             this.mnuAsignaciones.Id = 1702;
             this.mnuAsignaciones.Name = "mnuAsignaciones";
             this.mnuAsignaciones.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAsignaciones_ItemClick);
+            // 
+            // mnuRecepdoc
+            // 
+            this.mnuRecepdoc.Caption = "Recepcion de documentos";
+            this.mnuRecepdoc.Id = 1703;
+            this.mnuRecepdoc.Name = "mnuRecepdoc";
+            this.mnuRecepdoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRecepdoc_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -308,6 +318,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
         private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;
+        private DevExpress.XtraBars.BarButtonItem mnuRecepdoc;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

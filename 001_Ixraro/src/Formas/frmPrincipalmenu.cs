@@ -217,6 +217,13 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+        private void mnuRecepdoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmRecepdoc forma = ControlEscolar.frmRecepdoc.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

@@ -250,7 +250,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var t = grid.Tabla;
                 var lista = grid.Lista();
                 if ((Columns.Count == 0 || autoColumnas) && lista != null) { Poblar(lista); autoColumnas = true; }
-                int prev = FocusedRowHandle;
+                int prev = t.DataSource == null ? GridControl.InvalidRowHandle : FocusedRowHandle;
                 t.DataSource = null;
                 t.Columns.Clear();
                 AplicarOpciones(t);

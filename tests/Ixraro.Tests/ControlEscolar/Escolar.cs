@@ -20,6 +20,11 @@ namespace Ixraro.Tests.ControlEscolar
                 "delete from centros_horarios where idhorarios between 17000 and 17999",
                 "delete from asignaciones where idgrupos between 17000 and 17999",
                 "delete from materias_internas where idmaterias between 17000 and 17999",
+                "delete from carreras where idcarreras between 17000 and 17999",
+                "delete from doctos where iddocto between 17000 and 17999",
+                "delete from doctos_paquetes where idgrupos between 17000 and 17999",
+                "delete from doctos_recepcion where clave like 'E17%'",
+                "delete from doctos_recepcion_detalle where clave like 'E17%'",
                 "delete from alumnos where clave like 'E17%'");
         }
 
