@@ -38,6 +38,7 @@ namespace Ixraro
             this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRecepdoc = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuEntregaDoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -79,6 +80,7 @@ namespace Ixraro
             this.mnuMaestrosAsignados,
             this.mnuAsignaciones,
             this.mnuRecepdoc,
+            this.mnuEntregaDoc,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -179,7 +181,8 @@ namespace Ixraro
             this.mnuEscolar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepdoc)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepdoc),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEntregaDoc)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -202,6 +205,13 @@ namespace Ixraro
             this.mnuRecepdoc.Id = 1703;
             this.mnuRecepdoc.Name = "mnuRecepdoc";
             this.mnuRecepdoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRecepdoc_ItemClick);
+            // 
+            // mnuEntregaDoc
+            // 
+            this.mnuEntregaDoc.Caption = "Entrega de documentos por grupo";
+            this.mnuEntregaDoc.Id = 1704;
+            this.mnuEntregaDoc.Name = "mnuEntregaDoc";
+            this.mnuEntregaDoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEntregaDoc_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -319,6 +329,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
         private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;
         private DevExpress.XtraBars.BarButtonItem mnuRecepdoc;
+        private DevExpress.XtraBars.BarButtonItem mnuEntregaDoc;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

@@ -224,6 +224,13 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+        private void mnuEntregaDoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmrepEntrega_doc forma = ControlEscolar.frmrepEntrega_doc.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

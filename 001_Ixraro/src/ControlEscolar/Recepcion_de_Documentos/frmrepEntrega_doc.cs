@@ -246,9 +246,9 @@ namespace Ixraro.ControlEscolar
             Cursor.Current = Cursors.WaitCursor;
 
             query = "select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre)nombre,if(b.entrego='true','SI','')entrego,ifnull(c.descripcion,'no presento') as documento from alumnos a " +
-                    "left join doctos_recepcion_detalle b on a.clave=b.clave " +
-                    "left join doctos c on b.iddocto=c.iddocto where a.status=1 and a.idgrupos=" + MyGrupos.Table.Rows[cmbGrupos.SelectedIndex]["idgrupos"].ToString() +
-                    " order by a.apaterno,a.amaterno,a.nombre";
+                    "left join doctos_paquetes p on a.idgrupos=p.idgrupos and p.idtbcentros=" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " left join doctos_recepcion_detalle b on a.clave=b.clave and p.iddocto=b.iddocto " +
+                    "left join doctos c on p.iddocto=c.iddocto where a.status=1 and a.idgrupos=" + MyGrupos.Table.Rows[cmbGrupos.SelectedIndex]["idgrupos"].ToString() +
+                    " order by a.apaterno,a.amaterno,a.nombre,a.clave,p.iddocto";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect))
                 return;
