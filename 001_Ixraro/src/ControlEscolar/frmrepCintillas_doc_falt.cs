@@ -334,7 +334,7 @@ namespace Ixraro.ControlEscolar
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
 			query="CREATE TABLE `ww` (`clave` varchar(7) NOT NULL default '',`idhorarios` int(11) NOT NULL default '0',`idgrupos` int(11) NOT NULL default '0',`iddocto` int(11) NOT NULL default '0',`entrego` enum('true','false') NOT NULL default 'false',`idtbcentros` int(11) NOT NULL default '0',PRIMARY KEY  (`clave`,`idhorarios`,`idgrupos`,`iddocto`)) ENGINE=MyISAM";            
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
-			query="insert into ww select a.clave,a.idhorarios,a.idgrupos,b.iddocto,'false',"+herpad.nidtbCentros+" from alumnos a join doctos_paquetes b on a.idgrupos=b.idgrupos where a.idhorarios="+tbhor.Table.Rows[txthor.SelectedIndex]["idhorarios"].ToString()+" and a.idgrupos="+tbgru.Table.Rows[txtgru.SelectedIndex]["idgrupos"].ToString()+" and a.idtbcentros=b.idtbcentros order by a.clave,b.iddocto";
+			query="insert into ww select a.clave,a.idhorarios,a.idgrupos,b.iddocto,'false',"+MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString()+" from alumnos a join doctos_paquetes b on a.idgrupos=b.idgrupos where a.idhorarios="+tbhor.Table.Rows[txthor.SelectedIndex]["idhorarios"].ToString()+" and a.idgrupos="+tbgru.Table.Rows[txtgru.SelectedIndex]["idgrupos"].ToString()+" and a.idtbcentros=b.idtbcentros order by a.clave,b.iddocto";
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
 			query="update ww a join doctos_recepcion_detalle b on a.clave=b.clave and a.iddocto=b.iddocto and a.idtbcentros=b.idtbcentros set a.entrego=b.entrego;";
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);

@@ -39,6 +39,7 @@ namespace Ixraro
             this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRecepdoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEntregaDoc = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCintillasDoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -81,6 +82,7 @@ namespace Ixraro
             this.mnuAsignaciones,
             this.mnuRecepdoc,
             this.mnuEntregaDoc,
+            this.mnuCintillasDoc,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -182,7 +184,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepdoc),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEntregaDoc)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEntregaDoc),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintillasDoc)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -212,6 +215,13 @@ namespace Ixraro
             this.mnuEntregaDoc.Id = 1704;
             this.mnuEntregaDoc.Name = "mnuEntregaDoc";
             this.mnuEntregaDoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEntregaDoc_ItemClick);
+            // 
+            // mnuCintillasDoc
+            // 
+            this.mnuCintillasDoc.Caption = "Cintillas de documentos faltantes";
+            this.mnuCintillasDoc.Id = 1705;
+            this.mnuCintillasDoc.Name = "mnuCintillasDoc";
+            this.mnuCintillasDoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCintillasDoc_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -330,6 +340,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;
         private DevExpress.XtraBars.BarButtonItem mnuRecepdoc;
         private DevExpress.XtraBars.BarButtonItem mnuEntregaDoc;
+        private DevExpress.XtraBars.BarButtonItem mnuCintillasDoc;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

@@ -231,6 +231,13 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+        private void mnuCintillasDoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmrepCintillas_doc_falt forma = ControlEscolar.frmrepCintillas_doc_falt.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 
