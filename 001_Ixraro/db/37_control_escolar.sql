@@ -132,3 +132,11 @@ ALTER TABLE doctos_recepcion_detalle
   ADD COLUMN IF NOT EXISTS entrego varchar(5) NOT NULL DEFAULT 'false',
   ADD COLUMN IF NOT EXISTS fecha_entrega datetime NULL,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- Students moving into another group (and level) for the next cycle.
+CREATE TABLE IF NOT EXISTS cambio_ciclo (idcambio_ciclo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cambio_ciclo
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idgrupos_act int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idgrupos_nvo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idcarreras_nvo int NOT NULL DEFAULT 0;

@@ -40,6 +40,7 @@ namespace Ixraro
             this.mnuRecepdoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEntregaDoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCintillasDoc = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuListaasistencias = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -83,6 +84,7 @@ namespace Ixraro
             this.mnuRecepdoc,
             this.mnuEntregaDoc,
             this.mnuCintillasDoc,
+            this.mnuListaasistencias,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -185,7 +187,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepdoc),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuEntregaDoc),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintillasDoc)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintillasDoc),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaasistencias)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -222,6 +225,13 @@ namespace Ixraro
             this.mnuCintillasDoc.Id = 1705;
             this.mnuCintillasDoc.Name = "mnuCintillasDoc";
             this.mnuCintillasDoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCintillasDoc_ItemClick);
+            // 
+            // mnuListaasistencias
+            // 
+            this.mnuListaasistencias.Caption = "Lista de asistencia";
+            this.mnuListaasistencias.Id = 1706;
+            this.mnuListaasistencias.Name = "mnuListaasistencias";
+            this.mnuListaasistencias.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuListaasistencias_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -341,6 +351,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuRecepdoc;
         private DevExpress.XtraBars.BarButtonItem mnuEntregaDoc;
         private DevExpress.XtraBars.BarButtonItem mnuCintillasDoc;
+        private DevExpress.XtraBars.BarButtonItem mnuListaasistencias;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

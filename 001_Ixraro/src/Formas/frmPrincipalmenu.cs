@@ -238,6 +238,13 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+        private void mnuListaasistencias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmListaasistencias forma = Reportes.frmListaasistencias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

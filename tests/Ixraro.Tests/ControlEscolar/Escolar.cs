@@ -21,6 +21,7 @@ namespace Ixraro.Tests.ControlEscolar
                 "delete from asignaciones where idgrupos between 17000 and 17999",
                 "delete from materias_internas where idmaterias between 17000 and 17999",
                 "delete from carreras where idcarreras between 17000 and 17999",
+                "delete from cambio_ciclo where idgrupos_nvo between 17000 and 17999",
                 "delete from doctos where iddocto between 17000 and 17999",
                 "delete from doctos_paquetes where idgrupos between 17000 and 17999",
                 "delete from doctos_recepcion where clave like 'E17%'",

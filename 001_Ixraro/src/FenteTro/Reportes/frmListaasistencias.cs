@@ -160,6 +160,7 @@ namespace Ixraro.Reportes
                         {
                             totalFilas = 0x63;
                         }
+                        if (this.MySelect.Table.Rows.Count > 0x63) totalFilas = this.MySelect.Table.Rows.Count;
                         for (int i = 0; i < totalFilas; i++)
                         {
                             DataRow row = table.NewRow();
