@@ -140,3 +140,14 @@ ALTER TABLE cambio_ciclo
   ADD COLUMN IF NOT EXISTS idgrupos_act int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idgrupos_nvo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idcarreras_nvo int NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS centros_carreras (idtbCentros int NOT NULL, idcarreras int NOT NULL, PRIMARY KEY (idtbCentros, idcarreras));
+ALTER TABLE centros_carreras
+  ADD COLUMN IF NOT EXISTS plan varchar(20) NOT NULL DEFAULT '';
+
+-- Discounts of a student in a cycle (idtipo 55: scholarship).
+CREATE TABLE IF NOT EXISTS descuentos (iddescuentos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE descuentos
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;

@@ -41,6 +41,7 @@ namespace Ixraro
             this.mnuEntregaDoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCintillasDoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuListaasistencias = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepact = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -85,6 +86,7 @@ namespace Ixraro
             this.mnuEntregaDoc,
             this.mnuCintillasDoc,
             this.mnuListaasistencias,
+            this.mnuRepact,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -188,7 +190,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepdoc),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuEntregaDoc),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintillasDoc),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaasistencias)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaasistencias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepact)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -232,6 +235,13 @@ namespace Ixraro
             this.mnuListaasistencias.Id = 1706;
             this.mnuListaasistencias.Name = "mnuListaasistencias";
             this.mnuListaasistencias.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuListaasistencias_ItemClick);
+            // 
+            // mnuRepact
+            // 
+            this.mnuRepact.Caption = "Activos totales por nivel";
+            this.mnuRepact.Id = 1707;
+            this.mnuRepact.Name = "mnuRepact";
+            this.mnuRepact.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepact_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -352,6 +362,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuEntregaDoc;
         private DevExpress.XtraBars.BarButtonItem mnuCintillasDoc;
         private DevExpress.XtraBars.BarButtonItem mnuListaasistencias;
+        private DevExpress.XtraBars.BarButtonItem mnuRepact;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

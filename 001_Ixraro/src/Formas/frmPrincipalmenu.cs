@@ -245,6 +245,13 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+        private void mnuRepact_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepact forma = Reportes.frmrepact.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

@@ -22,6 +22,8 @@ namespace Ixraro.Tests.ControlEscolar
                 "delete from materias_internas where idmaterias between 17000 and 17999",
                 "delete from carreras where idcarreras between 17000 and 17999",
                 "delete from cambio_ciclo where idgrupos_nvo between 17000 and 17999",
+                "delete from centros_carreras where idcarreras between 17000 and 17999",
+                "delete from descuentos where clave like 'E17%'",
                 "delete from doctos where iddocto between 17000 and 17999",
                 "delete from doctos_paquetes where idgrupos between 17000 and 17999",
                 "delete from doctos_recepcion where clave like 'E17%'",
