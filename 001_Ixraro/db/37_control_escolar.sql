@@ -151,3 +151,33 @@ ALTER TABLE descuentos
   ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
+
+-- Grades: one row per student, cycle, bimester and subject (idmaterias 999: absences); procesada 'S' once closed.
+CREATE TABLE IF NOT EXISTS calificaciones (clave varchar(20) NOT NULL, idtbcentros int NOT NULL, idciclo_escolar int NOT NULL, bimestre int NOT NULL, idmaterias int NOT NULL,
+  PRIMARY KEY (clave, idtbcentros, idciclo_escolar, bimestre, idmaterias));
+ALTER TABLE calificaciones
+  ADD COLUMN IF NOT EXISTS idcarreras int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS calificacion decimal(5,2) NULL,
+  ADD COLUMN IF NOT EXISTS procesada char(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS fecha datetime NULL,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- Subjects of a level (idcarreras) and grade in a cycle and centro, in the order of the official report card.
+CREATE TABLE IF NOT EXISTS materias_int_ofic (idtbcentros int NOT NULL, idciclo_escolar int NOT NULL, idcarreras int NOT NULL, grado int NOT NULL, idmaterias_int int NOT NULL,
+  PRIMARY KEY (idtbcentros, idciclo_escolar, idcarreras, grado, idmaterias_int));
+ALTER TABLE materias_int_ofic
+  ADD COLUMN IF NOT EXISTS orden_ofic int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo varchar(10) NOT NULL DEFAULT '';
+
+INSERT IGNORE INTO materias_internas (idmaterias, materia, nombre, nombre2, idtipo, STATUS) VALUES (999, 'INASISTENCIAS', 'INA', '', 45, 1);
+
+-- Each print of a grade summary (tipo 'E' Spanish, 'I' English): the screens insert the six values in this order.
+CREATE TABLE IF NOT EXISTS calificaciones_conc (
+  idtbcentros int NOT NULL DEFAULT 1,
+  idciclo_escolar int NOT NULL DEFAULT 0,
+  bimestre int NOT NULL DEFAULT 0,
+  idgrupos int NOT NULL DEFAULT 0,
+  tipo char(1) NOT NULL DEFAULT 'E',
+  fecha datetime NULL
+);

@@ -42,6 +42,8 @@ namespace Ixraro
             this.mnuCintillasDoc = new DevExpress.XtraBars.BarButtonItem();
             this.mnuListaasistencias = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepact = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuConcentradoCalif = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuConcentradoSep = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -87,6 +89,8 @@ namespace Ixraro
             this.mnuCintillasDoc,
             this.mnuListaasistencias,
             this.mnuRepact,
+            this.mnuConcentradoCalif,
+            this.mnuConcentradoSep,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -191,7 +195,9 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuEntregaDoc),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintillasDoc),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaasistencias),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepact)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepact),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoCalif),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoSep)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -242,6 +248,20 @@ namespace Ixraro
             this.mnuRepact.Id = 1707;
             this.mnuRepact.Name = "mnuRepact";
             this.mnuRepact.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepact_ItemClick);
+            // 
+            // mnuConcentradoCalif
+            // 
+            this.mnuConcentradoCalif.Caption = "Concentrado de calificaciones";
+            this.mnuConcentradoCalif.Id = 1708;
+            this.mnuConcentradoCalif.Name = "mnuConcentradoCalif";
+            this.mnuConcentradoCalif.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConcentradoCalif_ItemClick);
+            // 
+            // mnuConcentradoSep
+            // 
+            this.mnuConcentradoSep.Caption = "Concentrado de campos formativos (SEP)";
+            this.mnuConcentradoSep.Id = 1709;
+            this.mnuConcentradoSep.Name = "mnuConcentradoSep";
+            this.mnuConcentradoSep.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConcentradoSep_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -363,6 +383,8 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuCintillasDoc;
         private DevExpress.XtraBars.BarButtonItem mnuListaasistencias;
         private DevExpress.XtraBars.BarButtonItem mnuRepact;
+        private DevExpress.XtraBars.BarButtonItem mnuConcentradoCalif;
+        private DevExpress.XtraBars.BarButtonItem mnuConcentradoSep;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

@@ -252,6 +252,20 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+        private void mnuConcentradoCalif_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmConcentrado_Calif_f forma = Reportes.frmConcentrado_Calif_f.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuConcentradoSep_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmConcentrado_sep forma = Reportes.frmConcentrado_sep.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 
