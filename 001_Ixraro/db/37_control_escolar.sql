@@ -181,3 +181,49 @@ CREATE TABLE IF NOT EXISTS calificaciones_conc (
   tipo char(1) NOT NULL DEFAULT 'E',
   fecha datetime NULL
 );
+
+-- Report cards (frmCaptura_cal): school keys and directors, shift of a schedule, the student's plan,
+-- observations and delivered folio per cycle, and secondary-school grades by rubric.
+ALTER TABLE tbCentros
+  ADD COLUMN IF NOT EXISTS clave_primaria varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS director_primaria varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave_secundaria varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS director_secundaria varchar(100) NOT NULL DEFAULT '';
+
+ALTER TABLE horarios
+  ADD COLUMN IF NOT EXISTS turno_horario varchar(20) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS planes (idplanes int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE planes
+  ADD COLUMN IF NOT EXISTS plan varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
+
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS facturar varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS mes_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS pagos_pendientes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_recargo decimal(12,2) NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS observaciones (clave varchar(20) NOT NULL, idciclo_escolar int NOT NULL, idtbcentros int NOT NULL, PRIMARY KEY (clave, idciclo_escolar, idtbcentros));
+ALTER TABLE observaciones
+  ADD COLUMN IF NOT EXISTS observacion varchar(500) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_entregado varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+CREATE TABLE IF NOT EXISTS materias_oficiales (idmaterias int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE materias_oficiales
+  ADD COLUMN IF NOT EXISTS materia varchar(60) NOT NULL DEFAULT '';
+
+-- Secondary-school grades by rubric (idrubros 6 grade, 8 absences).
+CREATE TABLE IF NOT EXISTS calificaciones_detalle (idcalificaciones_detalle int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE calificaciones_detalle
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS bimestre int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idmaterias int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idrubros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS calificacion decimal(5,2) NOT NULL DEFAULT 0;

@@ -44,6 +44,7 @@ namespace Ixraro
             this.mnuRepact = new DevExpress.XtraBars.BarButtonItem();
             this.mnuConcentradoCalif = new DevExpress.XtraBars.BarButtonItem();
             this.mnuConcentradoSep = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCapturaCal = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -91,6 +92,7 @@ namespace Ixraro
             this.mnuRepact,
             this.mnuConcentradoCalif,
             this.mnuConcentradoSep,
+            this.mnuCapturaCal,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -197,7 +199,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaasistencias),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepact),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoCalif),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoSep)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoSep),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCapturaCal)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -262,6 +265,13 @@ namespace Ixraro
             this.mnuConcentradoSep.Id = 1709;
             this.mnuConcentradoSep.Name = "mnuConcentradoSep";
             this.mnuConcentradoSep.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConcentradoSep_ItemClick);
+            // 
+            // mnuCapturaCal
+            // 
+            this.mnuCapturaCal.Caption = "Captura de calificaciones y boletas";
+            this.mnuCapturaCal.Id = 1710;
+            this.mnuCapturaCal.Name = "mnuCapturaCal";
+            this.mnuCapturaCal.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCapturaCal_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -385,6 +395,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuRepact;
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoCalif;
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoSep;
+        private DevExpress.XtraBars.BarButtonItem mnuCapturaCal;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

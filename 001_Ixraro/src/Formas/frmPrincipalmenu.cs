@@ -266,6 +266,13 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+        private void mnuCapturaCal_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmCaptura_cal forma = ControlEscolar.frmCaptura_cal.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

@@ -27,6 +27,8 @@ namespace Ixraro.Tests.ControlEscolar
                 "delete from calificaciones where clave like 'E17%'",
                 "delete from calificaciones_conc where idgrupos between 17000 and 17999",
                 "delete from materias_int_ofic where idcarreras between 17000 and 17999",
+                "delete from planes where idplanes between 17000 and 17999",
+                "delete from observaciones where clave like 'E17%'",
                 "delete from doctos where iddocto between 17000 and 17999",
                 "delete from doctos_paquetes where idgrupos between 17000 and 17999",
                 "delete from doctos_recepcion where clave like 'E17%'",

@@ -145,7 +145,7 @@ namespace Ixraro.ControlEscolar
             this.btnDia.Size = new System.Drawing.Size(91, 22);
             this.btnDia.TabIndex = 108;
             this.btnDia.Text = "Imprimir Dia";
-            this.btnDia.Visible = false;
+            this.btnDia.Visible = true;
             this.btnDia.Click += new System.EventHandler(this.btnDia_Click);
             // 
             // btnCertificado
@@ -160,7 +160,7 @@ namespace Ixraro.ControlEscolar
             this.btnCertificado.Size = new System.Drawing.Size(121, 22);
             this.btnCertificado.TabIndex = 107;
             this.btnCertificado.Text = "Imprimir Certificado";
-            this.btnCertificado.Visible = false;
+            this.btnCertificado.Visible = true;
             this.btnCertificado.Click += new System.EventHandler(this.btnCertificado_Click);
             // 
             // PanelFolios
@@ -262,7 +262,7 @@ namespace Ixraro.ControlEscolar
             this.btnImpresion_atras.Size = new System.Drawing.Size(143, 22);
             this.btnImpresion_atras.TabIndex = 105;
             this.btnImpresion_atras.Text = "Imprimir Boleta Reverso";
-            this.btnImpresion_atras.Visible = false;
+            this.btnImpresion_atras.Visible = true;
             this.btnImpresion_atras.Click += new System.EventHandler(this.btnImpresion_atras_Click);
             // 
             // btnImpresion_frente
@@ -277,7 +277,7 @@ namespace Ixraro.ControlEscolar
             this.btnImpresion_frente.Size = new System.Drawing.Size(136, 22);
             this.btnImpresion_frente.TabIndex = 104;
             this.btnImpresion_frente.Text = "Imprimir Boleta Frente";
-            this.btnImpresion_frente.Visible = false;
+            this.btnImpresion_frente.Visible = true;
             this.btnImpresion_frente.Click += new System.EventHandler(this.btnImpresion_frente_Click);
             // 
             // buscaAlumno
@@ -1037,7 +1037,7 @@ namespace Ixraro.ControlEscolar
             this.btnGuardar.Size = new System.Drawing.Size(73, 24);
             this.btnGuardar.TabIndex = 4;
             this.btnGuardar.Text = "Guardar";
-            this.btnGuardar.Visible = false;
+            this.btnGuardar.Visible = true;
             this.btnGuardar.Click += new System.EventHandler(this.btnGuardar_Click);
             // 
             // btnSalir

@@ -98,7 +98,7 @@ namespace Ixraro.ControlEscolar
                 query = "select * from ciclo_escolar where idciclo_escolar=" + objFrmmain.nidCiclo_esc;
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
 
-                if (Checar.Error_Query(MyCiclo_esc))
+                if (Checar.Error_Query(MySelect))
                     return;
 
                 cmbCiclo_Escolar.SelectedItem = MySelect.Table.Rows[0]["ciclo_escolar"].ToString();
@@ -259,10 +259,11 @@ namespace Ixraro.ControlEscolar
                     foreach (DataRow r in result)
                     {
                         rw["bim" + r["bimestre"]] = r["calificacion"].ToString();
+                        if (r["calificacion"].ToString() == "") continue;
                         suma =suma+ Double.Parse(r["calificacion"].ToString());
                         renglon++;
                     }
-                    rw["promedio"] = (suma / renglon).ToString();
+                    rw["promedio"] = renglon > 0 ? (suma / renglon).ToString() : "0";
                     if (row["idmaterias"].ToString() == "999")//--promedio anterior
                         rw["promedio"] = "0";
 
