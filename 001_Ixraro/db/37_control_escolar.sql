@@ -227,3 +227,44 @@ ALTER TABLE calificaciones_detalle
   ADD COLUMN IF NOT EXISTS idmaterias int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idrubros int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS calificacion decimal(5,2) NOT NULL DEFAULT 0;
+
+-- Bimonthly report cards (frmrepCalificaciones_bim): the group's enrolled students (inscripciones, or a
+-- discount / commitment letter of type 70), teachers' notes, secondary rubrics, and the folio of each card.
+CREATE TABLE IF NOT EXISTS inscripciones (idinscripciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE inscripciones
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS cartas_compromiso (idcartas_compromiso int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cartas_compromiso
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS lms_anotaciones (idlms_anotaciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE lms_anotaciones
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS bimestre int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_materia varchar(5) NOT NULL DEFAULT 'es',
+  ADD COLUMN IF NOT EXISTS anotacion varchar(500) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS materias_rubros (idrubros int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE materias_rubros
+  ADD COLUMN IF NOT EXISTS rubro varchar(45) NOT NULL DEFAULT '';
+INSERT IGNORE INTO materias_rubros (idrubros, rubro) VALUES (6, 'CALIFICACION'), (7, 'FALTAS DE TAREA'), (8, 'INASISTENCIAS');
+
+CREATE TABLE IF NOT EXISTS materias_detalle (idmaterias int NOT NULL, idrubros int NOT NULL, PRIMARY KEY (idmaterias, idrubros));
+
+CREATE TABLE IF NOT EXISTS boletas_bimestrales (idboletas_bimestrales int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE boletas_bimestrales
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idcarreras int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS grado int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS bimestre int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_boleta varchar(5) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;

@@ -45,6 +45,7 @@ namespace Ixraro
             this.mnuConcentradoCalif = new DevExpress.XtraBars.BarButtonItem();
             this.mnuConcentradoSep = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCapturaCal = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCalificacionesBim = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -93,6 +94,7 @@ namespace Ixraro
             this.mnuConcentradoCalif,
             this.mnuConcentradoSep,
             this.mnuCapturaCal,
+            this.mnuCalificacionesBim,
             this.mnuRepPagos,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -200,7 +202,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepact),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoCalif),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoSep),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCapturaCal)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCapturaCal),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCalificacionesBim)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -272,6 +275,13 @@ namespace Ixraro
             this.mnuCapturaCal.Id = 1710;
             this.mnuCapturaCal.Name = "mnuCapturaCal";
             this.mnuCapturaCal.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCapturaCal_ItemClick);
+            // 
+            // mnuCalificacionesBim
+            // 
+            this.mnuCalificacionesBim.Caption = "Boletas bimestrales";
+            this.mnuCalificacionesBim.Id = 1711;
+            this.mnuCalificacionesBim.Name = "mnuCalificacionesBim";
+            this.mnuCalificacionesBim.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCalificacionesBim_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -396,6 +406,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoCalif;
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoSep;
         private DevExpress.XtraBars.BarButtonItem mnuCapturaCal;
+        private DevExpress.XtraBars.BarButtonItem mnuCalificacionesBim;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

@@ -273,6 +273,13 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+        private void mnuCalificacionesBim_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepCalificaciones_bim forma = Reportes.frmrepCalificaciones_bim.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

@@ -713,7 +713,7 @@ namespace Ixraro.Reportes
                     (frpt.txtdirector as XRLabel).Text = MySelect.Table.Rows[0]["director"].ToString();
 
                     /* llena las materias en programa español y las canalizamos a a nuestro datatable */
-                    query = "select materia,idmaterias_int as idmaterias from materias_int_ofic a join materias_internas b on a.idmaterias_int=b.idmaterias where a.idtbcentros and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and idcarreras=" + idProg + " and grado=" + grado + " order by orden_ofic";
+                    query = "select materia,idmaterias_int as idmaterias from materias_int_ofic a join materias_internas b on a.idmaterias_int=b.idmaterias where a.idtbcentros=" + herpad.nidtbCentros + " and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and idcarreras=" + idProg + " and grado=" + grado + " order by orden_ofic";
                     clsGlobal.SelectRM MyMatOfic = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                     if (Checar.Error_Query(MyMatOfic)) { return; }
 

@@ -24,8 +24,8 @@ namespace Ixraro.Tests.ControlEscolar
         }
 
         // From the student list, "Recepción de Documentos" for the student, checks the documents given and saves.
-        // The detail opens as an MDI child of the menu, which the tests do not show, so Mono neither loads nor
-        // closes it: its Load and Closed handlers are called here.
+        // The detail opens as an MDI child of the menu, which the tests do not show, so Mono may neither load nor
+        // close it: its Load and Closed handlers are called here when they did not run.
         private static void Recibe(string clave, params string[] doctos)
         {
             var forma = Entorno.Abre(() => frmRecepdoc.GetChildInstance());
@@ -40,7 +40,8 @@ namespace Ixraro.Tests.ControlEscolar
             var detalle = (frmMtorecepdoc)instancia.GetValue(null);
             Assert.False(Entorno.UI(() => forma.Visible));
             Assert.Equal(clave, detalle.nClave);
-            Entorno.Llama(detalle, "frmMtorecepdoc_Load");
+            if (Entorno.UI(() => Entorno.Campo<Panel>(detalle, "pnlDoctos").Controls.Count) == 0)
+                Entorno.Llama(detalle, "frmMtorecepdoc_Load");
             Entorno.UI(() =>
             {
                 foreach (string d in doctos)
