@@ -210,6 +210,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuAsignaciones_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmAsignaciones forma = ControlEscolar.frmAsignaciones.GetChildInstance();
@@ -217,6 +218,7 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+
         private void mnuRecepdoc_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmRecepdoc forma = ControlEscolar.frmRecepdoc.GetChildInstance();
@@ -224,6 +226,7 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+
         private void mnuEntregaDoc_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmrepEntrega_doc forma = ControlEscolar.frmrepEntrega_doc.GetChildInstance();
@@ -231,6 +234,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuCintillasDoc_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmrepCintillas_doc_falt forma = ControlEscolar.frmrepCintillas_doc_falt.GetChildInstance();
@@ -238,6 +242,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuListaasistencias_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmListaasistencias forma = Reportes.frmListaasistencias.GetChildInstance();
@@ -245,6 +250,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuRepact_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmrepact forma = Reportes.frmrepact.GetChildInstance();
@@ -252,6 +258,7 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+
         private void mnuConcentradoCalif_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmConcentrado_Calif_f forma = Reportes.frmConcentrado_Calif_f.GetChildInstance();
@@ -259,6 +266,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuConcentradoSep_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmConcentrado_sep forma = Reportes.frmConcentrado_sep.GetChildInstance();
@@ -266,6 +274,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuCapturaCal_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmCaptura_cal forma = ControlEscolar.frmCaptura_cal.GetChildInstance();
@@ -273,6 +282,7 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+
         private void mnuCalificacionesBim_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmrepCalificaciones_bim forma = Reportes.frmrepCalificaciones_bim.GetChildInstance();
