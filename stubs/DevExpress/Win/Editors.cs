@@ -199,7 +199,8 @@ namespace DevExpress.XtraEditors
         }
         public int SelectedIndex
         {
-            get { return Combo.SelectedIndex; }
+            // As in DevExpress, the index of EditValue among the items (an EditValue set before the items were added counts).
+            get { int i = Combo.SelectedIndex; return i < 0 && EditValue != null ? Combo.Items.IndexOf(EditValue) : i; }
             set { if (value < 0) EditValue = null; else Combo.SelectedIndex = value; }
         }
         public object SelectedItem { get { return Combo.SelectedItem; } set { EditValue = value; } }

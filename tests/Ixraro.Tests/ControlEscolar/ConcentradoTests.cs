@@ -50,7 +50,7 @@ namespace Ixraro.Tests.ControlEscolar
         [Fact]
         public void Concentrado_de_espanol_lista_la_calificacion_de_cada_materia_y_las_inasistencias_y_registra_la_impresion()
         {
-            string vista = Imprime(() => frmConcentrado_Calif_f.GetChildInstance(), "E17 1A CONC", "1", "ESPAÑOL");
+            string vista = Imprime(() => frmConcentrado_Calif_f.GetChildInstance(), "E17 1A CONC", "1", null);   // the area shown at start: ESPAÑOL
 
             Assert.Contains("AREA : ESPAÑOL", vista);
             Assert.Contains("CAPTURA DE CALIFICACIONES CERRADA", vista);
