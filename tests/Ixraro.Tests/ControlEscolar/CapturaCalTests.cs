@@ -47,7 +47,7 @@ namespace Ixraro.Tests.ControlEscolar
         }
 
         [Fact]
-        public void Muestra_las_calificaciones_aun_con_una_materia_sin_calificar_y_guarda_las_capturadas()
+        public void Muestra_las_calificaciones_aun_con_una_materia_sin_calificar_y_guarda_las_capturadas_sin_los_bimestres_en_blanco()
         {
             var forma = Abre("E170901");
             var tabla = Tabla(forma);
@@ -66,6 +66,7 @@ namespace Ixraro.Tests.ControlEscolar
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Datos Guardados Correctamente"));
             Assert.Equal(10m, Entorno.Valor("select calificacion from calificaciones where clave = 'E170901' and bimestre = 3 and idmaterias = 17091"));
             Assert.Equal(9m, Entorno.Valor("select calificacion from calificaciones where clave = 'E170901' and bimestre = 1 and idmaterias = 17091"));
+            Assert.Null(Entorno.Valor("select calificacion from calificaciones where clave = 'E170901' and bimestre = 4 and idmaterias = 17091"));
             Assert.Equal("BUEN CICLO", Entorno.Valor("select observacion from observaciones where clave = 'E170901' and idciclo_escolar = 2"));
         }
 

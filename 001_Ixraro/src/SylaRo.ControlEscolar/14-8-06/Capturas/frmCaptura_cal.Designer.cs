@@ -936,7 +936,7 @@ namespace Ixraro.ControlEscolar
             this.col_bim1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.col_bim1.FieldName = "bim1";
             this.col_bim1.Name = "col_bim1";
-            this.col_bim1.OptionsColumn.AllowEdit = false;
+            this.col_bim1.OptionsColumn.AllowEdit = true;
             this.col_bim1.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_bim1.OptionsFilter.AllowAutoFilter = false;
             this.col_bim1.OptionsFilter.AllowFilter = false;
@@ -952,7 +952,7 @@ namespace Ixraro.ControlEscolar
             this.col_bim2.Caption = "Bimestre 2";
             this.col_bim2.FieldName = "bim2";
             this.col_bim2.Name = "col_bim2";
-            this.col_bim2.OptionsColumn.AllowEdit = false;
+            this.col_bim2.OptionsColumn.AllowEdit = true;
             this.col_bim2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_bim2.OptionsFilter.AllowAutoFilter = false;
             this.col_bim2.OptionsFilter.AllowFilter = false;
@@ -968,7 +968,7 @@ namespace Ixraro.ControlEscolar
             this.col_bim3.Caption = "Bimestre 3";
             this.col_bim3.FieldName = "bim3";
             this.col_bim3.Name = "col_bim3";
-            this.col_bim3.OptionsColumn.AllowEdit = false;
+            this.col_bim3.OptionsColumn.AllowEdit = true;
             this.col_bim3.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_bim3.OptionsFilter.AllowAutoFilter = false;
             this.col_bim3.OptionsFilter.AllowFilter = false;
@@ -984,7 +984,7 @@ namespace Ixraro.ControlEscolar
             this.col_bim4.Caption = "Bimestre 4";
             this.col_bim4.FieldName = "bim4";
             this.col_bim4.Name = "col_bim4";
-            this.col_bim4.OptionsColumn.AllowEdit = false;
+            this.col_bim4.OptionsColumn.AllowEdit = true;
             this.col_bim4.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_bim4.OptionsFilter.AllowAutoFilter = false;
             this.col_bim4.OptionsFilter.AllowFilter = false;
@@ -1000,7 +1000,7 @@ namespace Ixraro.ControlEscolar
             this.col_bim5.Caption = "Bimestre 5";
             this.col_bim5.FieldName = "bim5";
             this.col_bim5.Name = "col_bim5";
-            this.col_bim5.OptionsColumn.AllowEdit = false;
+            this.col_bim5.OptionsColumn.AllowEdit = true;
             this.col_bim5.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_bim5.OptionsFilter.AllowAutoFilter = false;
             this.col_bim5.OptionsFilter.AllowFilter = false;

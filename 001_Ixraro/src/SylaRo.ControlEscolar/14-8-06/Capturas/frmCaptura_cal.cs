@@ -427,6 +427,7 @@ namespace Ixraro.ControlEscolar
                 {
                     for (int j = 1; j < 6; j++)
                     {
+                        if (Convert.ToString(grdVCalificaciones.GetRowCellValue(i, "bim" + j)) == "") continue;
                         query = "replace calificaciones set clave='" + escapar(txtClave.Text) + "',idtbcentros='" + objFrmmain.nidtbCentros + "',idciclo_escolar='" + idciclo_escolar + "',bimestre='" + j + "',idcarreras=" + idcarreras + ",idgrupos=" + idgrupos + ",idmaterias='" + grdVCalificaciones.GetRowCellValue(i, "idmaterias") + "',calificacion='" + grdVCalificaciones.GetRowCellValue(i, "bim" + j) + "',fecha=now(),last_update=now()";
                         MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                     }
