@@ -75,6 +75,11 @@ namespace Ixraro.Tests.ControlEscolar
         {
             Entorno.Ejecuta("insert into observaciones (clave, idciclo_escolar, idtbcentros, observacion) values ('E170901', 2, 1, 'buen ciclo')");
             var forma = Abre("E170901");
+            // A grade typed in the grid (the focus leaves the clave, which reloads the grades, then the cell is edited).
+            Entorno.UI(() => Entorno.Campo<DevExpress.XtraGrid.GridControl>(forma, "grdCalificaciones").Focus());
+            var tabla = Tabla(forma);
+            Entorno.UI(() => tabla.Rows[1]["bim2"] = "9");
+            Entorno.Llama(forma, "grdVCalificaciones_CellValueChanged", null, null);
             Entorno.Clic(forma, "btnImpresion_frente");
             Entorno.UI(() => Entorno.Campo<DevExpress.XtraEditors.TextEdit>(forma, "txtFolio").Text = "A123");
             Entorno.Clic(forma, "btnAceptarFolio");
@@ -86,6 +91,7 @@ namespace Ixraro.Tests.ControlEscolar
             Assert.Equal("A123", Entorno.Valor("select folio_entregado from observaciones where clave = 'E170901' and idciclo_escolar = 2"));
             Assert.Contains("ROSA", frente);
             Assert.Contains("CURPE17", frente);
+            Assert.Matches(@"7\.00\s+9\s+8\.0", frente);
             Assert.Contains("ANA RUIZ SOTO", frente);
             Assert.Contains("BUEN CICLO", reverso);
         }

@@ -1053,7 +1053,7 @@ namespace Ixraro.ControlEscolar
             {
                 return num.Substring(0, 3);
             }
-                return null;
+                return "0";
         }
         private string numeros_letras(decimal numero)
         {
