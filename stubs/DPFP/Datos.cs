@@ -40,7 +40,18 @@ namespace DPFP
                 throw new DPFP.Error.SDKException("Plantilla vacía");
         }
 
+        internal Template(byte[] datos)
+        {
+            Bytes = datos;
+        }
+
         internal byte[] Bytes { get; }
+
+        // the template as it is stored in the database
+        public void Serialize(Stream stream)
+        {
+            stream.Write(Bytes, 0, Bytes.Length);
+        }
     }
 }
 

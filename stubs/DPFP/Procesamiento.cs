@@ -26,6 +26,37 @@ namespace DPFP.Processing
             FeatureSet = new DPFP.FeatureSet(Sample.Bytes);
         }
     }
+
+    // Enrollment: the template is made from the feature sets added (here one is enough: the template
+    // is the bytes of the first feature set).
+    public class Enrollment
+    {
+        public enum Status
+        {
+            Unknown,
+            Insufficient,
+            Failed,
+            Ready
+        }
+
+        public uint FeaturesNeeded => TemplateStatus == Status.Ready ? 0u : 1u;
+        public Status TemplateStatus { get; private set; } = Status.Insufficient;
+        public DPFP.Template Template { get; private set; }
+
+        public void AddFeatures(DPFP.FeatureSet FeatureSet)
+        {
+            if (FeatureSet == null)
+                throw new DPFP.Error.SDKException("Sin caracteristicas");
+            Template = new DPFP.Template(FeatureSet.Bytes);
+            TemplateStatus = Status.Ready;
+        }
+
+        public void Clear()
+        {
+            Template = null;
+            TemplateStatus = Status.Insufficient;
+        }
+    }
 }
 
 namespace DPFP.Verification

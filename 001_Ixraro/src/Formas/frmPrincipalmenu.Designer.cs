@@ -33,6 +33,13 @@ namespace Ixraro
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
+            this.mnuEmpleados = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuEmpHorarios = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuChecador = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepRelojChec = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepParafirma = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuImpNom_Adm = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuHono_Admin = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
@@ -71,6 +78,13 @@ namespace Ixraro
             this.mnuCobranza,
             this.mnuFacturacion,
             this.mnuPersonal,
+            this.mnuEmpleados,
+            this.mnuEmpHorarios,
+            this.mnuChecador,
+            this.mnuRepRelojChec,
+            this.mnuRepParafirma,
+            this.mnuImpNom_Adm,
+            this.mnuHono_Admin,
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
@@ -155,8 +169,63 @@ namespace Ixraro
             this.mnuPersonal.Caption = "&Personal";
             this.mnuPersonal.Id = 9;
             this.mnuPersonal.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEmpleados),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEmpHorarios),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuChecador),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepRelojChec),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepParafirma),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuImpNom_Adm),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuHono_Admin)});
             this.mnuPersonal.Name = "mnuPersonal";
+            // 
+            // mnuEmpleados
+            // 
+            this.mnuEmpleados.Caption = "&Empleados";
+            this.mnuEmpleados.Id = 1501;
+            this.mnuEmpleados.Name = "mnuEmpleados";
+            this.mnuEmpleados.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEmpleados_ItemClick);
+            // 
+            // mnuEmpHorarios
+            // 
+            this.mnuEmpHorarios.Caption = "&Horarios de empleados";
+            this.mnuEmpHorarios.Id = 1502;
+            this.mnuEmpHorarios.Name = "mnuEmpHorarios";
+            this.mnuEmpHorarios.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEmpHorarios_ItemClick);
+            // 
+            // mnuChecador
+            // 
+            this.mnuChecador.Caption = "Reloj &checador";
+            this.mnuChecador.Id = 1503;
+            this.mnuChecador.Name = "mnuChecador";
+            this.mnuChecador.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuChecador_ItemClick);
+            // 
+            // mnuRepRelojChec
+            // 
+            this.mnuRepRelojChec.Caption = "&Reporte del reloj checador";
+            this.mnuRepRelojChec.Id = 1504;
+            this.mnuRepRelojChec.Name = "mnuRepRelojChec";
+            this.mnuRepRelojChec.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepRelojChec_ItemClick);
+            // 
+            // mnuRepParafirma
+            // 
+            this.mnuRepParafirma.Caption = "Reporte checador para &firma";
+            this.mnuRepParafirma.Id = 1505;
+            this.mnuRepParafirma.Name = "mnuRepParafirma";
+            this.mnuRepParafirma.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepParafirma_ItemClick);
+            // 
+            // mnuImpNom_Adm
+            // 
+            this.mnuImpNom_Adm.Caption = "Impresion de &nomina administrativa";
+            this.mnuImpNom_Adm.Id = 1506;
+            this.mnuImpNom_Adm.Name = "mnuImpNom_Adm";
+            this.mnuImpNom_Adm.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuImpNom_Adm_ItemClick);
+            // 
+            // mnuHono_Admin
+            // 
+            this.mnuHono_Admin.Caption = "Honorarios &administrativos";
+            this.mnuHono_Admin.Id = 1507;
+            this.mnuHono_Admin.Name = "mnuHono_Admin";
+            this.mnuHono_Admin.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuHono_Admin_ItemClick);
             // 
             // mnuCheques
             // 
@@ -285,6 +354,13 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
+        private DevExpress.XtraBars.BarButtonItem mnuEmpleados;
+        private DevExpress.XtraBars.BarButtonItem mnuEmpHorarios;
+        private DevExpress.XtraBars.BarButtonItem mnuChecador;
+        private DevExpress.XtraBars.BarButtonItem mnuRepRelojChec;
+        private DevExpress.XtraBars.BarButtonItem mnuRepParafirma;
+        private DevExpress.XtraBars.BarButtonItem mnuImpNom_Adm;
+        private DevExpress.XtraBars.BarButtonItem mnuHono_Admin;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;

@@ -200,6 +200,62 @@ namespace Ixraro
 
         // Personal
 
+        private void mnuEmpleados_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Catalogos.frmEmpleados forma = Ixraro.Catalogos.frmEmpleados.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEmpHorarios_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Controladmon.frmEmp_horarios forma = Ixraro.Controladmon.frmEmp_horarios.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuChecador_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Controladmon.frmChecador forma = Ixraro.Controladmon.frmChecador.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuRepRelojChec_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepRelojChec forma = Ixraro.Reportes.frmRepRelojChec.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuRepParafirma_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.FormularioReporteParafirma forma = Ixraro.Reportes.FormularioReporteParafirma.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuImpNom_Adm_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Catalogos.Nominas.frmImpNom_Adm forma = Ixraro.Catalogos.Nominas.frmImpNom_Adm.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuHono_Admin_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Catalogos.Nominas.frmrepHono_Admin forma = Ixraro.Catalogos.Nominas.frmrepHono_Admin.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Cheques y libros
 
         // Control escolar

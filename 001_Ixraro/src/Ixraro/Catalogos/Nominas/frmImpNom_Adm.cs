@@ -16,7 +16,7 @@ namespace Ixraro.Catalogos.Nominas
     public partial class frmImpNom_Adm : Form
     {
         public frmPrincipalmenu objFrmmain;
-        Clases.clsGlobal.SelectRM MyEmpleados,MyDetalle,tbcen,MyPeriodos,MySelect,MyCategorias;
+        clsGlobal.SelectRM MyEmpleados,MyDetalle,tbcen,MyPeriodos,MySelect,MyCategorias;
         string query;
         private static frmImpNom_Adm m_frmImpNom_Adm;
 

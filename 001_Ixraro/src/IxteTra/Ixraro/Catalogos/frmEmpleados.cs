@@ -307,7 +307,7 @@ namespace Ixraro.Catalogos
             // cmdact
             // 
             this.cmdact.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cmdact.Enabled = false;
+            this.cmdact.Enabled = true;
             this.cmdact.Image = ((System.Drawing.Image)(resources.GetObject("cmdact.Image")));
             this.cmdact.Location = new System.Drawing.Point(293, 464);
             this.cmdact.LookAndFeel.SkinName = "The Asphalt World";
@@ -800,7 +800,7 @@ namespace Ixraro.Catalogos
             // cmdagr
             // 
             this.cmdagr.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cmdagr.Enabled = false;
+            this.cmdagr.Enabled = true;
             this.cmdagr.Image = ((System.Drawing.Image)(resources.GetObject("cmdagr.Image")));
             this.cmdagr.Location = new System.Drawing.Point(376, 464);
             this.cmdagr.LookAndFeel.SkinName = "The Asphalt World";
