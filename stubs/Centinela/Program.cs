@@ -48,6 +48,10 @@ namespace Centinela
         // Una respuesta por pregunta, sin fin de linea: el cliente toma el valor despues de ':'.
         static string Respuesta(string pregunta)
         {
+            // "Actualiza:<tabla>": copy a table changed on the central server to the campus. Here both
+            // databases are on the same server (the central tables are views of the campus ones): done.
+            if (pregunta.StartsWith("Actualiza:"))
+                return "Fin:" + pregunta.Substring("Actualiza:".Length);
             switch (pregunta)
             {
                 case "HANDSHAKE_TOKEN": return "Dime k kieres???";

@@ -170,7 +170,13 @@ namespace Ixraro
         /// </summary>
         public void TerminaUpdate()
         {
-            statusMensajes.Caption = "Actualizacion terminada";
+            // llega por el hilo del socket; una pantalla (frmEmp_horarios) oculta el menu mientras se actualiza
+            BeginInvoke(new MethodInvoker(() =>
+            {
+                statusMensajes.Caption = "Actualizacion terminada";
+                menuBarra.Visible = true;
+                navPrincipal.Visible = true;
+            }));
         }
 
         private void timerControl_Tick(object sender, EventArgs e)
