@@ -45,7 +45,7 @@ namespace Ixraro.Tests.Personal
         {
             Entorno.Ejecuta("insert into empleados set idempleados=" + id + ",idtbCentros=1,nombre='" + nombre + "',apaterno='" + apaterno +
                 "',amaterno='PERSONAL',rfc='RFC" + id + "',curp='CURP" + id + "',fecha_nacimiento='1985-05-20',edad='40',idescolaridad='4',idprofesiones='1'," +
-                "idlocalidades='1',idtipo_empleado=1501,idhorarios=" + horario + ",status=1" + extra);
+                "idlocalidades='1',idtipo_empleado=1501,idhorarios=" + horario + "" + (extra.Contains("status=") ? "" : ",status=1") + extra);
         }
 
         // A schedule with the same times every day (00:00 = no shift).
