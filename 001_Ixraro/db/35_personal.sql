@@ -134,11 +134,6 @@ REPLACE INTO nom_cat_qui (anio_ejercicio, periodo, fecha_inicial, fecha_final)
          IF(n MOD 2 = 0, @enero + INTERVAL n DIV 2 MONTH + INTERVAL 14 DAY, LAST_DAY(@enero + INTERVAL n DIV 2 MONTH))
   FROM q;
 
--- Where the payroll files of each centro are (frmExpNom).
-CREATE TABLE IF NOT EXISTS nom_rutas (idtbcentros int NOT NULL PRIMARY KEY);
-ALTER TABLE nom_rutas
-  ADD COLUMN IF NOT EXISTS ruta varchar(255) NOT NULL DEFAULT '';
-
 -- The central server (conexion_inter) sees the same employees, schedules and centros: here they are
 -- views of the local tables (the campus and the central database are one MariaDB server).
 USE ixraro_central;
@@ -191,8 +186,3 @@ ALTER TABLE nomi_hon_adtiva
   ADD COLUMN IF NOT EXISTS fecha_rec date NULL,
   ADD COLUMN IF NOT EXISTS periodo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS Ejercicio int NOT NULL DEFAULT 0;
-
--- Payroll-file employee codes (frmExpNom).
-CREATE TABLE IF NOT EXISTS empleados_codigo (emp_codigo varchar(5) NOT NULL PRIMARY KEY);
-ALTER TABLE empleados_codigo
-  ADD COLUMN IF NOT EXISTS idempleados int NOT NULL DEFAULT 0;
