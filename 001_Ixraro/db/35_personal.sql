@@ -20,9 +20,10 @@ ALTER TABLE tbCentros
   ADD COLUMN IF NOT EXISTS imss_empresa varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS lector tinyint(1) NOT NULL DEFAULT 0;
-UPDATE tbCentros SET empresa = 'COLEGIO IXRARO SC', rfc_empresa = 'CIX000101AB1', imss_empresa = 'A1234567890',
-  domicilio_empresa = 'AV. CONSTITUCION 100, CENTRO, MONTERREY, NUEVO LEON'
-  WHERE idtbCentros = 1 AND empresa = '';
+UPDATE tbCentros SET empresa = 'COLEGIO IXRARO SC' WHERE idtbCentros = 1 AND empresa = '';
+UPDATE tbCentros SET rfc_empresa = 'CIX000101AB1' WHERE idtbCentros = 1 AND rfc_empresa = '';
+UPDATE tbCentros SET imss_empresa = 'A1234567890' WHERE idtbCentros = 1 AND imss_empresa = '';
+UPDATE tbCentros SET domicilio_empresa = 'AV. CONSTITUCION 100, CENTRO, MONTERREY, NUEVO LEON' WHERE idtbCentros = 1 AND domicilio_empresa = '';
 
 CREATE TABLE IF NOT EXISTS profesiones (idprofesiones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE profesiones
