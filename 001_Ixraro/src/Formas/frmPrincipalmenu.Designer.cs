@@ -30,6 +30,14 @@ namespace Ixraro
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuAlumnosLista = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCambioGrupo = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuBajaActivacion = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuAcademias = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuMtoseguro = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuEnvioSeguro = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRecepUtiles = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuTelefonoMsg = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
@@ -68,6 +76,14 @@ namespace Ixraro
             this.mnuSalir,
             this.mnuCaja,
             this.mnuAlumnos,
+            this.mnuAlumnosLista,
+            this.mnuCambioGrupo,
+            this.mnuBajaActivacion,
+            this.mnuAcademias,
+            this.mnuMtoseguro,
+            this.mnuEnvioSeguro,
+            this.mnuRecepUtiles,
+            this.mnuTelefonoMsg,
             this.mnuCobranza,
             this.mnuFacturacion,
             this.mnuPersonal,
@@ -131,8 +147,71 @@ namespace Ixraro
             this.mnuAlumnos.Caption = "&Alumnos";
             this.mnuAlumnos.Id = 6;
             this.mnuAlumnos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAlumnosLista),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCambioGrupo),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuBajaActivacion),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAcademias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMtoseguro),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEnvioSeguro),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepUtiles),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTelefonoMsg)});
             this.mnuAlumnos.Name = "mnuAlumnos";
+            // 
+            // mnuAlumnosLista
+            // 
+            this.mnuAlumnosLista.Caption = "Alumnos (altas y modificaciones)";
+            this.mnuAlumnosLista.Id = 1201;
+            this.mnuAlumnosLista.Name = "mnuAlumnosLista";
+            this.mnuAlumnosLista.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAlumnosLista_ItemClick);
+            // 
+            // mnuCambioGrupo
+            // 
+            this.mnuCambioGrupo.Caption = "Cambio de grupo / carrera";
+            this.mnuCambioGrupo.Id = 1202;
+            this.mnuCambioGrupo.Name = "mnuCambioGrupo";
+            this.mnuCambioGrupo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCambioGrupo_ItemClick);
+            // 
+            // mnuBajaActivacion
+            // 
+            this.mnuBajaActivacion.Caption = "Bajas y reactivaciones";
+            this.mnuBajaActivacion.Id = 1203;
+            this.mnuBajaActivacion.Name = "mnuBajaActivacion";
+            this.mnuBajaActivacion.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuBajaActivacion_ItemClick);
+            // 
+            // mnuAcademias
+            // 
+            this.mnuAcademias.Caption = "Academias";
+            this.mnuAcademias.Id = 1204;
+            this.mnuAcademias.Name = "mnuAcademias";
+            this.mnuAcademias.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAcademias_ItemClick);
+            // 
+            // mnuMtoseguro
+            // 
+            this.mnuMtoseguro.Caption = "Seguro escolar";
+            this.mnuMtoseguro.Id = 1205;
+            this.mnuMtoseguro.Name = "mnuMtoseguro";
+            this.mnuMtoseguro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMtoseguro_ItemClick);
+            // 
+            // mnuEnvioSeguro
+            // 
+            this.mnuEnvioSeguro.Caption = "Procesar envio de seguro escolar";
+            this.mnuEnvioSeguro.Id = 1206;
+            this.mnuEnvioSeguro.Name = "mnuEnvioSeguro";
+            this.mnuEnvioSeguro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEnvioSeguro_ItemClick);
+            // 
+            // mnuRecepUtiles
+            // 
+            this.mnuRecepUtiles.Caption = "Recepcion de utiles escolares";
+            this.mnuRecepUtiles.Id = 1207;
+            this.mnuRecepUtiles.Name = "mnuRecepUtiles";
+            this.mnuRecepUtiles.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRecepUtiles_ItemClick);
+            // 
+            // mnuTelefonoMsg
+            // 
+            this.mnuTelefonoMsg.Caption = "Telefonos para mensajes";
+            this.mnuTelefonoMsg.Id = 1208;
+            this.mnuTelefonoMsg.Name = "mnuTelefonoMsg";
+            this.mnuTelefonoMsg.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuTelefonoMsg_ItemClick);
             // 
             // mnuCobranza
             // 
@@ -282,6 +361,14 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
         private DevExpress.XtraBars.BarSubItem mnuCaja;
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
+        private DevExpress.XtraBars.BarButtonItem mnuAlumnosLista;
+        private DevExpress.XtraBars.BarButtonItem mnuCambioGrupo;
+        private DevExpress.XtraBars.BarButtonItem mnuBajaActivacion;
+        private DevExpress.XtraBars.BarButtonItem mnuAcademias;
+        private DevExpress.XtraBars.BarButtonItem mnuMtoseguro;
+        private DevExpress.XtraBars.BarButtonItem mnuEnvioSeguro;
+        private DevExpress.XtraBars.BarButtonItem mnuRecepUtiles;
+        private DevExpress.XtraBars.BarButtonItem mnuTelefonoMsg;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;

@@ -194,6 +194,70 @@ namespace Ixraro
 
         // Alumnos
 
+        private void mnuAlumnosLista_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmAlumnos forma = Ixraro.Movimientos.frmAlumnos.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuCambioGrupo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmCambioGrupo_carr forma = Ixraro.Movimientos.frmCambioGrupo_carr.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuBajaActivacion_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmBaja_Activacion forma = Ixraro.Movimientos.frmBaja_Activacion.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuAcademias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmAcademias forma = Ixraro.Movimientos.frmAcademias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuMtoseguro_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmMtoseguro forma = Ixraro.Movimientos.frmMtoseguro.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuEnvioSeguro_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmEnvioSeguro forma = Ixraro.Movimientos.frmEnvioSeguro.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuRecepUtiles_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmRecepUtiles forma = Ixraro.Movimientos.frmRecepUtiles.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuTelefonoMsg_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Catalogos.frmTelefono_msg forma = Ixraro.Catalogos.frmTelefono_msg.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Cobranza
 
         // Facturacion

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls ;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors; 
-using Ixraro.Popup;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 

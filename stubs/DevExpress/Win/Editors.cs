@@ -200,7 +200,7 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex
         {
             get { return Combo.SelectedIndex; }
-            set { if (value < 0) EditValue = null; else Combo.SelectedIndex = value; }
+            set { if (value < 0) EditValue = null; else if (value < Combo.Items.Count) Combo.SelectedIndex = value; } // past the last item: ignored, as DevExpress does
         }
         public object SelectedItem { get { return Combo.SelectedItem; } set { EditValue = value; } }
         public override string Text { get { return Combo.Text; } set { EditValue = value; } }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Ixraro.Clases;
-using Ixraro.Identidad;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -11,7 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using pGlobal = Ixraro.Clases.clsGlobal;
+using pGlobal = Ixraro.clsGlobal;
 
 namespace Ixraro.Movimientos
 {
