@@ -43,10 +43,10 @@ namespace Ixraro.Tests.Alumnos
         }
 
         // An active student of the current cycle in group 2 (PRIMARIA 1 A), plan 2, last paid month 'mes'.
-        public static void Alumno(string clave, string apaterno, string nombre, int status = 1, string mas = "")
+        public static void Alumno(string clave, string apaterno, string nombre, int status = 1, int ciclo = 2, string mas = "")
         {
             Entorno.Ejecuta("insert into alumnos set clave='" + clave + "', idtipo=10, idlocalidades=1, idtbCentros=1, idplanes=2, idhorarios=1, idgrupos=2, idcarreras=2, "
-                + "idciclo_escolar=2, status=" + status + ", apaterno='" + apaterno + "', amaterno='PRUEBA', nombre='" + nombre + "', sexo='MASCULINO', fecha_nacimiento='2015-03-10', "
+                + "idciclo_escolar=" + ciclo + ", status=" + status + ", apaterno='" + apaterno + "', amaterno='PRUEBA', nombre='" + nombre + "', sexo='MASCULINO', fecha_nacimiento='2015-03-10', "
                 + "rfc='XXXX150310', direccion='CALLE 1', madre_apaterno='MADRE', madre_nombre='ANA', madre_telefono_cel='8110000001', "
                 + "padre_apaterno='PADRE', padre_nombre='LUIS', padre_telefono_cel='8110000002', mes_ultimo_pago=8, anio_ultimo_pago=2026, pagos_totales=11" + mas);
         }
