@@ -181,7 +181,7 @@ namespace Ixraro.Movimientos {
 			    }
                 this.grdAlumnos.DataSource = MySelect.Table;
                 if (this.gvAlumnos.RowCount > 0) {
-                    this.gvAlumnos.FocusedRowHandle = 1;
+                    this.gvAlumnos.FocusedRowHandle = 0;
                 }
             }
             Cursor.Current = Cursors.Default;
