@@ -342,11 +342,12 @@ ALTER TABLE utiles_centros
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
 -- Status of students (alumnos.status joins itecstatus.STATUS; the screens show DESCRIP): 1 active, 2 dropped,
--- 3 suspended, 9 registered without enrolment, 10 graduated. Accesa 0: not a centro status.
+-- 3 suspended, 9 registered without enrolment, 10 graduated. Accesa 0: not a centro status. frmAcademias compares DESCRIP with "Activo".
 ALTER TABLE itecstatus
   ADD COLUMN IF NOT EXISTS DESCRIP varchar(45) NOT NULL DEFAULT '';
 INSERT IGNORE INTO itecstatus (STATUS, descripcion, Accesa) VALUES (3, 'SUSPENDIDO', 0), (9, 'PREINSCRITO', 0), (10, 'EGRESADO', 0);
-UPDATE itecstatus SET DESCRIP = descripcion WHERE DESCRIP = '';
+UPDATE itecstatus SET DESCRIP = ELT(FIELD(STATUS, 1, 2, 3, 9, 10), 'Activo', 'Baja', 'Suspendido', 'Preinscrito', 'Egresado')
+  WHERE DESCRIP = '' AND STATUS IN (1, 2, 3, 9, 10);
 
 -- The catalogue a centro needs to register students: courses with their plan, groups, a schedule, payment plans.
 INSERT IGNORE INTO carreras (idcarreras, descripcion, idtipo, vigente, clave_carrera) VALUES
