@@ -347,7 +347,7 @@ ALTER TABLE itecstatus
   ADD COLUMN IF NOT EXISTS DESCRIP varchar(45) NOT NULL DEFAULT '';
 INSERT IGNORE INTO itecstatus (STATUS, descripcion, Accesa) VALUES (3, 'SUSPENDIDO', 0), (9, 'PREINSCRITO', 0), (10, 'EGRESADO', 0);
 UPDATE itecstatus SET DESCRIP = ELT(FIELD(STATUS, 1, 2, 3, 9, 10), 'Activo', 'Baja', 'Suspendido', 'Preinscrito', 'Egresado')
-  WHERE DESCRIP = '' AND STATUS IN (1, 2, 3, 9, 10);
+  WHERE STATUS IN (1, 2, 3, 9, 10);
 
 -- The catalogue a centro needs to register students: courses with their plan, groups, a schedule, payment plans.
 INSERT IGNORE INTO carreras (idcarreras, descripcion, idtipo, vigente, clave_carrera) VALUES
