@@ -614,7 +614,8 @@ namespace Ixraro.Movimientos
             this.cmbStatus.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmbStatus.Properties.Items.AddRange(new object[] {
-            "DAR DE BAJA"});
+            "DAR DE BAJA",
+            "ACTIVAR"});
             this.cmbStatus.Properties.LookAndFeel.SkinName = "The Asphalt World";
             this.cmbStatus.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
             this.cmbStatus.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
