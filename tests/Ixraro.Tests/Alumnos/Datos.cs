@@ -48,7 +48,7 @@ namespace Ixraro.Tests.Alumnos
             Entorno.Ejecuta("insert into alumnos set clave='" + clave + "', idtipo=10, idlocalidades=1, idtbCentros=1, idplanes=2, idhorarios=1, idgrupos=2, idcarreras=2, "
                 + "idciclo_escolar=" + ciclo + ", status=" + status + ", apaterno='" + apaterno + "', amaterno='PRUEBA', nombre='" + nombre + "', sexo='MASCULINO', fecha_nacimiento='2015-03-10', "
                 + "rfc='XXXX150310', direccion='CALLE 1', madre_apaterno='MADRE', madre_nombre='ANA', madre_telefono_cel='8110000001', "
-                + "padre_apaterno='PADRE', padre_nombre='LUIS', padre_telefono_cel='8110000002', mes_ultimo_pago=8, anio_ultimo_pago=2026, pagos_totales=11" + mas);
+                + "padre_apaterno='PADRE', padre_nombre='LUIS', padre_telefono_cel='8110000002', anio_ultimo_pago=2026, pagos_totales=11" + (mas.Contains("mes_ultimo_pago") ? "" : ", mes_ultimo_pago=8") + mas);
         }
 
         // A screen another screen opened as MDI child of the fixture's menu, which is not shown (so it did not load):
