@@ -37,6 +37,13 @@ namespace Ixraro
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
+            this.mnuBajasSolicitadas = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuEstadisticasXgrupo = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuEstadisticasXnivel = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuListaAcademias = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCintilloSeguro = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCintilloAcademia = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepCintillas = new DevExpress.XtraBars.BarButtonItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
             this.statusCentro = new DevExpress.XtraBars.BarStaticItem();
             this.statusMensajes = new DevExpress.XtraBars.BarStaticItem();
@@ -75,6 +82,13 @@ namespace Ixraro
             this.mnuEscolar,
             this.mnuRepPagos,
             this.mnuEstadisticas,
+            this.mnuBajasSolicitadas,
+            this.mnuEstadisticasXgrupo,
+            this.mnuEstadisticasXnivel,
+            this.mnuListaAcademias,
+            this.mnuCintilloSeguro,
+            this.mnuCintilloAcademia,
+            this.mnuRepCintillas,
             this.statusCentro,
             this.statusMensajes,
             this.statusHora});
@@ -187,8 +201,63 @@ namespace Ixraro
             this.mnuEstadisticas.Caption = "Es&tadisticas";
             this.mnuEstadisticas.Id = 13;
             this.mnuEstadisticas.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuBajasSolicitadas),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEstadisticasXgrupo),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEstadisticasXnivel),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaAcademias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintilloSeguro),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintilloAcademia),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepCintillas)});
             this.mnuEstadisticas.Name = "mnuEstadisticas";
+            // 
+            // mnuBajasSolicitadas
+            // 
+            this.mnuBajasSolicitadas.Caption = "Bajas solicitadas";
+            this.mnuBajasSolicitadas.Id = 1901;
+            this.mnuBajasSolicitadas.Name = "mnuBajasSolicitadas";
+            this.mnuBajasSolicitadas.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuBajasSolicitadas_ItemClick);
+            // 
+            // mnuEstadisticasXgrupo
+            // 
+            this.mnuEstadisticasXgrupo.Caption = "Estadisticas por grupo";
+            this.mnuEstadisticasXgrupo.Id = 1902;
+            this.mnuEstadisticasXgrupo.Name = "mnuEstadisticasXgrupo";
+            this.mnuEstadisticasXgrupo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEstadisticasXgrupo_ItemClick);
+            // 
+            // mnuEstadisticasXnivel
+            // 
+            this.mnuEstadisticasXnivel.Caption = "Estadisticas por nivel escolar";
+            this.mnuEstadisticasXnivel.Id = 1903;
+            this.mnuEstadisticasXnivel.Name = "mnuEstadisticasXnivel";
+            this.mnuEstadisticasXnivel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEstadisticasXnivel_ItemClick);
+            // 
+            // mnuListaAcademias
+            // 
+            this.mnuListaAcademias.Caption = "Listas de asistencia de academias";
+            this.mnuListaAcademias.Id = 1904;
+            this.mnuListaAcademias.Name = "mnuListaAcademias";
+            this.mnuListaAcademias.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuListaAcademias_ItemClick);
+            // 
+            // mnuCintilloSeguro
+            // 
+            this.mnuCintilloSeguro.Caption = "Cintillos de seguro escolar";
+            this.mnuCintilloSeguro.Id = 1905;
+            this.mnuCintilloSeguro.Name = "mnuCintilloSeguro";
+            this.mnuCintilloSeguro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCintilloSeguro_ItemClick);
+            // 
+            // mnuCintilloAcademia
+            // 
+            this.mnuCintilloAcademia.Caption = "Cintillos de academias";
+            this.mnuCintilloAcademia.Id = 1906;
+            this.mnuCintilloAcademia.Name = "mnuCintilloAcademia";
+            this.mnuCintilloAcademia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCintilloAcademia_ItemClick);
+            // 
+            // mnuRepCintillas
+            // 
+            this.mnuRepCintillas.Caption = "Cintillas de adeudos";
+            this.mnuRepCintillas.Id = 1907;
+            this.mnuRepCintillas.Name = "mnuRepCintillas";
+            this.mnuRepCintillas.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepCintillas_ItemClick);
             // 
             // barEstado
             // 
@@ -289,6 +358,13 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
+        private DevExpress.XtraBars.BarButtonItem mnuBajasSolicitadas;
+        private DevExpress.XtraBars.BarButtonItem mnuEstadisticasXgrupo;
+        private DevExpress.XtraBars.BarButtonItem mnuEstadisticasXnivel;
+        private DevExpress.XtraBars.BarButtonItem mnuListaAcademias;
+        private DevExpress.XtraBars.BarButtonItem mnuCintilloSeguro;
+        private DevExpress.XtraBars.BarButtonItem mnuCintilloAcademia;
+        private DevExpress.XtraBars.BarButtonItem mnuRepCintillas;
         private DevExpress.XtraBars.Bar barEstado;
         public DevExpress.XtraBars.BarStaticItem statusCentro;
         public DevExpress.XtraBars.BarStaticItem statusMensajes;

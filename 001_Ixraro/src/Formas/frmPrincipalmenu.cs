@@ -208,6 +208,62 @@ namespace Ixraro
 
         // Estadisticas
 
+        private void mnuBajasSolicitadas_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmBajasSolicitadas forma = Ixraro.Reportes.frmBajasSolicitadas.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEstadisticasXgrupo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmEstadisticasXgrupo forma = Ixraro.Reportes.frmEstadisticasXgrupo.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEstadisticasXnivel_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmEstadisticasXnivel forma = Ixraro.Reportes.frmEstadisticasXnivel.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuListaAcademias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmListaAcademias forma = Ixraro.Reportes.frmListaAcademias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuCintilloSeguro_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioCintilloSeguro forma = Ixraro.Reportes.formularioCintilloSeguro.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuCintilloAcademia_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioCintilloAcademia forma = Ixraro.Reportes.formularioCintilloAcademia.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuRepCintillas_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepCintillas forma = Ixraro.Reportes.frmRepCintillas.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)
         {
             objFrmp.Cierra();

@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using System.Management;
-using Ixraro.Clases;
 
 
 namespace Ixraro.Reportes
@@ -87,7 +86,7 @@ namespace Ixraro.Reportes
                            "a.clave, b.idciclo_escolar, " +
                            "concat(a.apaterno,' ',a.amaterno,' ',a.nombre), " +
                            "b.descripcion as pago, b.fecha, b.importe_total from alumnos as a join pagos as b on a.clave=b.clave " +
-                           "where a.status=1 and a.idtbcentros=" + objFrmmain.nidtbCentros + " and b.idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and b.descripcion like('%SEGURO%') and b.cancelado <> 'C')";
+                           "where a.status=1 and a.idtbcentros=" + tbcen.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and b.idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and b.descripcion like('%SEGURO%') and b.cancelado <> 'C')";
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect) == true)
                 {
@@ -96,7 +95,7 @@ namespace Ixraro.Reportes
                 query = "select a.clave, concat(a.apaterno,' ',a.amaterno,' ',a.nombre) as nombre , ifnull(b.pago,'') as pago, " +
                         "ifnull(b.fecha,'') as fecha, ifnull(b.importe,'') as importe, c.descripcion as grupo " +
                         "from alumnos as a left join seguro_escolar as b on (a.clave=b.clave and b.idciclo_escolar = " + objFrmmain.nidCiclo_esc + ") join grupos as c on a.idgrupos=c.idgrupos where a.status=1 and " +
-                        "a.idtbcentros=" + objFrmmain.nidtbCentros + "  " +
+                        "a.idtbcentros=" + tbcen.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + "  " +
                         "order by c.descripcion, a.apaterno, a.amaterno, a.nombre ";
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect) == true)

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Ixraro.Clases;
 
 namespace Ixraro.Reportes
 {
@@ -247,7 +246,7 @@ namespace Ixraro.Reportes
         private void cmdimp_Click(object sender, System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            query = "select b.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre)as nombre from academias_alumnos a join alumnos b on a.clave=b.clave where a.idacademias=" + MyAcademias.Table.Rows[cmbAcademias.SelectedIndex]["idacademias"].ToString() + " and a.status=1 and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + herpad.nidtbCentros + " order by b.apaterno,b.amaterno,b.nombre";
+            query = "select b.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre)as nombre from academias_alumnos a join alumnos b on a.clave=b.clave where a.idacademias=" + MyAcademias.Table.Rows[cmbAcademias.SelectedIndex]["idacademias"].ToString() + " and a.status=1 and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " order by b.apaterno,b.amaterno,b.nombre";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { return; }
             if (MySelect.Table.Rows.Count == 0) 
@@ -269,9 +268,9 @@ namespace Ixraro.Reportes
             {
                 registros = 68;
             }
-            if (MySelect.Table.Rows.Count > 68 && MySelect.Table.Rows.Count <= 101)
+            if (MySelect.Table.Rows.Count > 68)
             {
-                registros = 101;
+                registros = Math.Max(101, MySelect.Table.Rows.Count);
             }
             for (int i = 0; i < registros; i++)
             {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using clsEntorno;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Preview;
@@ -103,7 +102,7 @@ namespace Ixraro.Reportes
                     "INNER JOIN alumnos as d USING(clave,idciclo_escolar) " +
                     "INNER JOIN academias e on e.idacademias=a.idacademias " +
                     "LEFT JOIN grupos as h on h.idgrupos=d.idgrupos " +
-                    "where a.idciclo_escolar=5 and a.`status`=1 ORDER BY h.descripcion";
+                    "where a.idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and a.`status`=1 and d.idtbcentros=" + tbcen.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " ORDER BY h.descripcion";
             this.MySelect = this.objFrmmain.varEntorno.SelectMQ(this.query, this.objFrmmain.varEntorno.conexion);
             if (this.MySelect.Table.Rows.Count == 0)
             {
@@ -123,7 +122,7 @@ namespace Ixraro.Reportes
                 {
                     if (Convert.ToInt32(this.MySelect.Table.Rows[i]["adeudos"]) < 0)
                     {
-                        query = "select a.numero as mes, a.anio from agenda as a where a.idagenda > (select idagenda from agenda as y where y.numero =" + this.MySelect.Table.Rows[i]["mes"].ToString() + " and y.anio = " + this.MySelect.Table.Rows[i]["anio"].ToString() + " and y.tipo_agenda = 'm') and a.idagenda<=58 and a.idagenda > (select idagenda from agenda where numero=" + this.MySelect.Table.Rows[i]["mes"].ToString() + " and anio=" + this.MySelect.Table.Rows[i]["anio"].ToString() + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda";
+                        query = "select a.numero as mes, a.anio from agenda as a where a.idagenda > (select idagenda from agenda as y where y.numero =" + this.MySelect.Table.Rows[i]["mes"].ToString() + " and y.anio = " + this.MySelect.Table.Rows[i]["anio"].ToString() + " and y.tipo_agenda = 'm') and a.idagenda<=" + objFrmmain.nIdagenda + " and a.idagenda > (select idagenda from agenda where numero=" + this.MySelect.Table.Rows[i]["mes"].ToString() + " and anio=" + this.MySelect.Table.Rows[i]["anio"].ToString() + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda";
                         this.MyTemp = this.objFrmmain.varEntorno.SelectMQ(query, this.objFrmmain.varEntorno.conexion);
                         if (this.MyTemp.Table.Rows.Count > 0)
                         {
