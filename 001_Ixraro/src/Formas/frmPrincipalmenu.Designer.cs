@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuAdeudosTotales = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
             this.statusCentro = new DevExpress.XtraBars.BarStaticItem();
@@ -74,6 +75,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuAdeudosTotales,
             this.mnuEstadisticas,
             this.statusCentro,
             this.statusMensajes,
@@ -179,8 +181,16 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuAdeudosTotales
+            // 
+            this.mnuAdeudosTotales.Caption = "Adeudos &totales";
+            this.mnuAdeudosTotales.Id = 1801;
+            this.mnuAdeudosTotales.Name = "mnuAdeudosTotales";
+            this.mnuAdeudosTotales.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAdeudosTotales_ItemClick);
             // 
             // mnuEstadisticas
             // 
@@ -288,6 +298,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuAdeudosTotales;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;
         public DevExpress.XtraBars.BarStaticItem statusCentro;

@@ -206,6 +206,14 @@ namespace Ixraro
 
         // Reportes de pagos
 
+        private void mnuAdeudosTotales_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.reporteAdeudosTotales forma = Ixraro.Reportes.reporteAdeudosTotales.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

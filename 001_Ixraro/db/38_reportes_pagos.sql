@@ -1,0 +1,105 @@
+-- Ixraro: tables and columns used by the payment and debt reports (issue 18): adeudos totales, adeudos por
+-- grupo, altas por fecha, inscripciones, detalle de pagos, ingresos totales y detallados, descuentos, academias,
+-- becas, cumpleanos. Union form: other areas define the same tables; each file adds only what it lacks.
+USE ixraro_local;
+
+CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idhorarios int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idcarreras int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idplanes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS adeudos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS edad int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fecha_nacimiento date NULL,
+  ADD COLUMN IF NOT EXISTS fecha_alta date NULL,
+  ADD COLUMN IF NOT EXISTS mes_ini int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio_ini int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS mes_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_recargo decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_atrazo decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS madre_telefono_casa varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_telefono_casa varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS facturar varchar(1) NOT NULL DEFAULT 'N';
+
+CREATE TABLE IF NOT EXISTS grupos (idgrupos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE grupos
+  ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS grupo varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_grupo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fecha_egreso date NULL,
+  ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS pagos (idpagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE pagos
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fecha date NULL,
+  ADD COLUMN IF NOT EXISTS fecha_deposito date NULL,
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_factura decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_alumno varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS cancelado varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS motivo_cancelacion varchar(100) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS detalle_pagos (iddetalle_pagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE detalle_pagos
+  ADD COLUMN IF NOT EXISTS idpagos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idlibros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS semana int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS facturado varchar(1) NOT NULL DEFAULT 'N';
+
+CREATE TABLE IF NOT EXISTS pagos_incompletos (idpagos_incompletos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE pagos_incompletos
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS fecha date NULL,
+  ADD COLUMN IF NOT EXISTS fecha_deposito date NULL,
+  ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '';
+
+-- Catalogue of kinds (payment concepts, plans, discount types...) by tabla.
+CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE tipo
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tabla varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS grupo varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS com_ingles varchar(1) NOT NULL DEFAULT 'N';
+
+CREATE TABLE IF NOT EXISTS planes (idplanes int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE planes
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS descuentos (iddescuentos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE descuentos
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS des_col varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS importe_col decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS des_ins varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS importe_ins decimal(12,2) NOT NULL DEFAULT 0;

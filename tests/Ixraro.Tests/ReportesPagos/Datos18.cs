@@ -1,0 +1,37 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Ixraro.Tests.Pantallas;
+
+namespace Ixraro.Tests.ReportesPagos
+{
+    // Rows of the payment-report tests: ids 18000-18999, claves 'R18...'; each test cleans them first.
+    public static class Datos18
+    {
+        public static void Limpia()
+        {
+            Entorno.Ejecuta(
+                "delete from detalle_pagos where idpagos between 18000 and 18999",
+                "delete from pagos where idpagos between 18000 and 18999 or clave like 'R18%'",
+                "delete from pagos_incompletos where clave like 'R18%'",
+                "delete from descuentos where clave like 'R18%'",
+                "delete from alumnos where clave like 'R18%'",
+                "delete from grupos where idgrupos between 18000 and 18999",
+                "delete from planes where idplanes between 18000 and 18999",
+                "delete from tipo where idtipo between 18000 and 18999");
+            Entorno.Limpia();
+        }
+
+        // Opens a screen anew: its GetChildInstance keeps a static instance, reset here.
+        public static T Abre<T>(Func<T> crea, string estatica) where T : Form
+        {
+            typeof(T).GetField(estatica, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(null, null);
+            return Entorno.Abre(crea);
+        }
+
+        public static void Elige(DevExpress.XtraEditors.ComboBoxEdit combo, string texto)
+        {
+            Entorno.UI(() => combo.SelectedIndex = combo.Properties.Items.IndexOf(texto));
+        }
+    }
+}
