@@ -37,7 +37,7 @@ ALTER TABLE grupos
   ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS grupo varchar(45) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS tipo_grupo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_grupo varchar(1) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS fecha_egreso date NULL,
   ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
 
@@ -103,3 +103,33 @@ ALTER TABLE descuentos
   ADD COLUMN IF NOT EXISTS importe_col decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS des_ins varchar(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS importe_ins decimal(12,2) NOT NULL DEFAULT 0;
+
+-- Groups and horarios of each centro.
+CREATE TABLE IF NOT EXISTS centros_grupos (idtbCentros int NOT NULL, idgrupos int NOT NULL, PRIMARY KEY (idtbCentros, idgrupos));
+
+CREATE TABLE IF NOT EXISTS horarios (idhorarios int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE horarios
+  ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS centros_horarios (idtbCentros int NOT NULL, idhorarios int NOT NULL, PRIMARY KEY (idtbCentros, idhorarios));
+ALTER TABLE centros_horarios
+  ADD COLUMN IF NOT EXISTS orden int NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE carreras
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+
+-- Teachers assigned to groups (titular = 'S').
+CREATE TABLE IF NOT EXISTS empleados (idempleados int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE empleados
+  ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS asignaciones (idasignaciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE asignaciones
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idempleados int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idmaterias int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS titular varchar(1) NOT NULL DEFAULT 'N';

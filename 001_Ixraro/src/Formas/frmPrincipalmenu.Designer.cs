@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuAdeudosAlumnos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosTotales = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.barEstado = new DevExpress.XtraBars.Bar();
@@ -75,6 +76,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuAdeudosAlumnos,
             this.mnuAdeudosTotales,
             this.mnuEstadisticas,
             this.statusCentro,
@@ -181,9 +183,17 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAlumnos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuAdeudosAlumnos
+            // 
+            this.mnuAdeudosAlumnos.Caption = "Adeudos de &alumnos";
+            this.mnuAdeudosAlumnos.Id = 1802;
+            this.mnuAdeudosAlumnos.Name = "mnuAdeudosAlumnos";
+            this.mnuAdeudosAlumnos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAdeudosAlumnos_ItemClick);
             // 
             // mnuAdeudosTotales
             // 
@@ -298,6 +308,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuAdeudosAlumnos;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosTotales;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.Bar barEstado;

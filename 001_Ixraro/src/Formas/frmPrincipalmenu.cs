@@ -214,6 +214,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuAdeudosAlumnos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepadealu forma = Ixraro.Reportes.frmrepadealu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

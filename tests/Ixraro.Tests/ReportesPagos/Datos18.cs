@@ -17,6 +17,12 @@ namespace Ixraro.Tests.ReportesPagos
                 "delete from descuentos where clave like 'R18%'",
                 "delete from alumnos where clave like 'R18%'",
                 "delete from grupos where idgrupos between 18000 and 18999",
+                "delete from centros_grupos where idgrupos between 18000 and 18999",
+                "delete from centros_horarios where idhorarios between 18000 and 18999",
+                "delete from horarios where idhorarios between 18000 and 18999",
+                "delete from carreras where idcarreras between 18000 and 18999",
+                "delete from asignaciones where idgrupos between 18000 and 18999",
+                "delete from empleados where idempleados between 18000 and 18999",
                 "delete from planes where idplanes between 18000 and 18999",
                 "delete from tipo where idtipo between 18000 and 18999");
             Entorno.Limpia();
@@ -25,6 +31,8 @@ namespace Ixraro.Tests.ReportesPagos
         // Opens a screen anew: its GetChildInstance keeps a static instance, reset here.
         public static T Abre<T>(Func<T> crea, string estatica) where T : Form
         {
+            // the program runs with LANG=es_MX: dd/MM/yyyy dates
+            Entorno.UI(() => System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX"));
             typeof(T).GetField(estatica, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(null, null);
             return Entorno.Abre(crea);
         }
