@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuVentasXfecha = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosAlumnos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosTotales = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
@@ -76,6 +77,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuVentasXfecha,
             this.mnuAdeudosAlumnos,
             this.mnuAdeudosTotales,
             this.mnuEstadisticas,
@@ -183,10 +185,18 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAlumnos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuVentasXfecha
+            // 
+            this.mnuVentasXfecha.Caption = "Altas por &fecha";
+            this.mnuVentasXfecha.Id = 1803;
+            this.mnuVentasXfecha.Name = "mnuVentasXfecha";
+            this.mnuVentasXfecha.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuVentasXfecha_ItemClick);
             // 
             // mnuAdeudosAlumnos
             // 
@@ -308,6 +318,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuVentasXfecha;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosAlumnos;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosTotales;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;

@@ -222,6 +222,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuVentasXfecha_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepVentasXfecha forma = Ixraro.Reportes.frmRepVentasXfecha.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

@@ -1,4 +1,3 @@
-using Ixraro.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -432,7 +431,7 @@ namespace Ixraro.Reportes
                         break;
 
                     case "2":
-                        query = "select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre) nombre,d.grupo, date_format(a.fecha_alta,'%d/%m/%Y')as fecha_alta,date_format(left(b.fecha,10),'%d/%m/%Y') as fecha,a.idciclo_escolar,c.idtipo,c.semana as mes,if(c.idtipo=20,date_format(b.fecha,'%Y'),c.anio)anio,if(c.idtipo=58,sum(c.importe),c.importe)as importe,concat_ws('_',if(c.idtipo=20,'INS',if(c.idtipo=58,'ABON','COL')))col from alumnos a join grupos as d on a.idgrupos=d.idgrupos join pagos b on a.clave = b.clave and b.cancelado != 'C' join detalle_pagos c on b.idpagos = c.idpagos and (c.idtipo = 20 or c.idtipo = 58) and b.idtbcentros = c.idtbcentros where a.idtbcentros = " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha_alta,'%Y-%m-%d') >= '" + fini + "' and date_format(a.fecha_alta,'%Y-%m-%d') <= '" + ffin + "' order by d.grupo,a.fecha_alta,c.idtipo,b.idciclo_escolar desc";
+                        query = "select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre) nombre,d.grupo, date_format(a.fecha_alta,'%d/%m/%Y')as fecha_alta,date_format(left(b.fecha,10),'%d/%m/%Y') as fecha,a.idciclo_escolar,c.idtipo,c.semana as mes,if(c.idtipo=20,date_format(b.fecha,'%Y'),c.anio)anio,if(c.idtipo=58,sum(c.importe),c.importe)as importe,concat_ws('_',if(c.idtipo=20,'INS',if(c.idtipo=58,'ABON','COL')))col from alumnos a join grupos as d on a.idgrupos=d.idgrupos join pagos b on a.clave = b.clave and b.cancelado != 'C' join detalle_pagos c on b.idpagos = c.idpagos and (c.idtipo = 20 or c.idtipo = 58) and b.idtbcentros = c.idtbcentros where a.idtbcentros = " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha_alta,'%Y-%m-%d') >= '" + fini + "' and date_format(a.fecha_alta,'%Y-%m-%d') <= '" + ffin + "' group by a.clave,c.idtipo order by d.grupo,a.fecha_alta,c.idtipo,b.idciclo_escolar desc";
                         break;
                 }
 
