@@ -133,3 +133,24 @@ ALTER TABLE asignaciones
   ADD COLUMN IF NOT EXISTS idempleados int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idmaterias int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS titular varchar(1) NOT NULL DEFAULT 'N';
+
+-- Enrolments of a cycle, commitment letters, and the group changes from one cycle to the next.
+CREATE TABLE IF NOT EXISTS inscripciones (idinscripciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE inscripciones
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fecha_inscripcion date NULL,
+  ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS restante decimal(12,2) NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS cartas_compromiso (idcartas_compromiso int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cartas_compromiso
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS STATUS int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS cambio_ciclo (idcambio_ciclo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cambio_ciclo
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idgrupos_act int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idgrupos_nvo int NOT NULL DEFAULT 0;

@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuVentasXfecha = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosAlumnos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosTotales = new DevExpress.XtraBars.BarButtonItem();
@@ -77,6 +78,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuInscripciones,
             this.mnuVentasXfecha,
             this.mnuAdeudosAlumnos,
             this.mnuAdeudosTotales,
@@ -185,11 +187,19 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAlumnos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuInscripciones
+            // 
+            this.mnuInscripciones.Caption = "&Inscripciones";
+            this.mnuInscripciones.Id = 1804;
+            this.mnuInscripciones.Name = "mnuInscripciones";
+            this.mnuInscripciones.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuInscripciones_ItemClick);
             // 
             // mnuVentasXfecha
             // 
@@ -318,6 +328,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuInscripciones;
         private DevExpress.XtraBars.BarButtonItem mnuVentasXfecha;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosAlumnos;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosTotales;

@@ -230,6 +230,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuInscripciones_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepInscripciones forma = Ixraro.Reportes.frmRepInscripciones.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)
