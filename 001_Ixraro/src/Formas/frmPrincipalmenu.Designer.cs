@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuVentasXfecha = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosAlumnos = new DevExpress.XtraBars.BarButtonItem();
@@ -78,6 +79,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuDetallePagos,
             this.mnuInscripciones,
             this.mnuVentasXfecha,
             this.mnuAdeudosAlumnos,
@@ -187,12 +189,20 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAlumnos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuDetallePagos
+            // 
+            this.mnuDetallePagos.Caption = "&Detalle de pagos";
+            this.mnuDetallePagos.Id = 1805;
+            this.mnuDetallePagos.Name = "mnuDetallePagos";
+            this.mnuDetallePagos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDetallePagos_ItemClick);
             // 
             // mnuInscripciones
             // 
@@ -328,6 +338,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;
         private DevExpress.XtraBars.BarButtonItem mnuInscripciones;
         private DevExpress.XtraBars.BarButtonItem mnuVentasXfecha;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosAlumnos;

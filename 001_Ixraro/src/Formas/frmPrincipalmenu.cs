@@ -238,6 +238,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuDetallePagos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepDetalle_Pagos forma = Ixraro.Reportes.frmRepDetalle_Pagos.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)
