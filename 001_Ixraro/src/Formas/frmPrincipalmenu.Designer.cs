@@ -36,6 +36,11 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuVentasXfecha = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuAdeudosAlumnos = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuAdeudosTotales = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
             this.mnuBajasSolicitadas = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEstadisticasXgrupo = new DevExpress.XtraBars.BarButtonItem();
@@ -81,6 +86,11 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuDetallePagos,
+            this.mnuInscripciones,
+            this.mnuVentasXfecha,
+            this.mnuAdeudosAlumnos,
+            this.mnuAdeudosTotales,
             this.mnuEstadisticas,
             this.mnuBajasSolicitadas,
             this.mnuEstadisticasXgrupo,
@@ -193,8 +203,48 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAlumnos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuDetallePagos
+            // 
+            this.mnuDetallePagos.Caption = "&Detalle de pagos";
+            this.mnuDetallePagos.Id = 1805;
+            this.mnuDetallePagos.Name = "mnuDetallePagos";
+            this.mnuDetallePagos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDetallePagos_ItemClick);
+            // 
+            // mnuInscripciones
+            // 
+            this.mnuInscripciones.Caption = "&Inscripciones";
+            this.mnuInscripciones.Id = 1804;
+            this.mnuInscripciones.Name = "mnuInscripciones";
+            this.mnuInscripciones.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuInscripciones_ItemClick);
+            // 
+            // mnuVentasXfecha
+            // 
+            this.mnuVentasXfecha.Caption = "Altas por &fecha";
+            this.mnuVentasXfecha.Id = 1803;
+            this.mnuVentasXfecha.Name = "mnuVentasXfecha";
+            this.mnuVentasXfecha.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuVentasXfecha_ItemClick);
+            // 
+            // mnuAdeudosAlumnos
+            // 
+            this.mnuAdeudosAlumnos.Caption = "Adeudos de &alumnos";
+            this.mnuAdeudosAlumnos.Id = 1802;
+            this.mnuAdeudosAlumnos.Name = "mnuAdeudosAlumnos";
+            this.mnuAdeudosAlumnos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAdeudosAlumnos_ItemClick);
+            // 
+            // mnuAdeudosTotales
+            // 
+            this.mnuAdeudosTotales.Caption = "Adeudos &totales";
+            this.mnuAdeudosTotales.Id = 1801;
+            this.mnuAdeudosTotales.Name = "mnuAdeudosTotales";
+            this.mnuAdeudosTotales.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAdeudosTotales_ItemClick);
             // 
             // mnuEstadisticas
             // 
@@ -357,6 +407,11 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;
+        private DevExpress.XtraBars.BarButtonItem mnuInscripciones;
+        private DevExpress.XtraBars.BarButtonItem mnuVentasXfecha;
+        private DevExpress.XtraBars.BarButtonItem mnuAdeudosAlumnos;
+        private DevExpress.XtraBars.BarButtonItem mnuAdeudosTotales;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;
         private DevExpress.XtraBars.BarButtonItem mnuBajasSolicitadas;
         private DevExpress.XtraBars.BarButtonItem mnuEstadisticasXgrupo;

@@ -206,6 +206,46 @@ namespace Ixraro
 
         // Reportes de pagos
 
+        private void mnuAdeudosTotales_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.reporteAdeudosTotales forma = Ixraro.Reportes.reporteAdeudosTotales.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuAdeudosAlumnos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepadealu forma = Ixraro.Reportes.frmrepadealu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuVentasXfecha_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepVentasXfecha forma = Ixraro.Reportes.frmRepVentasXfecha.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuInscripciones_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepInscripciones forma = Ixraro.Reportes.frmRepInscripciones.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuDetallePagos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepDetalle_Pagos forma = Ixraro.Reportes.frmRepDetalle_Pagos.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void mnuBajasSolicitadas_ItemClick(object sender, ItemClickEventArgs e)
