@@ -35,6 +35,8 @@ namespace Ixraro
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
+            this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
@@ -85,6 +87,8 @@ namespace Ixraro
             this.mnuPersonal,
             this.mnuCheques,
             this.mnuEscolar,
+            this.mnuMaestrosAsignados,
+            this.mnuAsignaciones,
             this.mnuRepPagos,
             this.mnuDetallePagos,
             this.mnuInscripciones,
@@ -195,8 +199,23 @@ namespace Ixraro
             this.mnuEscolar.Caption = "Control &escolar";
             this.mnuEscolar.Id = 11;
             this.mnuEscolar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones)});
             this.mnuEscolar.Name = "mnuEscolar";
+            // 
+            // mnuMaestrosAsignados
+            // 
+            this.mnuMaestrosAsignados.Caption = "Maestros asignados";
+            this.mnuMaestrosAsignados.Id = 1701;
+            this.mnuMaestrosAsignados.Name = "mnuMaestrosAsignados";
+            this.mnuMaestrosAsignados.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMaestrosAsignados_ItemClick);
+            // 
+            // mnuAsignaciones
+            // 
+            this.mnuAsignaciones.Caption = "Asignacion de docentes";
+            this.mnuAsignaciones.Id = 1702;
+            this.mnuAsignaciones.Name = "mnuAsignaciones";
+            this.mnuAsignaciones.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAsignaciones_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -406,6 +425,8 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
+        private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
+        private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;
         private DevExpress.XtraBars.BarButtonItem mnuInscripciones;

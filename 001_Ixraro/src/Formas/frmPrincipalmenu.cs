@@ -203,6 +203,20 @@ namespace Ixraro
         // Cheques y libros
 
         // Control escolar
+        private void mnuMaestrosAsignados_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.formilarioReporteDeMaestrosAsignados forma = Reportes.formilarioReporteDeMaestrosAsignados.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuAsignaciones_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmAsignaciones forma = ControlEscolar.frmAsignaciones.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 
