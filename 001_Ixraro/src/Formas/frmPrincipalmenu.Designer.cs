@@ -34,6 +34,7 @@ namespace Ixraro
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
+            this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
@@ -72,6 +73,7 @@ namespace Ixraro
             this.mnuFacturacion,
             this.mnuPersonal,
             this.mnuCheques,
+            this.mnuMovLibros,
             this.mnuEscolar,
             this.mnuRepPagos,
             this.mnuEstadisticas,
@@ -163,8 +165,16 @@ namespace Ixraro
             this.mnuCheques.Caption = "C&heques y libros";
             this.mnuCheques.Id = 10;
             this.mnuCheques.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovLibros),
             });
             this.mnuCheques.Name = "mnuCheques";
+            // 
+            // mnuMovLibros
+            // 
+            this.mnuMovLibros.Caption = "Movimientos de productos";
+            this.mnuMovLibros.Id = 1603;
+            this.mnuMovLibros.Name = "mnuMovLibros";
+            this.mnuMovLibros.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMovLibros_ItemClick);
             // 
             // mnuEscolar
             // 
@@ -286,6 +296,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
+        private DevExpress.XtraBars.BarButtonItem mnuMovLibros;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;

@@ -201,6 +201,13 @@ namespace Ixraro
         // Personal
 
         // Cheques y libros
+        private void mnuMovLibros_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmmovlib forma = Movimientos.frmmovlib.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Control escolar
 

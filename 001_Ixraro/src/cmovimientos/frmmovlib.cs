@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Ixraro.ModRepGlobal;
 
 namespace Ixraro.Movimientos
 {
@@ -238,6 +237,7 @@ namespace Ixraro.Movimientos
             this.cmd_can.Size = new System.Drawing.Size(72, 24);
             this.cmd_can.TabIndex = 2;
             this.cmd_can.Text = "&Cancelar";
+            this.cmd_can.Click += new System.EventHandler(this.cmd_can_Click);
             // 
             // cmd_gua
             // 
@@ -1080,6 +1080,11 @@ namespace Ixraro.Movimientos
           Cursor.Current = Cursors.Default;
 
         }
+      }
+
+      private void cmd_can_Click(object sender, System.EventArgs e)
+      {
+        habilita_ctrls();
       }
 
       private void cmdcan2_Click(object sender, System.EventArgs e)

@@ -1,0 +1,94 @@
+-- Ixraro: cheque book and book inventory (frmmov_cheques, frminvlbs, frmmovlib, frmrepmovlibtot).
+-- Every table in union form: other areas' files may define the same tables with other columns.
+USE ixraro_local;
+
+-- ---- Books and products ----
+-- General catalogue of types (frmmovlib shows libros.idtipo's description).
+CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE tipo
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS libros (idlibros int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE libros
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
+
+-- A centro's stock and price of each book.
+CREATE TABLE IF NOT EXISTS libros_centros (idlibros int NOT NULL, idtbCentros int NOT NULL, PRIMARY KEY (idlibros, idtbCentros));
+ALTER TABLE libros_centros
+  ADD COLUMN IF NOT EXISTS precio decimal(10,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS existencia int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- Kinds of book movement; tipo 1: the ones a centro records in frmmovlib (a salida is saved as 3).
+-- The totals report (frmrepmovlibtot) reads 1,2,3,4,5,6,8,9; frminvlbs writes 10 for inventory differences.
+CREATE TABLE IF NOT EXISTS tipos_mov_libros (idcatalogo_mov_libros int NOT NULL PRIMARY KEY);
+ALTER TABLE tipos_mov_libros
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tipo int NOT NULL DEFAULT 0;
+REPLACE INTO tipos_mov_libros (idcatalogo_mov_libros, descripcion, tipo) VALUES
+  (1, 'ENTRADA DE PRODUCTOS', 1),
+  (2, 'ENTRADA DE OTRO PLANTEL', 2),
+  (3, 'SALIDA DE PRODUCTOS', 1),
+  (4, 'DEVOLUCION A IMPRENTA', 2),
+  (5, 'ENVIO A OTRO PLANTEL', 2),
+  (6, 'ENTRADA POR DOCUMENTO', 2),
+  (8, 'VENTA', 2),
+  (9, 'CAMBIO DE FOLIO', 2),
+  (10, 'AJUSTE POR INVENTARIO', 2);
+
+CREATE TABLE IF NOT EXISTS movimiento_libros (idmovimiento_libros int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE movimiento_libros
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idcatalogo_mov_libros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idlibros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS cantidad int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fecha datetime NULL,
+  ADD COLUMN IF NOT EXISTS observaciones varchar(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- Monthly physical inventory; frminvlbs inserts all columns in this order.
+CREATE TABLE IF NOT EXISTS inventarios_libros (idinventarios_libros int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE inventarios_libros
+  ADD COLUMN IF NOT EXISTS idlibros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS mes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fecha datetime NULL,
+  ADD COLUMN IF NOT EXISTS existencia int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS inventario int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS diferencia int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- frminvlbs' work sheet (truncated when the screen opens); filled with INSERT ... SELECT in this column order.
+CREATE TABLE IF NOT EXISTS tempo_inventario_libros (idlib int NOT NULL DEFAULT 0);
+ALTER TABLE tempo_inventario_libros
+  ADD COLUMN IF NOT EXISTS idcen int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS des varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS mes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fec datetime NULL,
+  ADD COLUMN IF NOT EXISTS exi int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS inv int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS dif int NOT NULL DEFAULT 0;
+
+-- The month combos of frminvlbs and frmrepmovlibtot list the months of the calendar year (agenda rows with
+-- anio = year(now())) and take the item's index as the month: the agenda must hold all twelve months of the
+-- year, in idagenda order. 10_local.sql holds only the current cycle (August to July): add the year's other
+-- months (they belong to the previous or the next cycle), then write the year's months again in date order.
+SET @inicio = MAKEDATE(YEAR(CURDATE()) - IF(MONTH(CURDATE()) >= 8, 0, 1), 1) + INTERVAL 7 MONTH;
+INSERT INTO agenda (idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final)
+  WITH RECURSIVE meses (n) AS (SELECT 1 UNION ALL SELECT n + 1 FROM meses WHERE n < 12)
+  SELECT IF(MAKEDATE(YEAR(CURDATE()), 1) + INTERVAL n - 1 MONTH < @inicio, 1, 3), n, YEAR(CURDATE()),
+         ELT(n, 'ENERO', 'FEBRERO', 'MARZO', 'ABRIL', 'MAYO', 'JUNIO', 'JULIO',
+             'AGOSTO', 'SEPTIEMBRE', 'OCTUBRE', 'NOVIEMBRE', 'DICIEMBRE'),
+         'm', MAKEDATE(YEAR(CURDATE()), 1) + INTERVAL n - 1 MONTH, MAKEDATE(YEAR(CURDATE()), 1) + INTERVAL n MONTH - INTERVAL 1 DAY
+  FROM meses
+  WHERE NOT EXISTS (SELECT 1 FROM agenda AS g WHERE g.tipo_agenda = 'm' AND g.anio = YEAR(CURDATE()) AND g.numero = n);
+CREATE TEMPORARY TABLE agenda_anio AS
+  SELECT idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final FROM agenda
+  WHERE tipo_agenda = 'm' AND anio = YEAR(CURDATE());
+DELETE FROM agenda WHERE tipo_agenda = 'm' AND anio = YEAR(CURDATE());
+INSERT INTO agenda (idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final)
+  SELECT idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final FROM agenda_anio ORDER BY fecha_inicio;
+DROP TEMPORARY TABLE agenda_anio;

@@ -1,0 +1,65 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Ixraro.Tests.Pantallas;
+
+namespace Ixraro.Tests.ChequesLibros
+{
+    // Test rows of the book screens (ids 16000-16999, centro 1 as the menu has it) and the screens' static instance.
+    public static class Libros
+    {
+        public static void Limpia()
+        {
+            Entorno.Limpia();
+            Entorno.Ejecuta(
+                "delete from movimiento_libros where idlibros between 16000 and 16999",
+                "delete from inventarios_libros where idlibros between 16000 and 16999",
+                "delete from libros_centros where idlibros between 16000 and 16999",
+                "delete from libros where idlibros between 16000 and 16999",
+                "delete from tipo where idtipo = 16000");
+        }
+
+        // A book with its stock and price at centro 1.
+        public static void Libro(int id, string nombre, int existencia, decimal precio)
+        {
+            Entorno.Ejecuta(
+                "replace into tipo (idtipo, descripcion) values (16000, 'LIBRO DE PRUEBA')",
+                $"insert into libros (idlibros, descripcion, idtipo) values ({id}, '{nombre}', 16000)",
+                $"insert into libros_centros (idlibros, idtbCentros, precio, existencia) values ({id}, 1, {precio}, {existencia})");
+        }
+
+        // The inventory of a month as frminvlbs fixes it.
+        public static void Inventario(int id, DateTime mes, int existencia, int inventario)
+        {
+            Entorno.Ejecuta($"insert into inventarios_libros (idlibros, idtbCentros, mes, anio, fecha, existencia, inventario, diferencia, last_update) " +
+                $"values ({id}, 1, {mes.Month}, {mes.Year}, now(), {existencia}, {inventario}, {inventario - existencia}, now())");
+        }
+
+        public static int Existencia(int id)
+        {
+            return Convert.ToInt32(Entorno.Valor($"select existencia from libros_centros where idtbCentros = 1 and idlibros = {id}"));
+        }
+
+        // Closes a screen and forgets its GetChildInstance() copy.
+        public static void Cierra(Form forma, string estatica)
+        {
+            Entorno.Cierra(forma);
+            forma.GetType().GetField(estatica, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+        }
+
+        // Focuses the grid row whose column has the value.
+        public static void Enfoca(DevExpress.XtraGrid.Views.Grid.GridView vista, string columna, object valor)
+        {
+            Entorno.UI(() =>
+            {
+                for (int i = 0; i < vista.RowCount; i++)
+                    if (Convert.ToString(vista.GetRowCellValue(i, columna)) == Convert.ToString(valor))
+                    {
+                        vista.FocusedRowHandle = i;
+                        return;
+                    }
+                throw new Exception("no row with " + columna + " = " + valor);
+            });
+        }
+    }
+}
