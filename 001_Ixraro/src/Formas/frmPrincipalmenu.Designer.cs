@@ -31,6 +31,14 @@ namespace Ixraro
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
+            this.mnuAdeudosDiarios = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuProcesarReferencias = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuProcesarPagosCIE = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuEnvioSMS = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuReferenciasCieXgrupo = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuReferenciasReins = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuReferenciasSeguro = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuFichaDeposito = new DevExpress.XtraBars.BarButtonItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
@@ -69,6 +77,14 @@ namespace Ixraro
             this.mnuCaja,
             this.mnuAlumnos,
             this.mnuCobranza,
+            this.mnuAdeudosDiarios,
+            this.mnuProcesarReferencias,
+            this.mnuProcesarPagosCIE,
+            this.mnuEnvioSMS,
+            this.mnuReferenciasCieXgrupo,
+            this.mnuReferenciasReins,
+            this.mnuReferenciasSeguro,
+            this.mnuFichaDeposito,
             this.mnuFacturacion,
             this.mnuPersonal,
             this.mnuCheques,
@@ -139,8 +155,71 @@ namespace Ixraro
             this.mnuCobranza.Caption = "C&obranza";
             this.mnuCobranza.Id = 7;
             this.mnuCobranza.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosDiarios),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuProcesarReferencias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuProcesarPagosCIE),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEnvioSMS),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuReferenciasCieXgrupo),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuReferenciasReins),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuReferenciasSeguro),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuFichaDeposito)});
             this.mnuCobranza.Name = "mnuCobranza";
+            // 
+            // mnuAdeudosDiarios
+            // 
+            this.mnuAdeudosDiarios.Caption = "Procesar &Adeudos Diarios";
+            this.mnuAdeudosDiarios.Id = 1301;
+            this.mnuAdeudosDiarios.Name = "mnuAdeudosDiarios";
+            this.mnuAdeudosDiarios.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAdeudosDiarios_ItemClick);
+            // 
+            // mnuProcesarReferencias
+            // 
+            this.mnuProcesarReferencias.Caption = "Procesar &Referencias con Adeudo";
+            this.mnuProcesarReferencias.Id = 1302;
+            this.mnuProcesarReferencias.Name = "mnuProcesarReferencias";
+            this.mnuProcesarReferencias.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuProcesarReferencias_ItemClick);
+            // 
+            // mnuProcesarPagosCIE
+            // 
+            this.mnuProcesarPagosCIE.Caption = "Procesar &Pagos CIE";
+            this.mnuProcesarPagosCIE.Id = 1303;
+            this.mnuProcesarPagosCIE.Name = "mnuProcesarPagosCIE";
+            this.mnuProcesarPagosCIE.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuProcesarPagosCIE_ItemClick);
+            // 
+            // mnuEnvioSMS
+            // 
+            this.mnuEnvioSMS.Caption = "&Envio de SMS";
+            this.mnuEnvioSMS.Id = 1304;
+            this.mnuEnvioSMS.Name = "mnuEnvioSMS";
+            this.mnuEnvioSMS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEnvioSMS_ItemClick);
+            // 
+            // mnuReferenciasCieXgrupo
+            // 
+            this.mnuReferenciasCieXgrupo.Caption = "Referencias CIE por &Grupo";
+            this.mnuReferenciasCieXgrupo.Id = 1305;
+            this.mnuReferenciasCieXgrupo.Name = "mnuReferenciasCieXgrupo";
+            this.mnuReferenciasCieXgrupo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuReferenciasCieXgrupo_ItemClick);
+            // 
+            // mnuReferenciasReins
+            // 
+            this.mnuReferenciasReins.Caption = "Referencias de Re&inscripcion";
+            this.mnuReferenciasReins.Id = 1306;
+            this.mnuReferenciasReins.Name = "mnuReferenciasReins";
+            this.mnuReferenciasReins.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuReferenciasReins_ItemClick);
+            // 
+            // mnuReferenciasSeguro
+            // 
+            this.mnuReferenciasSeguro.Caption = "Referencias de &Seguro Escolar";
+            this.mnuReferenciasSeguro.Id = 1307;
+            this.mnuReferenciasSeguro.Name = "mnuReferenciasSeguro";
+            this.mnuReferenciasSeguro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuReferenciasSeguro_ItemClick);
+            // 
+            // mnuFichaDeposito
+            // 
+            this.mnuFichaDeposito.Caption = "&Ficha de Deposito";
+            this.mnuFichaDeposito.Id = 1308;
+            this.mnuFichaDeposito.Name = "mnuFichaDeposito";
+            this.mnuFichaDeposito.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuFichaDeposito_ItemClick);
             // 
             // mnuFacturacion
             // 
@@ -283,6 +362,14 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCaja;
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
+        private DevExpress.XtraBars.BarButtonItem mnuAdeudosDiarios;
+        private DevExpress.XtraBars.BarButtonItem mnuProcesarReferencias;
+        private DevExpress.XtraBars.BarButtonItem mnuProcesarPagosCIE;
+        private DevExpress.XtraBars.BarButtonItem mnuEnvioSMS;
+        private DevExpress.XtraBars.BarButtonItem mnuReferenciasCieXgrupo;
+        private DevExpress.XtraBars.BarButtonItem mnuReferenciasReins;
+        private DevExpress.XtraBars.BarButtonItem mnuReferenciasSeguro;
+        private DevExpress.XtraBars.BarButtonItem mnuFichaDeposito;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;

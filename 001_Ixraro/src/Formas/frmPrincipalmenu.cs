@@ -196,6 +196,70 @@ namespace Ixraro
 
         // Cobranza
 
+        private void mnuAdeudosDiarios_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmAdeudosDiarios forma = Ixraro.Movimientos.frmAdeudosDiarios.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuProcesarReferencias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmProcesar_referencias forma = Ixraro.Movimientos.frmProcesar_referencias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuProcesarPagosCIE_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Uteleria.frmProcesar_pagos_CIE forma = Ixraro.Uteleria.frmProcesar_pagos_CIE.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEnvioSMS_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Uteleria.frmEnvioSMS forma = Ixraro.Uteleria.frmEnvioSMS.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuReferenciasCieXgrupo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmReferencias_CieXgrupo forma = Ixraro.Reportes.frmReferencias_CieXgrupo.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuReferenciasReins_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmReferencias_Reins forma = Ixraro.Reportes.frmReferencias_Reins.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuReferenciasSeguro_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmReferencias_Seguro forma = Ixraro.Reportes.frmReferencias_Seguro.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuFichaDeposito_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepfichadepo forma = Ixraro.Reportes.frmrepfichadepo.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Facturacion
 
         // Personal

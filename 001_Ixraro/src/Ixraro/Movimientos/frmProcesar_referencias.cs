@@ -7,7 +7,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Docking;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Ixraro.Catalogos;
 namespace Ixraro.Movimientos
 {
 	//----------------------------------------

@@ -5,7 +5,7 @@ using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 
-using Ixraro.Classes;
+using Ixraro;
 using System.Linq;
 namespace Ixraro.Uteleria
 {
@@ -59,7 +59,7 @@ namespace Ixraro.Uteleria
             nCount = 0;
 
             query = "select fecha as fecha, count(*) as pagos from referencias_import where procesado ='N' group by fecha order by fecha";
-            MySelect = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+            MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { return; }
             else
 	        {
@@ -77,7 +77,7 @@ namespace Ixraro.Uteleria
             grdReferencias.DataSource = null;
 
             query = "select  date_format(a.fechapago,'%Y-%m-%d') as fechapago, a.clave, concat_ws(' ', b.nombre, b.apaterno, b.amaterno) as alumno, concat(a.semana,'-',anio) as pago, a.importe, a.observa, a.referencia from referenciasxaplicar as a join alumnos as b on a.clave=b.clave where a.status=1";
-            MySelect = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+            MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { return; }
             else
             {
@@ -106,7 +106,7 @@ namespace Ixraro.Uteleria
         private void btnAplicar_Click(object sender, EventArgs e)
         {
             query = "select * from referencias_import where procesado='N'";
-            MySelect = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+            MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (MySelect.Table.Rows.Count == 0)
             {
                 MessageBox.Show(" Debe Haber Pagos CIE por Procesar \npara poder Aplicar Pendientes... \nEjecute ACTUALIZAR DATOS LOCALES... ", "Pagos CIE por Procesar...", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -116,7 +116,7 @@ namespace Ixraro.Uteleria
             if (gvReferencias.FocusedRowHandle >= 0)
             {
                 query = "select * from referenciasxaplicar where referencia='" + Esc(gvReferencias.GetRowCellValue(gvReferencias.FocusedRowHandle, "referencia").ToString()) + "'";
-                MyAplicar = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+                MyAplicar = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 if (Checar.Error_Query(MyAplicar)) { return; }
                 else
 	            {
@@ -124,14 +124,14 @@ namespace Ixraro.Uteleria
 	                {
                         string cReferencia = MyAplicar.Table.Rows[0]["referencia"].ToString();
                         query = "update referencias_import set procesado='N', fecha = '" + nFecha_proceso + "', last_update=now() where referencia='" + Esc(cReferencia) + "'";
-                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                         if (Checar.Error_Query(MyUpdate)) { return; }
 
                         query = "update referenciasxaplicar set status= 2, last_update=now() where referencia='" + Esc(cReferencia) + "'";
-                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                         if (Checar.Error_Query(MyUpdate)) { return; }
                         query = "update referencias set status= 1 where referencia='" + Esc(cReferencia) + "'";
-                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                         if (Checar.Error_Query(MyUpdate)) { return; }
                         CargaPagos_cie();
                         CargaPendientes();
@@ -148,7 +148,7 @@ namespace Ixraro.Uteleria
         {
             folioExiste();
             query = "select a.idtbcentros, a.fecha, a.referencia, a.formapago, b.idreferencia, b.clave, b.tipo_alumno, b.idgrupos, b.idciclo_escolar, b.idlibros, b.idtipo, b.semana, b.semana, b.anio, b.importe from referencias_import as a join referencias as b on (a.referencia=b.referencia and b.status=1) where a.procesado ='N' order by b.idtipo, a.fecha, b.idagenda";
-            MyPagos = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+            MyPagos = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MyPagos)) { return; }
             else
             {
@@ -186,7 +186,7 @@ namespace Ixraro.Uteleria
                             case 21: // Colegiaturas
                                 observa = ""; //Solo para señalar que este pago en particular estuvo en referenciasxaplicar, habria que agregar el campo de observaciones al referencias_import
                                 query = "select * from referenciasxaplicar where referencia='" + Esc(referencia) + "'";
-                                MyAplicar = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+                                MyAplicar = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                                 if (Checar.Error_Query(MyAplicar)) { return; }
                                 else
                                 {
@@ -196,7 +196,7 @@ namespace Ixraro.Uteleria
                                     }                                    
                                 }
                                 query = "select * from alumnos where clave='" + Esc(clave) + "'";
-                                MyAlumnos = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+                                MyAlumnos = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                                 if (Checar.Error_Query(MyAlumnos)) { return; }
                                 else
                                 {
@@ -219,28 +219,28 @@ namespace Ixraro.Uteleria
                                                 + ", serie ='" + Esc(nSerie_cie) + "', folio ='" + nFolio_cie + "' , idciclo_escolar = '" + Esc(idciclo_escolar) + "' , fecha ='" + fecha_pago
                                                 + "', fecha_deposito = '2001-01-01',descripcion = '" + Esc(obser_reinscripcion) + "', importe_total = '" + Esc(importe) + "' , cancelado = '', motivo_cancelacion = '" + Esc(observa) + "', usuario = '"
                                                 + herpad.nUser + "', tipo_alumno ='" + Esc(tipo_alumno) + "', importe_factura=0.00, last_update=now(), procesado='N'";
-                                        Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(Myinsert)) { return; }
 
                                         idpago = Myinsert.InsertId;
                                         query = "insert detalle_pagos set idtbcentros=" + herpad.nidtbCentros + ", folio =" + nFolio_cie + ", serie ='" + Esc(nSerie_cie) + "',idlibros=0, idpagos =" + idpago + ", idtipo=21, semana = '" + Esc(semana) + "' , anio ='" + Esc(año)
                                             + "', importe = '" + Esc(importe) + "' , facturado = '0.00', idtipoalumno ='" + Esc(tipo_alumno) + "', last_update=now()";
-                                        Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(Myinsert)) { return; }
 
                                         query = "Update alumnos set mes_ultimo_pago = " + semana_actual + ", anio_ultimo_pago = '" + Esc(año) + "', pagos_realizados = (pagos_realizados + 1 ), pagos_pendientes = (pagos_totales-pagos_realizados), adeudos = (adeudos + 1) ,last_update = now() where CLAVE = '" + Esc(clave) + "'";
-                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         //Actualizo referencias por insertar a pagos
                                         query = "update referencias_import set procesado='S', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(MyUpdate)) { return; }
                                         query = "update referencias set status= '3', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(MyUpdate)) { return; }
 
                                         nFolio_cie++;
                                         query = "Update cajas set folio_cie = " + nFolio_cie + ",last_update = now() where idtbcentros =" + herpad.nidtbCentros;
-                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(MyUpdate)) { return; }
                                        
                                         folioExiste();
@@ -248,17 +248,17 @@ namespace Ixraro.Uteleria
                                     else // En este caso de pago es referencia para un futuro mes y entonces lo envìo para que el usuario determine que acciòn tomar
                                     {
                                         query = "insert referenciasxaplicar (select a.*,'" + fecha_pago + "' as fechapago, '" + Esc(formapago) + "' as formapago, '' as observa from referencias as a where idreferencia='" + Esc(id_referencia) + "')";
-                                        Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(Myinsert)) { return; }
                                         //Actualizo referencias por insertar a pagos
                                         query = "update referenciasxaplicar set status=1, last_update=now() where idreferencia = '" + Esc(id_referencia) + "'";
-                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(MyUpdate)) { return; }
                                         query = "update referencias_import set procesado='S', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(MyUpdate)) { return; }
                                         query = "update referencias set status= '3', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                        MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                         if (Checar.Error_Query(MyUpdate)) { return; }
                                     }                                    
                                 }
@@ -271,33 +271,33 @@ namespace Ixraro.Uteleria
                                         + ", serie ='" + Esc(nSerie_cie) + "', folio ='" + nFolio_cie + "' , idciclo_escolar = '" + Esc(idciclo_escolar) + "' , fecha ='" + fecha_pago
                                         + "', fecha_deposito = '2001-01-01',descripcion = '" + Esc(obser_reinscripcion) + "', importe_total = '" + Esc(importe) + "' , cancelado = '', motivo_cancelacion = '" + Esc(observa) + "', usuario = '"
                                         + herpad.nUser + "', tipo_alumno ='" + Esc(tipo_alumno) + "', importe_factura=0.00, last_update=now(), procesado='N'";
-                                Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(Myinsert)) { return; }
 
                                 idpago = Myinsert.InsertId;
                                 query = "insert detalle_pagos set idtbcentros=" + herpad.nidtbCentros + ", folio =" + nFolio_cie + ", serie ='" + Esc(nSerie_cie) + "',idlibros=0, idpagos =" + idpago + ", idtipo=24, semana = '0' , anio ='0"
                                     + "', importe = '" + Esc(importe) + "' , facturado = '0.00', idtipoalumno ='" + Esc(tipo_alumno) + "', last_update=now()";
-                                Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(Myinsert)) { return; }
 
                                 //Actualizo referencias por insertar a pagos
                                 query = "update referencias_import set procesado='S', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(MyUpdate)) { return; }
                                 query = "update referencias set status= '3', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(MyUpdate)) { return; }
 
                                 nFolio_cie++;
                                 query = "Update cajas set folio_cie = " + nFolio_cie + ",last_update = now() where idtbcentros =" + herpad.nidtbCentros;
-                                MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(MyUpdate)) { return; }
 
                                 folioExiste();
                                 break;
                             case 20: // Reinscripcion
                                 query = "select * from ciclo_escolar where idciclo_escolar='" + Esc(idciclo_escolar) + "'";
-                                MySelect = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+                                MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                                 if (Checar.Error_Query(MySelect)) { return; }
                                 string ciclo_escolar_descripcion = MySelect.Table.Rows[0]["ciclo_escolar"].ToString();
 
@@ -308,31 +308,31 @@ namespace Ixraro.Uteleria
                                         + ", serie ='" + Esc(nSerie_cie) + "', folio ='" + nFolio_cie + "' , idciclo_escolar = '" + Esc(idciclo_escolar) + "' , fecha ='" + fecha_pago
                                         + "', fecha_deposito = '2001-01-01',descripcion = '" + Esc(obser_reinscripcion) + "', importe_total = '" + Esc(importe) + "' , cancelado = '', motivo_cancelacion = '" + Esc(observa) + "', usuario = '"
                                         + herpad.nUser + "', tipo_alumno ='" + Esc(tipo_alumno) + "', importe_factura='" + Esc(importe) + "', last_update=now(), procesado='N'";
-                                Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(Myinsert)) { return; }
 
                                 idpago = Myinsert.InsertId;
                                 query = "insert detalle_pagos set idtbcentros=" + herpad.nidtbCentros + ", folio =" + nFolio_cie + ", serie ='" + Esc(nSerie_cie) + "',idlibros=0, idpagos =" + idpago + ", idtipo=20, semana = '0' , anio ='0"
                                     + "', importe = '" + Esc(importe) + "' , facturado = '" + Esc(importe) + "', idtipoalumno ='" + Esc(tipo_alumno) + "', last_update=now()";
-                                Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(Myinsert)) { return; }
 
                                 query = "insert inscripciones set idtbcentros=" + herpad.nidtbCentros + ", clave ='" + Esc(clave) + "', idciclo_escolar ='" + Esc(idciclo_escolar)
                                         + "',fecha_inscripcion ='" + fecha_pago.Substring(0, 10) + "', importe ='" + Esc(importe) + "', abono = '0.00' , restante ='0.00', last_update=now()";
-                                Myinsert = herpad.varEntorno.InsertRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                Myinsert = herpad.varEntorno.InsertRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(Myinsert)) { return; }
 
                                 //Actualizo referencias por insertar a pagos
                                 query = "update referencias_import set procesado='S', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(MyUpdate)) { return; }
                                 query = "update referencias set status= '3', last_update=now() where referencia='" + Esc(referencia) + "'";
-                                MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(MyUpdate)) { return; }
 
                                 nFolio_cie++;
                                 query = "Update cajas set folio_cie = " + nFolio_cie + ",last_update = now() where idtbcentros =" + herpad.nidtbCentros;
-                                MyUpdate = herpad.varEntorno.UpdateRQ(query, (string)herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
+                                MyUpdate = herpad.varEntorno.UpdateRQ(query, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
                                 if (Checar.Error_Query(MyUpdate)) { return; }
 
                                 folioExiste();
@@ -356,7 +356,7 @@ namespace Ixraro.Uteleria
         private void folioExiste()
         {
             query = "select serie_cie, folio_cie from cajas where idtbcentros = " + herpad.nidtbCentros;
-            MySelect = herpad.varEntorno.SelectMQ(query, (string)herpad.varEntorno.conexion);
+            MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { return; }
             else
             {
