@@ -29,6 +29,7 @@ namespace Ixraro
             this.mnuSistema = new DevExpress.XtraBars.BarSubItem();
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
+            this.mnuTransferencias = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
@@ -67,6 +68,7 @@ namespace Ixraro
             this.mnuSistema,
             this.mnuSalir,
             this.mnuCaja,
+            this.mnuTransferencias,
             this.mnuAlumnos,
             this.mnuCobranza,
             this.mnuFacturacion,
@@ -123,8 +125,15 @@ namespace Ixraro
             this.mnuCaja.Caption = "&Caja";
             this.mnuCaja.Id = 5;
             this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias)});
             this.mnuCaja.Name = "mnuCaja";
+            // 
+            // mnuTransferencias
+            // 
+            this.mnuTransferencias.Caption = "Transferencias bancarias";
+            this.mnuTransferencias.Id = 1104;
+            this.mnuTransferencias.Name = "mnuTransferencias";
+            this.mnuTransferencias.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuTransferencias_ItemClick);
             // 
             // mnuAlumnos
             // 
@@ -281,6 +290,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuSistema;
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
         private DevExpress.XtraBars.BarSubItem mnuCaja;
+        private DevExpress.XtraBars.BarButtonItem mnuTransferencias;
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;

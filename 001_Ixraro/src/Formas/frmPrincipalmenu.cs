@@ -192,6 +192,14 @@ namespace Ixraro
 
         // Caja
 
+        private void mnuTransferencias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmTransferencias forma = Movimientos.frmTransferencias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Alumnos
 
         // Cobranza

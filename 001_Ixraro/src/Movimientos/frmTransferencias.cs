@@ -11,9 +11,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 
-using clsMensaje;
+using Ixraro.Reportes;
 using LibExpress;
-using clsGlobal;
+using static Ixraro.clsGlobal;
 using Ixraro.Properties;
 using System.Windows.Forms.VisualStyles;
 
@@ -124,7 +124,7 @@ namespace Ixraro.Movimientos
                         "from transferencias_import as a " +
                         " left join transferencias_detalle as b on (a.idtrans=b.idtrans and a.idtbcentros=b.idtbcentros) left join pagos as c on (b.idpagos=c.idpagos and b.idtbcentros=c.idtbcentros) " +
                         "left join alumnos as d on c.clave=d.clave " +
-                        " where a.saldo = a.importe order by a.fecha";
+                        " where a.saldo = a.importe and a.idtbcentros = " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " order by a.fecha";
 
                         MyTransferencias = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
 
@@ -152,7 +152,7 @@ namespace Ixraro.Movimientos
                         "from transferencias_import as a " +
                         " left join transferencias_detalle as b on (a.idtrans=b.idtrans and a.idtbcentros=b.idtbcentros) left join pagos as c on (b.idpagos=c.idpagos and b.idtbcentros=c.idtbcentros) " +
                         "left join alumnos as d on c.clave=d.clave " +
-                        " where a.saldo > 0 and  a.saldo < a.importe order by a.fecha";
+                        " where a.saldo > 0 and  a.saldo < a.importe and a.idtbcentros = " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " order by a.fecha";
 
                         MyTransferencias = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
 
@@ -187,7 +187,7 @@ namespace Ixraro.Movimientos
 
                 "       left join alumnos as d on c.clave=d.clave " +
 
-                " where a.saldo = 0  and a.fecha >= '" + nfecini.ToString("yyyy-MM-dd") + "' and a.fecha <= '" + nfecfin.ToString("yyyy-MM-dd") + "'" +
+                " where a.saldo = 0  and a.fecha >= '" + nfecini.ToString("yyyy-MM-dd") + "' and a.fecha <= '" + nfecfin.ToString("yyyy-MM-dd") + "' and a.idtbcentros = " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbcentros"].ToString() +
 
                 " order by a.fecha";
 
