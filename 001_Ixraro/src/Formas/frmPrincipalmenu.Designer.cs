@@ -29,6 +29,7 @@ namespace Ixraro
             this.mnuSistema = new DevExpress.XtraBars.BarSubItem();
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
+            this.mnuCancelarfolio = new DevExpress.XtraBars.BarButtonItem();
             this.mnuTransferencias = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
@@ -68,6 +69,7 @@ namespace Ixraro
             this.mnuSistema,
             this.mnuSalir,
             this.mnuCaja,
+            this.mnuCancelarfolio,
             this.mnuTransferencias,
             this.mnuAlumnos,
             this.mnuCobranza,
@@ -125,8 +127,16 @@ namespace Ixraro
             this.mnuCaja.Caption = "&Caja";
             this.mnuCaja.Id = 5;
             this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio)});
             this.mnuCaja.Name = "mnuCaja";
+            // 
+            // mnuCancelarfolio
+            // 
+            this.mnuCancelarfolio.Caption = "Cancelar folio";
+            this.mnuCancelarfolio.Id = 1103;
+            this.mnuCancelarfolio.Name = "mnuCancelarfolio";
+            this.mnuCancelarfolio.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCancelarfolio_ItemClick);
             // 
             // mnuTransferencias
             // 
@@ -290,6 +300,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuSistema;
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
         private DevExpress.XtraBars.BarSubItem mnuCaja;
+        private DevExpress.XtraBars.BarButtonItem mnuCancelarfolio;
         private DevExpress.XtraBars.BarButtonItem mnuTransferencias;
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;

@@ -192,6 +192,14 @@ namespace Ixraro
 
         // Caja
 
+        private void mnuCancelarfolio_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmCancelarfolio forma = Movimientos.frmCancelarfolio.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         private void mnuTransferencias_ItemClick(object sender, ItemClickEventArgs e)
         {
             Movimientos.frmTransferencias forma = Movimientos.frmTransferencias.GetChildInstance();

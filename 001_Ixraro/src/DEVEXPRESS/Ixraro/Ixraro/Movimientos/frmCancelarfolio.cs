@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using Ixraro.Estadistica;
-using clsGlobal;
 using DevExpress.Utils;
 
 namespace Ixraro.Movimientos {
@@ -743,8 +741,8 @@ namespace Ixraro.Movimientos {
 
         private void txtFolio_Leave(object sender, System.EventArgs e) {
             if (txtFolio.Text != "0" && txtFolio.Text != "") {
-                query = "select idpagos,a.CLAVE,concat(nombre,' ',apaterno,' ',amaterno) nombre,date_format(fecha,'%d/%m/%Y %r') fecha,date_format(fecha,'%d/%m/%Y') fecha_valida, "
-                      + "if(left(descripcion,5)='INSCR','I','N') tipo, "
+                query = "select idpagos,a.CLAVE,concat(nombre,' ',apaterno,' ',amaterno) nombre, a.idciclo_escolar, date_format(fecha,'%d/%m/%Y %r') fecha,date_format(fecha,'%d/%m/%Y') fecha_valida, "
+                      + "if(left(a.descripcion,5)='INSCR','I','N') tipo, "
                       + "importe_total,cancelado,mes_ultimo_pago,anio_ultimo_pago,c.idtipo as fpago from pagos as a join alumnos as b on a.CLAVE = b.CLAVE join planes as c "
                       + "on b.idplanes = c.idplanes where serie = '" + nSerie + "' and folio = " + txtFolio.Text + " and a.idtbCentros = " + objFrmmain.nidtbCentros + " and year(fecha)=year(now())";
                 MyFolio = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
@@ -755,7 +753,7 @@ namespace Ixraro.Movimientos {
                     lblSerie.Text = nSerie;
                     if (MyFolio.Table.Rows.Count == 0) {
                         query = "select idpagos,a.CLAVE,concat(nombre,' ',apaterno,' ',amaterno) nombre, a.idciclo_escolar, date_format(fecha,'%d/%m/%Y %r') fecha,date_format(fecha,'%d/%m/%Y') fecha_valida, "
-                              + "if(left(descripcion,5)='INSCR','I','N') tipo, "
+                              + "if(left(a.descripcion,5)='INSCR','I','N') tipo, "
                               + "importe_total,cancelado,mes_ultimo_pago,anio_ultimo_pago,c.idtipo as fpago from pagos as a join alumnos as b on a.CLAVE = b.CLAVE join planes as c "
                               + "on b.idplanes = c.idplanes where serie = '" + nSerieNofact + "' and folio = " + txtFolio.Text + " and a.idtbCentros = " + objFrmmain.nidtbCentros;
                         MyFolio = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
@@ -880,7 +878,7 @@ namespace Ixraro.Movimientos {
                         }
                         else if (MyDetalle.nTabla.Rows[a]["idtipo"].ToString() == "20")
                         {
-                            query = "delete from inscripciones where CLAVE ='" + MyFolio.Table.Rows[0]["CLAVE"].ToString() + "' and idiclo_escolar=" + MyFolio.Table.Rows[0]["idciclo_escolar"].ToString();
+                            query = "delete from inscripciones where CLAVE ='" + MyFolio.Table.Rows[0]["CLAVE"].ToString() + "' and idciclo_escolar=" + MyFolio.Table.Rows[0]["idciclo_escolar"].ToString();
                             MyUpdate = objFrmmain.varEntorno.UpdateRQ(query, objFrmmain.varEntorno.conexion, objFrmmain.varEntorno.MyTrans);
                             if (MyUpdate.errors.Length != 0)
                             {
