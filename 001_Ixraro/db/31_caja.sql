@@ -146,6 +146,9 @@ INSERT IGNORE INTO tipo (idtipo, descripcion, tabla, combos, monto) VALUES
   (57, 'COLEGIATURA INCOMPLETA', 'pagos', 'S', 0),
   (58, 'ABONO INSCRIPCION', 'pagos', 'S', 0),
   (65, 'ACADEMIAS', 'pagos', 'S', 0);
+-- the same concepts when another area's file put them in first
+UPDATE tipo SET tabla = 'pagos', combos = 'S' WHERE idtipo IN (20, 21, 23, 24, 54, 57, 58, 65) AND tabla = '';
+UPDATE tipo SET monto = 350 WHERE idtipo = 24 AND monto = 0;
 
 CREATE TABLE IF NOT EXISTS libros (idlibros int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE libros
@@ -344,3 +347,23 @@ ALTER TABLE tbCentros
   ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS telefono_empresa varchar(30) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS folio_movimiento int NOT NULL DEFAULT 0;
+
+-- The cashier's work tables, one per caja (frmPagos/frmPagosEsp: temporal_pagos for caja 1,
+-- temporal_pagos2 for the others): the lines of the charge being captured. The screens REPLACE a
+-- line by concept, item, year and month.
+CREATE TABLE IF NOT EXISTS temporal_pagos (
+  idtipo int NOT NULL DEFAULT 0,
+  descripcion varchar(255) NOT NULL DEFAULT '',
+  importe decimal(12,2) NOT NULL DEFAULT 0,
+  idlibro int NOT NULL DEFAULT 0,
+  anio int NOT NULL DEFAULT 0,
+  idcentros int NOT NULL DEFAULT 1,
+  cantidad int NOT NULL DEFAULT 0,
+  idcajas int NOT NULL DEFAULT 0,
+  PRIMARY KEY (idtipo, idlibro, anio, cantidad, idcentros)
+);
+CREATE TABLE IF NOT EXISTS temporal_pagos2 LIKE temporal_pagos;
+
+-- The centro's receipts data (ticket header and preprinted format).
+UPDATE tbCentros SET empresa = nombre_escuela, rfc_empresa = 'CIX010101AB1', domicilio_empresa = 'AV. CENTRAL 100',
+  telefono_empresa = '8100000000' WHERE idtbCentros = 1 AND empresa = '';

@@ -29,6 +29,7 @@ namespace Ixraro
             this.mnuSistema = new DevExpress.XtraBars.BarSubItem();
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
+            this.mnuPagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCancelarfolio = new DevExpress.XtraBars.BarButtonItem();
             this.mnuTransferencias = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
@@ -69,6 +70,7 @@ namespace Ixraro
             this.mnuSistema,
             this.mnuSalir,
             this.mnuCaja,
+            this.mnuPagos,
             this.mnuCancelarfolio,
             this.mnuTransferencias,
             this.mnuAlumnos,
@@ -128,8 +130,16 @@ namespace Ixraro
             this.mnuCaja.Id = 5;
             this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagos)});
             this.mnuCaja.Name = "mnuCaja";
+            // 
+            // mnuPagos
+            // 
+            this.mnuPagos.Caption = "Pagos";
+            this.mnuPagos.Id = 1101;
+            this.mnuPagos.Name = "mnuPagos";
+            this.mnuPagos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuPagos_ItemClick);
             // 
             // mnuCancelarfolio
             // 
@@ -300,6 +310,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuSistema;
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
         private DevExpress.XtraBars.BarSubItem mnuCaja;
+        private DevExpress.XtraBars.BarButtonItem mnuPagos;
         private DevExpress.XtraBars.BarButtonItem mnuCancelarfolio;
         private DevExpress.XtraBars.BarButtonItem mnuTransferencias;
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;

@@ -192,6 +192,14 @@ namespace Ixraro
 
         // Caja
 
+        private void mnuPagos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmPagos forma = Movimientos.frmPagos.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         private void mnuCancelarfolio_ItemClick(object sender, ItemClickEventArgs e)
         {
             Movimientos.frmCancelarfolio forma = Movimientos.frmCancelarfolio.GetChildInstance();

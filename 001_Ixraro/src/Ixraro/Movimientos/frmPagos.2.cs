@@ -24,7 +24,7 @@ namespace Ixraro.Movimientos
             {
                 query = "select * from " + temporal;
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
-                if (Checar.Error_Query(MySel)) return;
+                if (Checar.Error_Query(MySelect)) return;
 
                 string mes = DateTime.Now.Month.ToString();
                 string dia = DateTime.Now.Day.ToString();

@@ -406,7 +406,7 @@ namespace Ixraro.Movimientos
 		private void simpleButton1_Click(object sender, EventArgs e)
 		{
 			int num = this.gvFactura.FocusedRowHandle;
-			bool flag = num >= 0 && this.gvProductos.RowCount > 0;
+			bool flag = num >= 0 && this.gvFactura.RowCount > 0;
 			if (flag)
 			{
 				bool flag2 = this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "21" || this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "57";
@@ -434,7 +434,7 @@ namespace Ixraro.Movimientos
 					bool flag6 = this.MySelect.Table.Rows.Count != 0;
 					if (flag6)
 					{
-						bool flag7 = this.gvProductos.GetRowCellValue(num, "numero").ToString() != this.MySelect.Table.Rows[0]["cantidad"].ToString() && this.gvProductos.GetRowCellValue(num, "anio").ToString() == this.MySelect.Table.Rows[0]["anio"].ToString();
+						bool flag7 = this.gvFactura.GetRowCellValue(num, "cantidad").ToString() != this.MySelect.Table.Rows[0]["cantidad"].ToString() && this.gvFactura.GetRowCellValue(num, "anio").ToString() == this.MySelect.Table.Rows[0]["anio"].ToString();
 						if (flag7)
 						{
 							MessageBox.Show("Necesitas elimintar la semana posterior...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using LibExpress.Datos;
-using LibExpress.Checkings;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using MySql.Data.MySqlClient;
-using Ixraro.Utilerias;
-using Ixraro.StimulSoftReports;
 using Ixraro.Reportes;
 
 namespace Ixraro.Movimientos
@@ -218,7 +214,7 @@ namespace Ixraro.Movimientos
                 query = "select ifnull(folio,0) as folio,serie,ifnull(folioNofact,0) as folioNofact,serieNofact  from cajas where idtbcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas;
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (MySelect.Table.Rows.Count == 0)
-                { MessageBox.Show("No se pudo actualizar el folio de cobro por favor ponte en contacto con el departamento de sistemas para la correcion...", "Error de folio", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+                { MessageBox.Show("No se pudo actualizar el folio de cobro por favor ponte en contacto con el departamento de sistemas para la correcion...", "Error de folio", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 nFolio = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folio"].ToString());
                 nSerie = MySelect.Table.Rows[0]["serie"].ToString();
                 nFolioNofact = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folioNofact"].ToString());

@@ -39,6 +39,7 @@ namespace Ixraro.Movimientos
 
         private void cmbConceptos_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cmbConceptos.SelectedIndex < 0) return;
             query = "select idciclo_escolar from alumnos where clave='" + MySqlHelper.EscapeString(cmbClave.Text) + "'";
             MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 
@@ -47,7 +48,7 @@ namespace Ixraro.Movimientos
             query = "select * from agenda where idciclo_escolar=" + ciclo_esc_alumno + " and numero=" + nultimo_mes_plan;
             MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 
-            String idagenda = MySelect.Table.Rows[0]["idagenda"].ToString();
+            String idagenda = MySelect.Table.Rows.Count > 0 ? MySelect.Table.Rows[0]["idagenda"].ToString() : "0";
 
             if (cmbConceptos.SelectedIndex < 0)
             {

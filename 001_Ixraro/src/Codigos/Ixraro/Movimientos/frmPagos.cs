@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 
 
-using UPC;
 using MessagingToolkit.QRCode.Codec;
 using System.Drawing.Printing;
 using Stimulsoft.Report;
@@ -66,7 +65,7 @@ namespace Ixraro.Movimientos
                                 {
                                     MessageBox.Show("Error al imprimir recibo..." + error.Message + "\nSe realizaran 3 intentos...\nIntento #" + intentos, "Error de impresion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     intentos++;
-                                    if (intentos == 3)
+                                    if (intentos > 3)
                                     {
                                         MessageBox.Show("Se agotaron los intentos de impresion... favor de comunicarte al departamento de sistemas...", "Error de impresion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         return;
@@ -605,7 +604,7 @@ namespace Ixraro.Movimientos
                                 {
                                     MessageBox.Show("Error al imprimir recibo..." + error.Message + "\nSe realizaran 3 intentos...\nIntento #" + intentos, "Error de impresion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     intentos++;
-                                    if (intentos == 3)
+                                    if (intentos > 3)
                                     {
                                         MessageBox.Show("Se agotaron los intentos de impresion... favor de comunicarte al departamento de sistemas...", "Error de impresion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         return;

@@ -510,8 +510,8 @@ namespace Ixraro.Movimientos
               
             if (OpTipo_pago.Properties.Items[OpTipo_pago.SelectedIndex].ToString().ToUpper() == "FICHA DE DEPOSITO")
             {
-                DateFecha_deposito.Visible = false;
-                label12.Visible = false;
+                DateFecha_deposito.Visible = true;
+                label12.Visible = true;
                 label13.Visible = true;
                 txtobserv.Visible = true;
                 txtobserv.Text = "";
