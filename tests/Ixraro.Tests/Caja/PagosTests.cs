@@ -73,10 +73,15 @@ namespace Ixraro.Tests.Caja
         }
 
         // ---- the cashier's steps, through the screen's own handlers ----
+        // Types the clave and moves on to the concepts, as the cashier does (txtClave's Leave looks the student up).
         private void Busca(string clave)
         {
-            Entorno.UI(() => Entorno.Campo<TextEdit>(forma, "txtClave").Text = clave);
-            Entorno.Llama(forma, "txtClave_Leave");
+            var txtClave = Entorno.Campo<TextEdit>(forma, "txtClave");
+            bool enfocado = Entorno.UI(() => { forma.Activate(); txtClave.Focus(); txtClave.Text = clave; return txtClave.ContainsFocus; });
+            if (enfocado)
+                Entorno.UI(() => { Entorno.Campo<ComboBoxEdit>(forma, "cmbConceptos").Focus(); System.Windows.Forms.Application.DoEvents(); });
+            else
+                Entorno.Llama(forma, "txtClave_Leave");
         }
 
         private void Concepto(int idtipo)
@@ -97,15 +102,23 @@ namespace Ixraro.Tests.Caja
             Entorno.Clic(forma, "btnDerecha");
         }
 
+        // Clicks a button as the cashier does: the focus moves to it first (the Leave of the field left runs).
+        private void Pulsa(string boton)
+        {
+            Entorno.UI(() => { Entorno.Campo<System.Windows.Forms.Control>(forma, boton).Focus(); System.Windows.Forms.Application.DoEvents(); });
+            Entorno.Clic(forma, boton);
+        }
+
         private void Cobra(string referencia, decimal efectivo)
         {
-            Entorno.Clic(forma, "btnPagar1");
+            Pulsa("btnPagar1");
             Entorno.UI(() =>
             {
+                forma.txtobserv.Focus();
                 forma.txtobserv.Text = referencia;
                 if (efectivo > 0) Entorno.Campo<SpinEdit>(forma, "spnEfectivo").Value = efectivo;
             });
-            Entorno.Clic(forma, "btnPagar");
+            Pulsa("btnPagar");
         }
 
         private DataRow Pago(string clave)
@@ -149,6 +162,211 @@ namespace Ixraro.Tests.Caja
             Assert.Equal(m2["numero"] + " " + m2["anio"] + " 5", alumno[0] + " " + alumno[1] + " " + alumno[2]);
             Assert.Equal(101, Convert.ToInt32(Entorno.Valor("select folio from cajas where idcajas = 11200")));
             Assert.Contains("EVA LOPEZ MORA", Impresora.Recibido(marca, "EVA LOPEZ MORA"));
+        }
+        [Fact]
+        public void Libros_bajan_la_existencia_y_se_imprimen_en_ticket()
+        {
+            string mesAnterior = DateTime.Today.AddMonths(-1).Month.ToString(), anioAnterior = DateTime.Today.AddMonths(-1).Year.ToString();
+            Entorno.Ejecuta("insert into libros (idlibros, descripcion, idtipo) values (11200, 'LIBRO LECTURA 11200', 23)",
+                "insert into libros_centros (idlibros, idtbCentros, existencia, precio) values (11200, 1, 5, 300)",
+                "insert into inventarios_libros (idinventarios_libros, idtbCentros, mes, anio) values (11200, 1, " + mesAnterior + ", " + anioAnterior + ")");
+            menu.nImprime = "T";
+            string logo = System.Windows.Forms.Application.StartupPath + "\\logoTick.JPG";
+            if (!System.IO.File.Exists(logo))   // where the code reads it: beside the exe in the program, the test host here
+                System.IO.File.Copy(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(typeof(frmPagos).Assembly.CodeBase).LocalPath), "logoTick.JPG"), logo);
+            DateTime marca = Impresora.Marca();
+            Busca("11200");
+            Concepto(23);
+            int renglon = Productos().Select().ToList().FindIndex(r => r["idlibros"].ToString() == "11200");
+            Agrega(renglon);
+            Agrega(renglon);
+            Cobra("REF LIBROS", 1000);
+
+            DataRow pago = Pago("0011200");
+            Assert.Equal(600m, Convert.ToDecimal(pago["importe_total"]));
+            var detalle = Detalle(pago["idpagos"]).Rows[0];
+            Assert.Equal("23 11200 2", detalle["idtipo"] + " " + detalle["idlibros"] + " " + detalle["semana"]);
+            Assert.Equal(3, Convert.ToInt32(Entorno.Valor("select existencia from libros_centros where idlibros = 11200")));
+            Assert.Equal(2, Convert.ToInt32(Entorno.Valor("select cantidad from movimiento_libros where clave = '0011200' and idcatalogo_mov_libros = 8 and idlibros = 11200")));
+            string ticket = Impresora.Recibido(marca, "libro lectura 11200");   // the ticket writes items in lower case
+            Assert.Contains("TOTAL", ticket);
+            Assert.Contains("600.00", ticket);
+        }
+
+        [Fact]
+        public void Otros_ingresos_seguro_y_academias_se_cobran_con_su_importe()
+        {
+            Entorno.Ejecuta("insert into otros_ingresos (idotros, descripcion, importe, status, idtbcentros) values (11200, 'CREDENCIAL 11200', 80, 1, 1)",
+                "insert into academias (idacademias, descripcion, costo) values (11200, 'FUTBOL 11200', 500)",
+                "insert into academias_alumnos (idacademias, clave, idtbcentros, idciclo_escolar, mes_ultimo_pago, anio_ultimo_pago, status) values (11200, '0011200', 1, " +
+                menu.nidCiclo_esc + ", " + meses.Rows[actual]["numero"] + ", " + meses.Rows[actual]["anio"] + ", 1)");
+            Busca("11200");
+            Concepto(54);
+            Agrega(Productos().Select().ToList().FindIndex(r => r["cantidad"].ToString() == "11200"));
+            Cobra("REF OTROS", 1000);
+            var otros = Detalle(Pago("0011200")["idpagos"]).Rows[0];
+            Assert.Equal("54 11200 80.00", otros["idtipo"] + " " + otros["idlibros"] + " " + otros["importe"]);
+
+            Busca("11200");
+            Concepto(24);
+            Assert.True(Entorno.UI(() => Entorno.Campo<GroupControl>(forma, "PnlIncripcion").Visible));
+            Entorno.Clic(forma, "btnAceptar_ins");
+            Cobra("REF SEGURO", 1000);
+            var pago = Pago("0011200");
+            var seguro = Detalle(pago["idpagos"]).Rows[0];
+            Assert.Equal("24 350.00", seguro["idtipo"] + " " + seguro["importe"]);
+            Assert.Equal(menu.nidCiclo_esc, pago["idciclo_escolar"].ToString());
+
+            Busca("11200");
+            Concepto(65);
+            Agrega(0);
+            Cobra("REF ACADEMIA", 1000);
+            var academia = Detalle(Pago("0011200")["idpagos"]).Rows[0];
+            Assert.Equal("65 11200 500.00", academia["idtipo"] + " " + academia["idlibros"] + " " + academia["importe"]);
+            DataRow siguiente = meses.Rows[actual + 1];
+            Assert.Equal(siguiente["numero"].ToString(), Entorno.Valor("select mes_ultimo_pago from academias_alumnos where clave = '0011200' and idacademias = 11200").ToString());
+        }
+
+        [Fact]
+        public void Colegiatura_incompleta_queda_en_pagos_incompletos_con_su_diferencia()
+        {
+            Busca("11200");
+            Concepto(57);
+            Agrega(0);
+            Cobra("REF INCOMPLETO", 10000);
+
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("Cobro INCOMPLETO realizado"));
+            Assert.Null(Pago("0011200"));
+            var incompleto = Entorno.Consulta("select semana, importe, diferencia from pagos_incompletos where clave = '0011200'").Rows[0];
+            Assert.Equal(meses.Rows[Math.Max(actual - 2, 0) + 1]["numero"] + " 2000.00 200.00", incompleto[0] + " " + incompleto[1] + " " + incompleto[2]);
+        }
+
+        [Fact]
+        public void Inscripcion_de_un_alumno_nuevo_desde_la_busqueda()
+        {
+            Entorno.Ejecuta("insert into alumnos (idalumnos, clave, nombre, apaterno, amaterno, idtbcentros, idciclo_escolar, idplanes, idgrupos, idhorarios, idcarreras, STATUS, " +
+                "importe, importe_recargo, importe_atrazo, idlocalidades, pagos_totales) values (11201, '0011201', 'NUEVO11201', 'RUIZ', 'PAZ', 1, 0, 11200, 11200, 11200, 11200, 9, 2000, 2200, 2100, 1, 12)",
+                "insert into centros_tipos (idtbcentros, idciclo_escolar, idgrupos, idtipo, inscripcion, reinscripcion, fecha_inicio, fecha_fin) values (1, " + menu.nidCiclo_esc +
+                ", 11200, 20, 3000, 2500, curdate() - interval 10 day, curdate() + interval 10 day)");
+            Pulsa("btnBuscar");
+            Entorno.UI(() => Entorno.Campo<System.Windows.Forms.TextBox>(forma, "txtNombre").Text = "NUEVO11201");
+            Pulsa("btnProcesar");
+            Entorno.UI(() => Entorno.Campo<DevExpress.XtraGrid.GridControl>(forma, "grdAlumnos").Focus());
+            Entorno.Llama(forma, "gvAlumnos_DoubleClick");
+            Concepto(20);
+            Assert.True(Entorno.UI(() => Entorno.Campo<GroupControl>(forma, "PnlIncripcion").Visible));
+            Entorno.Clic(forma, "btnAceptar_ins");
+            Cobra("REF INSCRIPCION", 5000);
+
+            var inscripcion = Entorno.Consulta("select idciclo_escolar, importe from inscripciones where clave = '0011201'").Rows[0];
+            Assert.Equal(menu.nidCiclo_esc + " 3000.00", inscripcion[0] + " " + inscripcion[1]);
+            DataRow pago = Pago("0011201");
+            Assert.Equal(3000m, Convert.ToDecimal(pago["importe_total"]));
+            Assert.Equal("20", Detalle(pago["idpagos"]).Rows[0]["idtipo"].ToString());
+            Assert.Equal(menu.nidCiclo_esc, Entorno.Valor("select idciclo_escolar from alumnos where clave = '0011201'").ToString());
+        }
+
+        [Fact]
+        public void Abono_a_inscripcion_baja_lo_que_resta()
+        {
+            Entorno.Ejecuta("insert into inscripciones (idtbcentros, clave, idciclo_escolar, importe, abono, restante) values (1, '0011200', " + menu.nidCiclo_esc + ", 3000, 1000, 2000)",
+                "insert into centros_tipos (idtbcentros, idciclo_escolar, idgrupos, idtipo, inscripcion, reinscripcion, fecha_inicio, fecha_fin) values " +
+                "(1, " + menu.nidCiclo_esc + ", 11200, 58, 1000, 1000, curdate() - interval 10 day, curdate() + interval 10 day), " +
+                "(1, " + menu.nidCiclo_esc + ", 11200, 20, 3000, 3000, curdate() - interval 10 day, curdate() + interval 10 day)");
+            Busca("11200");
+            Concepto(58);
+            Cobra("REF ABONO", 5000);
+
+            var inscripcion = Entorno.Consulta("select abono, restante from inscripciones where clave = '0011200'").Rows[0];
+            Assert.Equal("2000.00 1000.00", inscripcion[0] + " " + inscripcion[1]);
+            Assert.Equal("58", Detalle(Pago("0011200")["idpagos"]).Rows[0]["idtipo"].ToString());
+        }
+
+        [Fact]
+        public void Cancelar_la_captura_vacia_la_tabla_de_trabajo_y_la_pantalla()
+        {
+            Busca("11200");
+            Concepto(21);
+            Agrega(0);
+            Assert.Equal(1, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2")));
+            Entorno.Clic(forma, "btnCancelar");
+
+            Assert.Equal(0, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2")));
+            Assert.Equal("", Entorno.UI(() => Entorno.Campo<System.Windows.Forms.Label>(forma, "lblNombre").Text));
+            Assert.Null(Pago("0011200"));
+        }
+
+        // ---- rules the charge rests on ----
+
+        [Fact]
+        public void Precio_del_mes_normal_atrasado_o_con_recargo_segun_el_dia_de_recargo()
+        {
+            Int16 dia = frmPrincipalmenu.nDia_Recargo;
+            try
+            {
+                foreach (Int16 recargo in new Int16[] { 0, 31 })
+                {
+                    frmPrincipalmenu.nDia_Recargo = recargo;
+                    Busca("11200");
+                    Concepto(21);
+                    foreach (DataRow r in Productos().Rows)
+                    {
+                        int i = meses.Select().ToList().FindIndex(m => m["numero"].ToString() == r["numero"].ToString() && m["anio"].ToString() == r["anio"].ToString());
+                        string esperado = i < actual ? "2100" : i > actual || recargo == 31 ? "2000" : "2200";
+                        Assert.Equal(esperado, r["importe"].ToString().Split('.')[0]);
+                    }
+                }
+            }
+            finally { frmPrincipalmenu.nDia_Recargo = dia; }
+        }
+
+        [Fact]
+        public void Los_meses_se_cobran_en_orden()
+        {
+            Busca("11200");
+            Concepto(21);
+            Agrega(1);
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("Es necesario cobrar el mes siguiente"));
+            Assert.Equal(0, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2")));
+        }
+
+        [Fact]
+        public void Sin_referencia_o_con_efectivo_menor_no_cobra()
+        {
+            Busca("11200");
+            Concepto(21);
+            Agrega(0);
+            Cobra("", 10000);
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("LA REFERENCIA DEL MOVIMIENTO ES INDISPENSABLE"));
+            Entorno.UI(() => { forma.txtobserv.Text = "REF"; Entorno.Campo<SpinEdit>(forma, "spnEfectivo").Value = 1; });
+            Pulsa("btnPagar");
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("El monto en efectivo no puede ser menor"));
+            Assert.Null(Pago("0011200"));
+        }
+
+        [Fact]
+        public void Alumno_inexistente_o_dado_de_baja_no_se_cobra()
+        {
+            Busca("99999");
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("El alumno no se encuentra"));
+            Entorno.Limpia();
+            Entorno.Ejecuta("update alumnos set STATUS = 2 where clave = '0011200'");
+            Busca("11200");
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("no se puede continuar con el cobro"));
+            Assert.Equal(0, Entorno.UI(() => Entorno.Campo<ComboBoxEdit>(forma, "cmbConceptos").Properties.Items.Count));
+        }
+
+        [Fact]
+        public void Libros_sin_el_inventario_del_mes_anterior_no_se_venden()
+        {
+            Entorno.Ejecuta("insert into libros (idlibros, descripcion, idtipo) values (11200, 'LIBRO LECTURA 11200', 23)",
+                "insert into libros_centros (idlibros, idtbCentros, existencia, precio) values (11200, 1, 5, 300)",
+                "delete from inventarios_libros where idtbCentros = 1 and mes = " + DateTime.Today.AddMonths(-1).Month + " and anio = " + DateTime.Today.AddMonths(-1).Year);
+            Busca("11200");
+            Concepto(23);
+            Agrega(Productos().Select().ToList().FindIndex(r => r["idlibros"].ToString() == "11200"));
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("No has fijado el inventario del mes anterior"));
+            Assert.Equal(0, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2")));
         }
     }
 }

@@ -556,7 +556,7 @@ namespace Ixraro.Movimientos
                         {
                             query = "select idgrupos from alumnos where clave='" + EscaparSql(txtClave.Text) + "'";
                             MySel = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
-                            cmbGrupo.SelectedValue = MySel.Table.Rows[0]["idgrupos"].ToString();
+                            cmbGrupo.SelectedValue = MySel.Table.Rows[0]["idgrupos"];
                         }
                     }
                 }

@@ -228,7 +228,7 @@ namespace Ixraro.Movimientos
                             //inscripciones que no se han terminado de pagar
                             dInscAbonado  = Convert.ToDecimal(MyVerifica.Table.Rows[MyVerifica.Table.Rows.Count - 1]["restante"]);
                             //Poner automaticamente el ciclo escolar de la ultima inscripcion pagada
-                            cmbCiclo_esc.SelectedValue = Convert.ToInt16(MyVerifica.Table.Rows[MyVerifica.Table.Rows.Count - 1]["idciclo_escolar"]);
+                            cmbCiclo_esc.SelectedValue = Convert.ToInt32(MyVerifica.Table.Rows[MyVerifica.Table.Rows.Count - 1]["idciclo_escolar"]);
                         }
                         
                         if (ciclo_esc_alumno == "0" || dInscAbonado == 0)
