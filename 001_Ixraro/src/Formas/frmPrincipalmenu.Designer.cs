@@ -29,6 +29,8 @@ namespace Ixraro
             this.mnuSistema = new DevExpress.XtraBars.BarSubItem();
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
+            this.mnuPagos = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCancelarfolio = new DevExpress.XtraBars.BarButtonItem();
             this.mnuTransferencias = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
@@ -91,6 +93,8 @@ namespace Ixraro
             this.mnuSistema,
             this.mnuSalir,
             this.mnuCaja,
+            this.mnuPagos,
+            this.mnuCancelarfolio,
             this.mnuTransferencias,
             this.mnuAlumnos,
             this.mnuCobranza,
@@ -171,8 +175,24 @@ namespace Ixraro
             this.mnuCaja.Caption = "&Caja";
             this.mnuCaja.Id = 5;
             this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagos)});
             this.mnuCaja.Name = "mnuCaja";
+            // 
+            // mnuPagos
+            // 
+            this.mnuPagos.Caption = "Pagos";
+            this.mnuPagos.Id = 1101;
+            this.mnuPagos.Name = "mnuPagos";
+            this.mnuPagos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuPagos_ItemClick);
+            // 
+            // mnuCancelarfolio
+            // 
+            this.mnuCancelarfolio.Caption = "Cancelar folio";
+            this.mnuCancelarfolio.Id = 1103;
+            this.mnuCancelarfolio.Name = "mnuCancelarfolio";
+            this.mnuCancelarfolio.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCancelarfolio_ItemClick);
             // 
             // mnuTransferencias
             // 
@@ -517,6 +537,8 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuSistema;
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
         private DevExpress.XtraBars.BarSubItem mnuCaja;
+        private DevExpress.XtraBars.BarButtonItem mnuPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuCancelarfolio;
         private DevExpress.XtraBars.BarButtonItem mnuTransferencias;
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
