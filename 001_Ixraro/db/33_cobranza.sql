@@ -97,9 +97,11 @@ ALTER TABLE tbCentros
 UPDATE tbCentros SET domicilio_empresa = 'AV. JUAREZ 100', telefono_empresa = '8180000000', convenio_cie = '1234567',
   admon_escuela = 'ADMINISTRADOR DEL PLANTEL' WHERE idtbCentros = 1 AND convenio_cie = '';
 
--- agenda: last day of the month's discounted payment.
+-- agenda: last day of the month's discounted payment (the 10th, also for months other files add later).
 ALTER TABLE agenda
   ADD COLUMN IF NOT EXISTS pago_descuento date NULL;
+ALTER TABLE agenda
+  MODIFY COLUMN pago_descuento date NULL DEFAULT (fecha_inicio + INTERVAL 9 DAY);
 UPDATE agenda SET pago_descuento = fecha_inicio + INTERVAL 9 DAY WHERE tipo_agenda = 'm' AND pago_descuento IS NULL;
 
 -- The next school cycle (re-enrolment references are for idciclo_escolar of the current one + 1).
