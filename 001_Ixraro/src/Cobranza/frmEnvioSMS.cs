@@ -94,7 +94,7 @@ namespace Ixraro.Uteleria
 
             for (int i = 0; i < MyAlumnos.Table.Rows.Count; ++i)
             {                
-                mtelefono = "5550100000";
+                mtelefono = MyAlumnos.Table.Rows[i]["tel_msg"].ToString().Trim();
                 
                 mclavetel = MyAlumnos.Table.Rows[i]["idcarreras"].ToString();
                 marente = MyAlumnos.Table.Rows[i]["tutor"].ToString().Trim(); 
