@@ -138,6 +138,10 @@ ALTER TABLE centros_tipos
   ADD COLUMN IF NOT EXISTS fecha_fin date NULL,
   ADD COLUMN IF NOT EXISTS reinscripcion decimal(12,2) NOT NULL DEFAULT 0;
 
+CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE carreras
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+
 -- tipo: the payment concepts (20 reinscripcion, 21 colegiatura, 24 seguro escolar) and student types.
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo

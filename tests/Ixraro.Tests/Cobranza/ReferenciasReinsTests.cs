@@ -1,0 +1,67 @@
+using DevExpress.XtraEditors;
+using Ixraro.Reportes;
+using Ixraro.Tests.Pantallas;
+using Xunit;
+
+namespace Ixraro.Tests.Cobranza
+{
+    public class ReferenciasReinsTests
+    {
+        // Group 13060 moves to 13061 in the next cycle, whose re-enrolment fee window is set; one of its
+        // two students is already enrolled there. Group 13062 has no next-cycle group.
+        private static frmReferencias_Reins Abre()
+        {
+            Datos13.Limpia();
+            Entorno.Ejecuta(
+                "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13060, '00R13A', 'GRUPO 13 REINS', 1), (13061, '00R13B', 'GRUPO 13 NUEVO', 1), (13062, '00R13C', 'GRUPO 13 SIN CAMBIO', 1)",
+                "insert into centros_grupos (idtbCentros, idgrupos) values (1, 13060), (1, 13061), (1, 13062)",
+                "insert into carreras (idcarreras, descripcion) values (13059, 'PRIMARIA 13'), (13060, 'SECUNDARIA 13')",
+                "insert into cambio_ciclo (idgrupos_act, idgrupos_nvo, idcarreras_act, idcarreras_nvo) values (13060, 13061, 13059, 13060)",
+                "insert into centros_tipos (idtbcentros, idciclo_escolar, idtipo, idgrupos, fecha_inicio, fecha_fin, reinscripcion) values (1, 3, 20, 13061, curdate() + interval 20 day, curdate() + interval 50 day, 2400)",
+                "insert into alumnos (clave, nombre, apaterno, amaterno, curp, status, idtbcentros, idciclo_escolar, idgrupos, idcarreras, idtipo) values " +
+                "('C13060', 'ANA', 'REINS', 'UNO', 'REUA100101MNLPRN01', 1, 1, 2, 13060, 13059, 3), ('C13061', 'BETO', 'REINS', 'DOS', 'REDB100101HNLPRN02', 1, 1, 2, 13060, 13059, 3)",
+                "insert into inscripciones (idtbcentros, clave, idciclo_escolar, fecha_inscripcion, importe) values (1, 'C13061', 3, curdate(), 2400)");
+            return Datos13.Abre(() => frmReferencias_Reins.GetChildInstance(), "m_frmReferencias_Reins");
+        }
+
+        [Fact]
+        public void GeneraEImprimeLasReferenciasDeReinscripcionDelGrupo()
+        {
+            var forma = Abre();
+            Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 REINS");
+            Entorno.Clic(forma, "cmdimp");
+            string texto = Entorno.Vista();
+            Entorno.Cierra(forma);
+
+            var r = Entorno.Consulta("select r.*, date_format(r.vigencia, '%d/%m/%Y') as vig, curdate() + interval 50 day as fin from referencias r where clave like 'C1306%'").Rows;
+            Assert.Single(r);                                   // not the one already enrolled
+            Assert.Equal("C13060", r[0]["clave"]);
+            Assert.Equal(20, System.Convert.ToInt32(r[0]["idtipo"]));
+            Assert.Equal(3, System.Convert.ToInt32(r[0]["idciclo_escolar"]));
+            Assert.Equal("DESCUENTO", r[0]["tipo_referencia"]);
+            Assert.Equal(2400m, System.Convert.ToDecimal(r[0]["importe"]));
+            Assert.Equal(r[0]["fin"], r[0]["vigencia"]);
+            string referencia = r[0]["referencia"].ToString();
+            Assert.Matches("^130602003" + r[0]["anio"].ToString().Substring(2) + "[0-9]{4}[0-9]2[0-9]{2}$", referencia);
+
+            string ciclo = Datos13.Texto("select ciclo_escolar from ciclo_escolar where idciclo_escolar=3");
+            Assert.Contains("MATRICULA INTERNA : C13060", texto);
+            Assert.Contains("ALUMNO : ANA REINS UNO", texto);
+            Assert.Contains("NIVEL : SECUNDARIA 13", texto);
+            Assert.Matches("DESCUENTO +REINSCRIPCION " + ciclo + " +" + referencia + " +" + r[0]["vig"] + @" +\$ 2,400.00", texto);
+            Assert.Contains("CONVENIO CIE : 1234567", texto);
+            Assert.Contains("LIC. ADMINISTRADOR DEL PLANTEL", texto);
+            Assert.DoesNotContain("C13061", texto);
+        }
+
+        [Fact]
+        public void AvisaSiElGrupoNoPasaAlSiguienteCiclo()
+        {
+            var forma = Abre();
+            Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CAMBIO");
+            Entorno.Cierra(forma);
+
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("No existen Datos de este Grupo para el siguiente Ciclo Escolar"));
+        }
+    }
+}
