@@ -33,11 +33,31 @@ namespace Ixraro.Tests.Cobranza
             Entorno.Limpia();
         }
 
+        // A centro of the tests' own (13000, letter C), for the processes that run over all the students of the
+        // centro: while it runs, the menu works in it.
+        public static void EnCentroPropio(Action accion)
+        {
+            Entorno.Ejecuta(
+                "replace into tbCentros (idtbCentros, Centro, nombre_escuela, franquicia, letra, idstatus, idlocalidades, ultima_actualizacion, domicilio_empresa, telefono_empresa, convenio_cie, admon_escuela) " +
+                "values (13000, 'PLANTEL 13', 'COLEGIO IXRARO 13', 'IXRARO', 'C', 1, 1, now(), 'AV. TRECE 13', '8113000000', '1313131', 'ADMINISTRADOR 13')",
+                "replace into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 13000, 1)");
+            var menu = Entorno.Menu();
+            string antes = menu.nidtbCentros;
+            menu.nidtbCentros = "13000";
+            try { accion(); }
+            finally
+            {
+                menu.nidtbCentros = antes;
+                Entorno.Ejecuta("delete from usuarios_centros where idtbCentros=13000", "delete from tbCentros where idtbCentros=13000");
+            }
+        }
+
         // Opens a screen anew: its GetChildInstance keeps a static instance, reset here.
         public static T Abre<T>(Func<T> crea, string estatica) where T : Form
         {
-            // the program runs with LANG=es_MX: dd/MM/yyyy dates
-            Entorno.UI(() => System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX"));
+            // the program runs with LANG=es_MX: dd/MM/yyyy dates. The culture is set on the test's thread:
+            // the screen's code runs through Control.Invoke, which takes the caller's culture with it.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
             typeof(T).GetField(estatica, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(null, null);
             return Entorno.Abre(crea);
         }

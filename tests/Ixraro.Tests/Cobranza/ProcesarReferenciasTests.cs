@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Globalization;
+using System.Linq;
 using Ixraro.Movimientos;
 using Ixraro.Tests.Pantallas;
 using Xunit;
@@ -20,20 +20,24 @@ namespace Ixraro.Tests.Cobranza
                 "update agenda set pago_descuento = " + pagoDescuento + " where " + MesActual,
                 "insert into planes (idplanes, descripcion, idtipo, mes_inicio, ultimo_mes_pago) values (13001, 'PLAN 13', 0, 8, 7)",
                 "insert into alumnos (clave, nombre, apaterno, status, idtbcentros, idciclo_escolar, idgrupos, idtipo, idplanes, mes_ultimo_pago, pagos_pendientes, importe, importe_recargo, importe_atrazo, adeudos) " +
-                "values ('C13010', 'ANA', 'REFERENCIA', 1, 1, 2, 13001, 3, 13001, 7, 10, 1000, 1100, 1200, " + adeudos + ")");
+                "values ('C13010', 'ANA', 'REFERENCIA', 1, 13000, 2, 13001, 3, 13001, 7, 10, 1000, 1100, 1200, " + adeudos + ")");
             foreach (char p in procesos)
                 Entorno.Ejecuta("insert into procesos_centros (idtbcentros, fecha, procesado, semana, anio, tipo_proceso) values (1, now(), 'S', month(now()), year(now()), '" + p + "')");
         }
 
         private static void Procesa()
         {
-            var forma = Datos13.Abre(() => frmProcesar_referencias.GetChildInstance(), "m_frmProcesar_referencias");
-            try { Entorno.Clic(forma, "cmdimp"); }
-            finally
+            // in a centro of its own: the process runs over all the students of the centro
+            Datos13.EnCentroPropio(() =>
             {
-                Entorno.Cierra(forma);
-                Entorno.Ejecuta("update agenda set pago_descuento = fecha_inicio + interval 9 day where " + MesActual);
-            }
+                var forma = Datos13.Abre(() => frmProcesar_referencias.GetChildInstance(), "m_frmProcesar_referencias");
+                try { Entorno.Clic(forma, "cmdimp"); }
+                finally
+                {
+                    Entorno.Cierra(forma);
+                    Entorno.Ejecuta("update agenda set pago_descuento = fecha_inicio + interval 9 day where " + MesActual);
+                }
+            });
         }
 
         // Past months at the arrears amount, the current one (after its discount date) with surcharge, the rest discounted;
@@ -44,6 +48,7 @@ namespace Ixraro.Tests.Cobranza
             DateTime finMes = Convert.ToDateTime(Entorno.Valor("select fecha_final from agenda where " + MesActual));
             var refs = Entorno.Consulta("select r.*, a.pago_descuento from referencias r join agenda a using (idagenda) where r.clave='C13010' and r.idtipo=21 order by r.idagenda");
             Assert.Equal(12, refs.Rows.Count);   // August to July
+            Assert.All(refs.Rows.Cast<DataRow>(), r => Assert.Equal(13000, Convert.ToInt32(r["idtbcentros"])));
             foreach (DataRow r in refs.Rows)
             {
                 int idagenda = Convert.ToInt32(r["idagenda"]);

@@ -126,7 +126,7 @@ namespace Ixraro.Movimientos
                         NUMERO = Convert.ToDateTime(MyAgenda.Table.Rows[0]["pago_descuento"].ToString()).ToString("yyyy-MM-dd");
 
             		//Selecciona lista de alumnos
-            query = "select * from alumnos where status=1 and idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and adeudos < -1";
+            query = "select * from alumnos where status=1 and idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and idtbcentros = " + objFrmmain.nidtbCentros + " and adeudos < -1";
                         MyAlumnos = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                         if (Checar.Error_Query(MyAlumnos)) { return; }
 
@@ -362,7 +362,7 @@ namespace Ixraro.Movimientos
             int PROX_MES = 0;
             decimal IMP, IMP_RECARGO, IMP_ATRAZO;
 
-            query = "select * from alumnos where status=1 and idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and adeudos < 0";
+            query = "select * from alumnos where status=1 and idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and idtbcentros = " + objFrmmain.nidtbCentros + " and adeudos < 0";
             MyAlumnos = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
             if (Checar.Error_Query(MyAlumnos)) { return false;  }
             else

@@ -79,7 +79,7 @@ namespace Ixraro.Reportes
                 return;
             }
 
-            query = "select a.clave, concat_ws(' ', a.apaterno, a.amaterno, a.nombre) as alumno,concat_ws(' ', a.madre_apaterno,a.madre_amaterno,a.madre_nombre) as mama, concat_ws('-', a.madre_telefono_cel, a.madre_telefono_casa, a.madre_telefono_trab) as tel_mama, concat_ws(' ', a.padre_apaterno,a.padre_amaterno,a.padre_nombre) as papa, concat_ws('-', a.padre_telefono_cel, a.padre_telefono_trab, a.padre_telefono_casa) as tel_papa ,a.curp, c.descripcion as grupo, d.ciclo_escolar, a.adeudos from alumnos as a join grupos as c on a.idgrupos=c.idgrupos join ciclo_escolar as d on d.idciclo_escolar=a.idciclo_escolar where a.status = 1 and a.clave not in (select clave from seguro_escolar) order by c.descripcion, a.apaterno, a.amaterno, a.nombre;";
+            query = "select a.clave, concat_ws(' ', a.apaterno, a.amaterno, a.nombre) as alumno,concat_ws(' ', a.madre_apaterno,a.madre_amaterno,a.madre_nombre) as mama, concat_ws('-', a.madre_telefono_cel, a.madre_telefono_casa, a.madre_telefono_trab) as tel_mama, concat_ws(' ', a.padre_apaterno,a.padre_amaterno,a.padre_nombre) as papa, concat_ws('-', a.padre_telefono_cel, a.padre_telefono_trab, a.padre_telefono_casa) as tel_papa ,a.curp, c.descripcion as grupo, d.ciclo_escolar, a.adeudos from alumnos as a join grupos as c on a.idgrupos=c.idgrupos join ciclo_escolar as d on d.idciclo_escolar=a.idciclo_escolar where a.status = 1 and a.idtbcentros=" + herpad.nidtbCentros + " and a.clave not in (select clave from seguro_escolar) order by c.descripcion, a.apaterno, a.amaterno, a.nombre;";
             MyAlumnos = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MyAlumnos))
             {
@@ -304,7 +304,7 @@ namespace Ixraro.Reportes
             }
             //se obtienen los alumnos que todavia no pagan el seguro para agregarles la referencia
             //------------------------------------------------------------------------------------------------------------
-            query = "select * from alumnos where status = 1 and clave not in (select clave from seguro_escolar)";
+            query = "select * from alumnos where status = 1 and idtbcentros=" + herpad.nidtbCentros + " and clave not in (select clave from seguro_escolar)";
             MyAlumnos = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MyAlumnos))
             {
