@@ -42,6 +42,14 @@ namespace Ixraro.Reportes
         private XRLabel lblCol7;
         private XRLabel lblCol8;
         private XRLabel lblCol9;
+        private XRLabel lblPie1;
+        private XRLabel lblPie2;
+        private XRLabel lblPie3;
+        private XRLabel lblPie4;
+        private XRLabel lblPie5;
+        private XRLabel lblPie6;
+        private XRLabel lblPie7;
+        private XRLabel lblPie8;
 
         public frmrepfichadepo_()
         {
@@ -85,6 +93,14 @@ namespace Ixraro.Reportes
             this.lblCol7 = new XRLabel();
             this.lblCol8 = new XRLabel();
             this.lblCol9 = new XRLabel();
+            this.lblPie1 = new XRLabel();
+            this.lblPie2 = new XRLabel();
+            this.lblPie3 = new XRLabel();
+            this.lblPie4 = new XRLabel();
+            this.lblPie5 = new XRLabel();
+            this.lblPie6 = new XRLabel();
+            this.lblPie7 = new XRLabel();
+            this.lblPie8 = new XRLabel();
             // 
             // lblEmpresa
             // 
@@ -236,53 +252,109 @@ namespace Ixraro.Reportes
             this.lblCol9.Name = "lblCol9";
             this.lblCol9.SizeF = new SizeF(70F, 14F);
             // 
+            // lblPie1
+            // 
+            this.lblPie1.LocationFloat = new PointFloat(300F, 0F);
+            this.lblPie1.Name = "lblPie1";
+            this.lblPie1.SizeF = new SizeF(250F, 14F);
+            this.lblPie1.Text = "COLEGIATURAS :";
+            // 
             // lbltotcol
             // 
-            this.lbltotcol.LocationFloat = new PointFloat(0F, 0F);
+            this.lbltotcol.LocationFloat = new PointFloat(550F, 0F);
             this.lbltotcol.Name = "lbltotcol";
-            this.lbltotcol.SizeF = new SizeF(750F, 14F);
+            this.lbltotcol.SizeF = new SizeF(200F, 14F);
+            // 
+            // lblPie2
+            // 
+            this.lblPie2.LocationFloat = new PointFloat(300F, 14F);
+            this.lblPie2.Name = "lblPie2";
+            this.lblPie2.SizeF = new SizeF(250F, 14F);
+            this.lblPie2.Text = "INSCRIPCIONES :";
             // 
             // lbltotins
             // 
-            this.lbltotins.LocationFloat = new PointFloat(0F, 14F);
+            this.lbltotins.LocationFloat = new PointFloat(550F, 14F);
             this.lbltotins.Name = "lbltotins";
-            this.lbltotins.SizeF = new SizeF(750F, 14F);
+            this.lbltotins.SizeF = new SizeF(200F, 14F);
+            // 
+            // lblPie3
+            // 
+            this.lblPie3.LocationFloat = new PointFloat(300F, 28F);
+            this.lblPie3.Name = "lblPie3";
+            this.lblPie3.SizeF = new SizeF(250F, 14F);
+            this.lblPie3.Text = "LIBROS :";
             // 
             // lbltotlib
             // 
-            this.lbltotlib.LocationFloat = new PointFloat(0F, 28F);
+            this.lbltotlib.LocationFloat = new PointFloat(550F, 28F);
             this.lbltotlib.Name = "lbltotlib";
-            this.lbltotlib.SizeF = new SizeF(750F, 14F);
+            this.lbltotlib.SizeF = new SizeF(200F, 14F);
+            // 
+            // lblPie4
+            // 
+            this.lblPie4.LocationFloat = new PointFloat(300F, 42F);
+            this.lblPie4.Name = "lblPie4";
+            this.lblPie4.SizeF = new SizeF(250F, 14F);
+            this.lblPie4.Text = "OTROS INGRESOS :";
             // 
             // lblotring
             // 
-            this.lblotring.LocationFloat = new PointFloat(0F, 42F);
+            this.lblotring.LocationFloat = new PointFloat(550F, 42F);
             this.lblotring.Name = "lblotring";
-            this.lblotring.SizeF = new SizeF(750F, 14F);
+            this.lblotring.SizeF = new SizeF(200F, 14F);
+            // 
+            // lblPie5
+            // 
+            this.lblPie5.LocationFloat = new PointFloat(300F, 56F);
+            this.lblPie5.Name = "lblPie5";
+            this.lblPie5.SizeF = new SizeF(250F, 14F);
+            this.lblPie5.Text = "SUBTOTAL :";
             // 
             // lblsubtot
             // 
-            this.lblsubtot.LocationFloat = new PointFloat(0F, 56F);
+            this.lblsubtot.LocationFloat = new PointFloat(550F, 56F);
             this.lblsubtot.Name = "lblsubtot";
-            this.lblsubtot.SizeF = new SizeF(750F, 14F);
+            this.lblsubtot.SizeF = new SizeF(200F, 14F);
+            // 
+            // lblPie6
+            // 
+            this.lblPie6.LocationFloat = new PointFloat(300F, 70F);
+            this.lblPie6.Name = "lblPie6";
+            this.lblPie6.SizeF = new SizeF(250F, 14F);
+            this.lblPie6.Text = "CANCELADOS :";
             // 
             // lbltotcan
             // 
-            this.lbltotcan.LocationFloat = new PointFloat(0F, 70F);
+            this.lbltotcan.LocationFloat = new PointFloat(550F, 70F);
             this.lbltotcan.Name = "lbltotcan";
-            this.lbltotcan.SizeF = new SizeF(750F, 14F);
+            this.lbltotcan.SizeF = new SizeF(200F, 14F);
+            // 
+            // lblPie7
+            // 
+            this.lblPie7.LocationFloat = new PointFloat(300F, 84F);
+            this.lblPie7.Name = "lblPie7";
+            this.lblPie7.SizeF = new SizeF(250F, 14F);
+            this.lblPie7.Text = "TOTAL :";
             // 
             // lbltot
             // 
-            this.lbltot.LocationFloat = new PointFloat(0F, 84F);
+            this.lbltot.LocationFloat = new PointFloat(550F, 84F);
             this.lbltot.Name = "lbltot";
-            this.lbltot.SizeF = new SizeF(750F, 14F);
+            this.lbltot.SizeF = new SizeF(200F, 14F);
+            // 
+            // lblPie8
+            // 
+            this.lblPie8.LocationFloat = new PointFloat(300F, 98F);
+            this.lblPie8.Name = "lblPie8";
+            this.lblPie8.SizeF = new SizeF(250F, 14F);
+            this.lblPie8.Text = "TOTAL A DEPOSITAR :";
             // 
             // lblTotalADepositar
             // 
-            this.lblTotalADepositar.LocationFloat = new PointFloat(0F, 98F);
+            this.lblTotalADepositar.LocationFloat = new PointFloat(550F, 98F);
             this.lblTotalADepositar.Name = "lblTotalADepositar";
-            this.lblTotalADepositar.SizeF = new SizeF(750F, 14F);
+            this.lblTotalADepositar.SizeF = new SizeF(200F, 14F);
             // 
             // PageHeader
             // 
@@ -321,6 +393,14 @@ namespace Ixraro.Reportes
             // ReportFooter
             // 
             this.ReportFooter.Controls.AddRange(new XRControl[] {
+            this.lblPie1,
+            this.lblPie2,
+            this.lblPie3,
+            this.lblPie4,
+            this.lblPie5,
+            this.lblPie6,
+            this.lblPie7,
+            this.lblPie8,
             this.lbltotcol,
             this.lbltotins,
             this.lbltotlib,

@@ -29,6 +29,7 @@ namespace Ixraro.Tests.Cobranza
                 "delete from cambio_ciclo where idgrupos_act between 13000 and 13999",
                 "delete from centros_tipos where idgrupos between 13000 and 13999",
                 "delete from carreras where idcarreras between 13000 and 13999",
+                "delete from tipo where idtipo between 13000 and 13999",
                 "delete from planes where idplanes between 13000 and 13999");
             Entorno.Limpia();
         }

@@ -36,6 +36,7 @@ namespace Ixraro.Reportes
         private XRLabel lblCol8;
         private XRLabel lblCol9;
         private XRLabel lblCol10;
+        private XRLabel lblPie1;
 
         public frmReferencias_Seguro_Listado()
         {
@@ -73,6 +74,7 @@ namespace Ixraro.Reportes
             this.lblCol8 = new XRLabel();
             this.lblCol9 = new XRLabel();
             this.lblCol10 = new XRLabel();
+            this.lblPie1 = new XRLabel();
             // 
             // lblEmpresa
             // 
@@ -232,11 +234,18 @@ namespace Ixraro.Reportes
             this.lblCol10.Name = "lblCol10";
             this.lblCol10.SizeF = new SizeF(30F, 14F);
             // 
+            // lblPie1
+            // 
+            this.lblPie1.LocationFloat = new PointFloat(300F, 0F);
+            this.lblPie1.Name = "lblPie1";
+            this.lblPie1.SizeF = new SizeF(250F, 14F);
+            this.lblPie1.Text = "TOTAL DE ALUMNOS :";
+            // 
             // lblTot
             // 
-            this.lblTot.LocationFloat = new PointFloat(0F, 0F);
+            this.lblTot.LocationFloat = new PointFloat(550F, 0F);
             this.lblTot.Name = "lblTot";
-            this.lblTot.SizeF = new SizeF(750F, 14F);
+            this.lblTot.SizeF = new SizeF(200F, 14F);
             // 
             // PageHeader
             // 
@@ -276,6 +285,7 @@ namespace Ixraro.Reportes
             // ReportFooter
             // 
             this.ReportFooter.Controls.AddRange(new XRControl[] {
+            this.lblPie1,
             this.lblTot});
             this.ReportFooter.HeightF = 14F;
             this.ReportFooter.Name = "ReportFooter";
