@@ -97,9 +97,11 @@ ALTER TABLE tbCentros
 UPDATE tbCentros SET domicilio_empresa = 'AV. JUAREZ 100', telefono_empresa = '8180000000', convenio_cie = '1234567',
   admon_escuela = 'ADMINISTRADOR DEL PLANTEL' WHERE idtbCentros = 1 AND convenio_cie = '';
 
--- agenda: last day of the month's discounted payment.
+-- agenda: last day of the month's discounted payment (the 10th, also for months other files add later).
 ALTER TABLE agenda
   ADD COLUMN IF NOT EXISTS pago_descuento date NULL;
+ALTER TABLE agenda
+  MODIFY COLUMN pago_descuento date NULL DEFAULT (fecha_inicio + INTERVAL 9 DAY);
 UPDATE agenda SET pago_descuento = fecha_inicio + INTERVAL 9 DAY WHERE tipo_agenda = 'm' AND pago_descuento IS NULL;
 
 -- The next school cycle (re-enrolment references are for idciclo_escolar of the current one + 1).
@@ -135,6 +137,10 @@ ALTER TABLE centros_tipos
   ADD COLUMN IF NOT EXISTS fecha_inicio date NULL,
   ADD COLUMN IF NOT EXISTS fecha_fin date NULL,
   ADD COLUMN IF NOT EXISTS reinscripcion decimal(12,2) NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE carreras
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
 
 -- tipo: the payment concepts (20 reinscripcion, 21 colegiatura, 24 seguro escolar) and student types.
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
