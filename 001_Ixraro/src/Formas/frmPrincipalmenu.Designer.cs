@@ -35,6 +35,7 @@ namespace Ixraro
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuInvLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
@@ -74,6 +75,7 @@ namespace Ixraro
             this.mnuPersonal,
             this.mnuCheques,
             this.mnuMovLibros,
+            this.mnuInvLibros,
             this.mnuEscolar,
             this.mnuRepPagos,
             this.mnuEstadisticas,
@@ -166,6 +168,7 @@ namespace Ixraro
             this.mnuCheques.Id = 10;
             this.mnuCheques.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovLibros),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuInvLibros),
             });
             this.mnuCheques.Name = "mnuCheques";
             // 
@@ -175,6 +178,13 @@ namespace Ixraro
             this.mnuMovLibros.Id = 1603;
             this.mnuMovLibros.Name = "mnuMovLibros";
             this.mnuMovLibros.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMovLibros_ItemClick);
+            // 
+            // mnuInvLibros
+            // 
+            this.mnuInvLibros.Caption = "Inventario de productos";
+            this.mnuInvLibros.Id = 1602;
+            this.mnuInvLibros.Name = "mnuInvLibros";
+            this.mnuInvLibros.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuInvLibros_ItemClick);
             // 
             // mnuEscolar
             // 
@@ -297,6 +307,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarButtonItem mnuMovLibros;
+        private DevExpress.XtraBars.BarButtonItem mnuInvLibros;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;

@@ -209,6 +209,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuInvLibros_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frminvlbs forma = Movimientos.frminvlbs.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Control escolar
 
         // Reportes de pagos

@@ -511,7 +511,7 @@ namespace Ixraro.Movimientos
                 }
                 txtanio.SelectedItem = MySelect.Table.Rows[0]["anio_actual"].ToString();
             }
-            cad = "select numero as mes, descrip, month(now())mes_actual from agenda where anio=year(now()) order by numero";
+            cad = "select numero as mes, descrip, month(now())mes_actual from agenda where anio=year(now()) and tipo_agenda='m' order by numero";
             MySelect = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
             if (MySelect.Table.Rows.Count > 0)
             {
@@ -812,6 +812,7 @@ namespace Ixraro.Movimientos
 						"Fijacion de Inventario",MessageBoxButtons.YesNo,MessageBoxIcon.Question).ToString();
                     if (cad == "Yes")
                     {
+                        tot = 0;
                         det_cto_crs();
                         if (tot == totRow)
                         {

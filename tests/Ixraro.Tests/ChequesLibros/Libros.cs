@@ -5,39 +5,42 @@ using Ixraro.Tests.Pantallas;
 
 namespace Ixraro.Tests.ChequesLibros
 {
-    // Test rows of the book screens (ids 16000-16999, centro 1 as the menu has it) and the screens' static instance.
+    // Test rows of the book screens (ids 16000-16099, centro 1 as the menu has it) and the screens' static instance.
     public static class Libros
     {
+        // The program runs with LANG=es_MX.UTF-8: the screens read the menu's dd/MM/yyyy dates in that culture
+        // (set on the test's thread: the culture flows into what Entorno.UI runs).
         public static void Limpia()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
             Entorno.Limpia();
             Entorno.Ejecuta(
-                "delete from movimiento_libros where idlibros between 16000 and 16999",
-                "delete from inventarios_libros where idlibros between 16000 and 16999",
-                "delete from libros_centros where idlibros between 16000 and 16999",
-                "delete from libros where idlibros between 16000 and 16999",
+                "delete from movimiento_libros where idlibros between 16000 and 16099",
+                "delete from inventarios_libros where idlibros between 16000 and 16099",
+                "delete from libros_centros where idlibros between 16000 and 16099",
+                "delete from libros where idlibros between 16000 and 16099",
                 "delete from tipo where idtipo = 16000");
         }
 
-        // A book with its stock and price at centro 1.
-        public static void Libro(int id, string nombre, int existencia, decimal precio)
+        // A book with its stock and price at a centro (1 unless said).
+        public static void Libro(int id, string nombre, int existencia, decimal precio, int centro = 1)
         {
             Entorno.Ejecuta(
                 "replace into tipo (idtipo, descripcion) values (16000, 'LIBRO DE PRUEBA')",
                 $"insert into libros (idlibros, descripcion, idtipo) values ({id}, '{nombre}', 16000)",
-                $"insert into libros_centros (idlibros, idtbCentros, precio, existencia) values ({id}, 1, {precio}, {existencia})");
+                $"insert into libros_centros (idlibros, idtbCentros, precio, existencia) values ({id}, {centro}, {precio}, {existencia})");
         }
 
         // The inventory of a month as frminvlbs fixes it.
-        public static void Inventario(int id, DateTime mes, int existencia, int inventario)
+        public static void Inventario(int id, DateTime mes, int existencia, int inventario, int centro = 1)
         {
             Entorno.Ejecuta($"insert into inventarios_libros (idlibros, idtbCentros, mes, anio, fecha, existencia, inventario, diferencia, last_update) " +
-                $"values ({id}, 1, {mes.Month}, {mes.Year}, now(), {existencia}, {inventario}, {inventario - existencia}, now())");
+                $"values ({id}, {centro}, {mes.Month}, {mes.Year}, now(), {existencia}, {inventario}, {inventario - existencia}, now())");
         }
 
-        public static int Existencia(int id)
+        public static int Existencia(int id, int centro = 1)
         {
-            return Convert.ToInt32(Entorno.Valor($"select existencia from libros_centros where idtbCentros = 1 and idlibros = {id}"));
+            return Convert.ToInt32(Entorno.Valor($"select existencia from libros_centros where idtbCentros = {centro} and idlibros = {id}"));
         }
 
         // Closes a screen and forgets its GetChildInstance() copy.

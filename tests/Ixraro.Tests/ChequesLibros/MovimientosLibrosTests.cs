@@ -51,7 +51,7 @@ namespace Ixraro.Tests.ChequesLibros
 
             Assert.Equal(8, Libros.Existencia(16001));
             Assert.Equal(7, Libros.Existencia(16002));
-            var m = Entorno.Consulta("select idcatalogo_mov_libros, cantidad, observaciones from movimiento_libros where idlibros between 16000 and 16999");
+            var m = Entorno.Consulta("select idcatalogo_mov_libros, cantidad, observaciones from movimiento_libros where idlibros between 16000 and 16099");
             Assert.Single(m.Rows);
             Assert.Equal("1|3|COMPRA A IMPRENTA", string.Join("|", m.Rows[0].ItemArray));
             Assert.False(Entorno.Campo<GroupControl>(forma, "gpo_entrada").Visible);
@@ -75,7 +75,7 @@ namespace Ixraro.Tests.ChequesLibros
             Entorno.Clic(forma, "cmdgua2");
 
             Assert.Equal(3, Libros.Existencia(16002));
-            var m = Entorno.Consulta("select idlibros, idcatalogo_mov_libros, cantidad, observaciones from movimiento_libros where idlibros between 16000 and 16999");
+            var m = Entorno.Consulta("select idlibros, idcatalogo_mov_libros, cantidad, observaciones from movimiento_libros where idlibros between 16000 and 16099");
             Assert.Single(m.Rows);
             Assert.Equal("16002|3|4|DEVOLUCION", string.Join("|", m.Rows[0].ItemArray));
         }
@@ -93,7 +93,7 @@ namespace Ixraro.Tests.ChequesLibros
             Entorno.Clic(forma, "cmd_can");
             Assert.False(Entorno.Campo<GroupControl>(forma, "gpo_entrada").Visible);
             Assert.True(Entorno.Campo<ComboBoxEdit>(forma, "txtmov").Enabled);
-            Assert.Equal(0L, Convert.ToInt64(Entorno.Valor("select count(*) from movimiento_libros where idlibros between 16000 and 16999")));
+            Assert.Equal(0L, Convert.ToInt64(Entorno.Valor("select count(*) from movimiento_libros where idlibros between 16000 and 16099")));
         }
     }
 }
