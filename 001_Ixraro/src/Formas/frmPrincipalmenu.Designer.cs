@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInvLibros = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepMovLibTot = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
@@ -76,6 +77,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuMovLibros,
             this.mnuInvLibros,
+            this.mnuRepMovLibTot,
             this.mnuEscolar,
             this.mnuRepPagos,
             this.mnuEstadisticas,
@@ -169,6 +171,7 @@ namespace Ixraro
             this.mnuCheques.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovLibros),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuInvLibros),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMovLibTot),
             });
             this.mnuCheques.Name = "mnuCheques";
             // 
@@ -185,6 +188,13 @@ namespace Ixraro
             this.mnuInvLibros.Id = 1602;
             this.mnuInvLibros.Name = "mnuInvLibros";
             this.mnuInvLibros.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuInvLibros_ItemClick);
+            // 
+            // mnuRepMovLibTot
+            // 
+            this.mnuRepMovLibTot.Caption = "Reporte de movimientos de productos";
+            this.mnuRepMovLibTot.Id = 1604;
+            this.mnuRepMovLibTot.Name = "mnuRepMovLibTot";
+            this.mnuRepMovLibTot.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepMovLibTot_ItemClick);
             // 
             // mnuEscolar
             // 
@@ -308,6 +318,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarButtonItem mnuMovLibros;
         private DevExpress.XtraBars.BarButtonItem mnuInvLibros;
+        private DevExpress.XtraBars.BarButtonItem mnuRepMovLibTot;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;

@@ -217,6 +217,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuRepMovLibTot_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepmovlibtot forma = Reportes.frmrepmovlibtot.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Control escolar
 
         // Reportes de pagos

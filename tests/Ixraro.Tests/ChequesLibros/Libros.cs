@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Ixraro.Tests.Pantallas;
@@ -62,6 +63,22 @@ namespace Ixraro.Tests.ChequesLibros
                         return;
                     }
                 throw new Exception("no row with " + columna + " = " + valor);
+            });
+        }
+
+        // The text of the last report preview the screen opened (the XtraReports stand-in's window); closes the previews.
+        public static string Vista()
+        {
+            return Entorno.UI(() =>
+            {
+                string texto = null;
+                foreach (Form f in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (f.Text.StartsWith("Vista previa"))
+                    {
+                        texto = f.Controls.Find("txtPaginas", true)[0].Text;
+                        f.Close();
+                    }
+                return texto;
             });
         }
     }

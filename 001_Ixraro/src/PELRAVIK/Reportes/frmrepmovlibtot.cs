@@ -699,7 +699,7 @@ namespace Ixraro.Reportes
 
                 this.txtani.SelectedItem = MyAnio.Table.Rows[0]["anio_actual"].ToString();
             }
-            cad = "select numero as mes,month(now()) mes_actual from agenda where anio=year(now()) order by idagenda";
+            cad = "select numero as mes,month(now()) mes_actual from agenda where anio=year(now()) and tipo_agenda='m' order by idagenda";
             this.MyMes = this.herpad.varEntorno.SelectRQ(this.cad, this.herpad.varEntorno.conexion);
             if ((MyMes.Table.Rows.Count > 0))
             {
