@@ -46,6 +46,8 @@ namespace Ixraro
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuInvLibros = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepMovLibTot = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
@@ -110,6 +112,8 @@ namespace Ixraro
             this.mnuPersonal,
             this.mnuCheques,
             this.mnuMovLibros,
+            this.mnuInvLibros,
+            this.mnuRepMovLibTot,
             this.mnuEscolar,
             this.mnuMaestrosAsignados,
             this.mnuAsignaciones,
@@ -302,6 +306,8 @@ namespace Ixraro
             this.mnuCheques.Id = 10;
             this.mnuCheques.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovLibros),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuInvLibros),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMovLibTot),
             });
             this.mnuCheques.Name = "mnuCheques";
             // 
@@ -311,6 +317,20 @@ namespace Ixraro
             this.mnuMovLibros.Id = 1603;
             this.mnuMovLibros.Name = "mnuMovLibros";
             this.mnuMovLibros.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMovLibros_ItemClick);
+            // 
+            // mnuInvLibros
+            // 
+            this.mnuInvLibros.Caption = "Inventario de productos";
+            this.mnuInvLibros.Id = 1602;
+            this.mnuInvLibros.Name = "mnuInvLibros";
+            this.mnuInvLibros.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuInvLibros_ItemClick);
+            // 
+            // mnuRepMovLibTot
+            // 
+            this.mnuRepMovLibTot.Caption = "Reporte de movimientos de productos";
+            this.mnuRepMovLibTot.Id = 1604;
+            this.mnuRepMovLibTot.Name = "mnuRepMovLibTot";
+            this.mnuRepMovLibTot.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepMovLibTot_ItemClick);
             // 
             // mnuEscolar
             // 
@@ -554,6 +574,8 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarButtonItem mnuMovLibros;
+        private DevExpress.XtraBars.BarButtonItem mnuInvLibros;
+        private DevExpress.XtraBars.BarButtonItem mnuRepMovLibTot;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
         private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;

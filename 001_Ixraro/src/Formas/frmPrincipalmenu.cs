@@ -297,6 +297,22 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuInvLibros_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frminvlbs forma = Movimientos.frminvlbs.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuRepMovLibTot_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepmovlibtot forma = Reportes.frmrepmovlibtot.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Control escolar
         private void mnuMaestrosAsignados_ItemClick(object sender, ItemClickEventArgs e)
         {
