@@ -51,6 +51,13 @@ namespace Ixraro
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRecepdoc = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuEntregaDoc = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCintillasDoc = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuListaasistencias = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepact = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuConcentradoCalif = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuConcentradoSep = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
@@ -117,6 +124,13 @@ namespace Ixraro
             this.mnuEscolar,
             this.mnuMaestrosAsignados,
             this.mnuAsignaciones,
+            this.mnuRecepdoc,
+            this.mnuEntregaDoc,
+            this.mnuCintillasDoc,
+            this.mnuListaasistencias,
+            this.mnuRepact,
+            this.mnuConcentradoCalif,
+            this.mnuConcentradoSep,
             this.mnuRepPagos,
             this.mnuDetallePagos,
             this.mnuInscripciones,
@@ -338,7 +352,14 @@ namespace Ixraro
             this.mnuEscolar.Id = 11;
             this.mnuEscolar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMaestrosAsignados),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAsignaciones),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRecepdoc),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuEntregaDoc),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCintillasDoc),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaasistencias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepact),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoCalif),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoSep)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -354,6 +375,55 @@ namespace Ixraro
             this.mnuAsignaciones.Id = 1702;
             this.mnuAsignaciones.Name = "mnuAsignaciones";
             this.mnuAsignaciones.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAsignaciones_ItemClick);
+            // 
+            // mnuRecepdoc
+            // 
+            this.mnuRecepdoc.Caption = "Recepcion de documentos";
+            this.mnuRecepdoc.Id = 1703;
+            this.mnuRecepdoc.Name = "mnuRecepdoc";
+            this.mnuRecepdoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRecepdoc_ItemClick);
+            // 
+            // mnuEntregaDoc
+            // 
+            this.mnuEntregaDoc.Caption = "Entrega de documentos por grupo";
+            this.mnuEntregaDoc.Id = 1704;
+            this.mnuEntregaDoc.Name = "mnuEntregaDoc";
+            this.mnuEntregaDoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuEntregaDoc_ItemClick);
+            // 
+            // mnuCintillasDoc
+            // 
+            this.mnuCintillasDoc.Caption = "Cintillas de documentos faltantes";
+            this.mnuCintillasDoc.Id = 1705;
+            this.mnuCintillasDoc.Name = "mnuCintillasDoc";
+            this.mnuCintillasDoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCintillasDoc_ItemClick);
+            // 
+            // mnuListaasistencias
+            // 
+            this.mnuListaasistencias.Caption = "Lista de asistencia";
+            this.mnuListaasistencias.Id = 1706;
+            this.mnuListaasistencias.Name = "mnuListaasistencias";
+            this.mnuListaasistencias.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuListaasistencias_ItemClick);
+            // 
+            // mnuRepact
+            // 
+            this.mnuRepact.Caption = "Activos totales por nivel";
+            this.mnuRepact.Id = 1707;
+            this.mnuRepact.Name = "mnuRepact";
+            this.mnuRepact.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepact_ItemClick);
+            // 
+            // mnuConcentradoCalif
+            // 
+            this.mnuConcentradoCalif.Caption = "Concentrado de calificaciones";
+            this.mnuConcentradoCalif.Id = 1708;
+            this.mnuConcentradoCalif.Name = "mnuConcentradoCalif";
+            this.mnuConcentradoCalif.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConcentradoCalif_ItemClick);
+            // 
+            // mnuConcentradoSep
+            // 
+            this.mnuConcentradoSep.Caption = "Concentrado de campos formativos (SEP)";
+            this.mnuConcentradoSep.Id = 1709;
+            this.mnuConcentradoSep.Name = "mnuConcentradoSep";
+            this.mnuConcentradoSep.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConcentradoSep_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -579,6 +649,13 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
         private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;
+        private DevExpress.XtraBars.BarButtonItem mnuRecepdoc;
+        private DevExpress.XtraBars.BarButtonItem mnuEntregaDoc;
+        private DevExpress.XtraBars.BarButtonItem mnuCintillasDoc;
+        private DevExpress.XtraBars.BarButtonItem mnuListaasistencias;
+        private DevExpress.XtraBars.BarButtonItem mnuRepact;
+        private DevExpress.XtraBars.BarButtonItem mnuConcentradoCalif;
+        private DevExpress.XtraBars.BarButtonItem mnuConcentradoSep;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;
         private DevExpress.XtraBars.BarButtonItem mnuInscripciones;

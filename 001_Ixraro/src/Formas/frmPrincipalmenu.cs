@@ -328,6 +328,55 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+        private void mnuRecepdoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmRecepdoc forma = ControlEscolar.frmRecepdoc.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+        private void mnuEntregaDoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmrepEntrega_doc forma = ControlEscolar.frmrepEntrega_doc.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuCintillasDoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmrepCintillas_doc_falt forma = ControlEscolar.frmrepCintillas_doc_falt.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuListaasistencias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmListaasistencias forma = Reportes.frmListaasistencias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuRepact_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepact forma = Reportes.frmrepact.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+        private void mnuConcentradoCalif_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmConcentrado_Calif_f forma = Reportes.frmConcentrado_Calif_f.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuConcentradoSep_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmConcentrado_sep forma = Reportes.frmConcentrado_sep.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 

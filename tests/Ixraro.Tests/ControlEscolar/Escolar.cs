@@ -20,6 +20,17 @@ namespace Ixraro.Tests.ControlEscolar
                 "delete from centros_horarios where idhorarios between 17000 and 17999",
                 "delete from asignaciones where idgrupos between 17000 and 17999",
                 "delete from materias_internas where idmaterias between 17000 and 17999",
+                "delete from carreras where idcarreras between 17000 and 17999",
+                "delete from cambio_ciclo where idgrupos_nvo between 17000 and 17999",
+                "delete from centros_carreras where idcarreras between 17000 and 17999",
+                "delete from descuentos where clave like 'E17%'",
+                "delete from calificaciones where clave like 'E17%'",
+                "delete from calificaciones_conc where idgrupos between 17000 and 17999",
+                "delete from materias_int_ofic where idcarreras between 17000 and 17999",
+                "delete from doctos where iddocto between 17000 and 17999",
+                "delete from doctos_paquetes where idgrupos between 17000 and 17999",
+                "delete from doctos_recepcion where clave like 'E17%'",
+                "delete from doctos_recepcion_detalle where clave like 'E17%'",
                 "delete from alumnos where clave like 'E17%'");
         }
 
