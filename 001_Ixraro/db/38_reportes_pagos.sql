@@ -154,3 +154,15 @@ ALTER TABLE cambio_ciclo
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idgrupos_act int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idgrupos_nvo int NOT NULL DEFAULT 0;
+
+-- Cash registers of a centro (maquina = the PC's name) with their receipt series: cash, invoiced, CIE agreement.
+CREATE TABLE IF NOT EXISTS cajas (idcajas int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cajas
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS maquina varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT 'A',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serieNofact varchar(10) NOT NULL DEFAULT 'B',
+  ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serie_cie varchar(10) NOT NULL DEFAULT 'C',
+  ADD COLUMN IF NOT EXISTS folio_cie int NOT NULL DEFAULT 0;

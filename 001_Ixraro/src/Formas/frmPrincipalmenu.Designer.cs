@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuIngresosTot = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuVentasXfecha = new DevExpress.XtraBars.BarButtonItem();
@@ -79,6 +80,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuIngresosTot,
             this.mnuDetallePagos,
             this.mnuInscripciones,
             this.mnuVentasXfecha,
@@ -189,6 +191,7 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuIngresosTot),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
@@ -196,6 +199,13 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuIngresosTot
+            // 
+            this.mnuIngresosTot.Caption = "Ingresos &totales";
+            this.mnuIngresosTot.Id = 1806;
+            this.mnuIngresosTot.Name = "mnuIngresosTot";
+            this.mnuIngresosTot.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuIngresosTot_ItemClick);
             // 
             // mnuDetallePagos
             // 
@@ -338,6 +348,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuIngresosTot;
         private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;
         private DevExpress.XtraBars.BarButtonItem mnuInscripciones;
         private DevExpress.XtraBars.BarButtonItem mnuVentasXfecha;

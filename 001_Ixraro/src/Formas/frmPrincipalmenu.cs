@@ -246,6 +246,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuIngresosTot_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepIngresosTot forma = Ixraro.Reportes.frmrepIngresosTot.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

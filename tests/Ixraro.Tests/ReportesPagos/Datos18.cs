@@ -14,6 +14,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "delete from detalle_pagos where idpagos between 18000 and 18999",
                 "delete from pagos where idpagos between 18000 and 18999 or clave like 'R18%'",
                 "delete from pagos_incompletos where clave like 'R18%'",
+                "delete from cajas where idcajas between 18000 and 18999",
                 "delete from descuentos where clave like 'R18%'",
                 "delete from inscripciones where clave like 'R18%'",
                 "delete from cartas_compromiso where clave like 'R18%'",
@@ -34,8 +35,9 @@ namespace Ixraro.Tests.ReportesPagos
         // Opens a screen anew: its GetChildInstance keeps a static instance, reset here.
         public static T Abre<T>(Func<T> crea, string estatica) where T : Form
         {
-            // the program runs with LANG=es_MX: dd/MM/yyyy dates
-            Entorno.UI(() => System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX"));
+            // The program runs with LANG=es_MX (dd/MM/yyyy dates): the culture flows from the test's thread
+            // into the screens' UI thread with each Entorno.UI call.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
             typeof(T).GetField(estatica, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(null, null);
             return Entorno.Abre(crea);
         }
