@@ -166,3 +166,9 @@ ALTER TABLE cajas
   ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS serie_cie varchar(10) NOT NULL DEFAULT 'C',
   ADD COLUMN IF NOT EXISTS folio_cie int NOT NULL DEFAULT 0;
+
+-- Catalogue rows the reports read: payment concepts (detalle_pagos.idtipo), plans, the pending-enrolment discount.
+INSERT IGNORE INTO tipo (idtipo, descripcion, tabla) VALUES
+  (20, 'INSCRIPCION', 'pagos'), (21, 'COLEGIATURA', 'pagos'), (23, 'LIBROS', 'pagos'), (24, 'SEGURO ESCOLAR', 'pagos'),
+  (54, 'OTROS INGRESOS', 'pagos'), (57, 'COLEGIATURA INCOMPLETA', 'pagos'), (58, 'ABONO INSCRIPCION', 'pagos'),
+  (65, 'ACADEMIAS', 'pagos'), (12, 'MENSUAL', 'planes'), (13, 'ANUAL', 'planes'), (70, 'INSCRIPCION PENDIENTE', 'descuentos');

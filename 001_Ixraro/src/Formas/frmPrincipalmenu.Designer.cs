@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuDetIngresos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuIngresosTot = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
@@ -80,6 +81,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuDetIngresos,
             this.mnuIngresosTot,
             this.mnuDetallePagos,
             this.mnuInscripciones,
@@ -191,6 +193,7 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetIngresos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuIngresosTot),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
@@ -199,6 +202,13 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuDetIngresos
+            // 
+            this.mnuDetIngresos.Caption = "Ingresos &detallados";
+            this.mnuDetIngresos.Id = 1807;
+            this.mnuDetIngresos.Name = "mnuDetIngresos";
+            this.mnuDetIngresos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDetIngresos_ItemClick);
             // 
             // mnuIngresosTot
             // 
@@ -348,6 +358,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuDetIngresos;
         private DevExpress.XtraBars.BarButtonItem mnuIngresosTot;
         private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;
         private DevExpress.XtraBars.BarButtonItem mnuInscripciones;

@@ -254,6 +254,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuDetIngresos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepdeting forma = Ixraro.Reportes.frmrepdeting.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

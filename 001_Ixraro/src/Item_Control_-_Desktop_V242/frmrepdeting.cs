@@ -635,7 +635,7 @@ namespace Ixraro.Reportes
                 this.llena_tabla(dt,MySelect.Table);
 
                 if (this.ckDetallado.Checked){                
-                    query="select 'PAGOS INCOMPLETOS' as tipo_pago,'' as folio2,'' as folio,date_format(a.fecha,'%d-%m-%Y')fecha,date_format(a.fecha_deposito,'%d-%m-%Y')fecha_deposito,a.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre)alumno,'' as tipo_alumno,a.importe importe_total,a.descripcion as concepto,a.importe,''as referencia from pagos_incompletos a join alumnos b on a.clave=b.clave where a.serie='' and date_format(a.fecha,'%Y-%m-%d')>='"+fec0+"' and date_format(a.fecha,'%Y-%m-%d')<='"+fec1+"' and "+
+                    query="select 'PAGOS INCOMPLETOS' as tipo_pago,'' as folio2,'' as folio,date_format(a.fecha,'%d-%m-%Y')fecha,date_format(a.fecha_deposito,'%d-%m-%Y')fecha_deposito,a.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre)alumno,'' as tipo_alumno,a.importe importe_total,a.descripcion as concepto,a.importe,''as referencia,'' as facturar from pagos_incompletos a join alumnos b on a.clave=b.clave where a.serie='' and date_format(a.fecha,'%Y-%m-%d')>='"+fec0+"' and date_format(a.fecha,'%Y-%m-%d')<='"+fec1+"' and "+
                         " a.idtbCentros=" + this.tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString()+ " order by fecha";
                     MySelect=this.herpad.varEntorno.SelectMQ(query,this.herpad.varEntorno.conexion);
                     tot13=this.llena_tabla(dt,MySelect.Table);
