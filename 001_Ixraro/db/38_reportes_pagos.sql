@@ -172,3 +172,20 @@ INSERT IGNORE INTO tipo (idtipo, descripcion, tabla) VALUES
   (20, 'INSCRIPCION', 'pagos'), (21, 'COLEGIATURA', 'pagos'), (23, 'LIBROS', 'pagos'), (24, 'SEGURO ESCOLAR', 'pagos'),
   (54, 'OTROS INGRESOS', 'pagos'), (57, 'COLEGIATURA INCOMPLETA', 'pagos'), (58, 'ABONO INSCRIPCION', 'pagos'),
   (65, 'ACADEMIAS', 'pagos'), (12, 'MENSUAL', 'planes'), (13, 'ANUAL', 'planes'), (70, 'INSCRIPCION PENDIENTE', 'descuentos');
+
+-- Parents of the students and the centro as a company (read with the centro by the scholarship report).
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS padre_apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_nombre varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_nombre varchar(60) NOT NULL DEFAULT '';
+ALTER TABLE tbCentros
+  ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '';
+
+-- Kinds of discount (tipo.grupo = '2'): the scholarship and discount reports read them by name.
+INSERT IGNORE INTO tipo (idtipo, descripcion, tabla, grupo) VALUES
+  (71, 'ALUMNO BECADO', 'descuentos', '2'), (72, 'ALUMNO CON DESCUENTO', 'descuentos', '2');

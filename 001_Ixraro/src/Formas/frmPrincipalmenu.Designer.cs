@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuBecas = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDetIngresos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuIngresosTot = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
@@ -81,6 +82,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuBecas,
             this.mnuDetIngresos,
             this.mnuIngresosTot,
             this.mnuDetallePagos,
@@ -193,6 +195,7 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuBecas),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetIngresos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuIngresosTot),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
@@ -202,6 +205,13 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuBecas
+            // 
+            this.mnuBecas.Caption = "&Becas y descuentos";
+            this.mnuBecas.Id = 1808;
+            this.mnuBecas.Name = "mnuBecas";
+            this.mnuBecas.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuBecas_ItemClick);
             // 
             // mnuDetIngresos
             // 
@@ -358,6 +368,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuBecas;
         private DevExpress.XtraBars.BarButtonItem mnuDetIngresos;
         private DevExpress.XtraBars.BarButtonItem mnuIngresosTot;
         private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;

@@ -262,6 +262,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuBecas_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioReporteDeBecas forma = Ixraro.Reportes.formularioReporteDeBecas.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

@@ -92,21 +92,21 @@ namespace Ixraro.Reportes
                 //BECAS SOLO DE COLEGIATURAS
                 case "1":
                     query = "SELECT alumnos.clave, alumnos.adeudos, concat_ws(' ',alumnos.apaterno,alumnos.amaterno,alumnos.nombre) as nombre, concat_ws(' ',alumnos.padre_apaterno,alumnos.padre_amaterno, alumnos.padre_nombre) as padre, concat_ws(' ',alumnos.madre_apaterno,alumnos.madre_amaterno, alumnos.madre_nombre) as madre, grupos.descripcion as grupo, if(descuentos.des_col='N',' ',descuentos.importe_col) as descuento_col, if(descuentos.des_ins='N',' ',descuentos.importe_ins) as descuento_ins, CASE tipo.descripcion when 'ALUMNO BECADO' then 'ALUMNO BECADO POR LA SEP' when 'ALUMNO CON DESCUENTO' then 'ALUMNO CON DESCUENTO AUTORIZADO' ELSE tipo.idtipo END as descripcion, tipo.idtipo from alumnos "
-                    + " LEFT JOIN descuentos USING(CLAVE,idtbcentros) LEFT JOIN tipo USING(idtipo) INNER JOIN grupos on (grupos.idgrupos = alumnos.idgrupos) where tipo.idtipo is not null "
+                    + " LEFT JOIN descuentos USING(CLAVE,idtbcentros) LEFT JOIN tipo on tipo.idtipo=descuentos.idtipo INNER JOIN grupos on (grupos.idgrupos = alumnos.idgrupos) where tipo.idtipo is not null "
                     +" and descuentos.idciclo_escolar=" + MyCiclo.Table.Rows[cmbCiclo.SelectedIndex]["idciclo_escolar"].ToString()
                     + " and alumnos.idtbcentros=" + tbpla.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"] + " and des_col = 'S' ORDER BY descuentos.idtipo,grupos.descripcion,apaterno,amaterno,nombre";
                     break;
                  //BECAS SOLO DE INSCRIPCIONES
                  case "2":
                     query = "SELECT alumnos.clave, alumnos.adeudos, concat_ws(' ',alumnos.apaterno,alumnos.amaterno,alumnos.nombre) as nombre, concat_ws(' ',alumnos.padre_apaterno,alumnos.padre_amaterno, alumnos.padre_nombre) as padre, concat_ws(' ',alumnos.madre_apaterno,alumnos.madre_amaterno, alumnos.madre_nombre) as madre, grupos.descripcion as grupo, if(descuentos.des_col='N',' ',descuentos.importe_col) as descuento_col, if(descuentos.des_ins='N',' ',descuentos.importe_ins) as descuento_ins, CASE tipo.descripcion when 'ALUMNO BECADO' then 'ALUMNO BECADO POR LA SEP' when 'ALUMNO CON DESCUENTO' then 'ALUMNO CON DESCUENTO AUTORIZADO' ELSE tipo.idtipo END as descripcion, tipo.idtipo from alumnos "
-                    + " LEFT JOIN descuentos USING(CLAVE,idtbcentros) LEFT JOIN tipo USING(idtipo) INNER JOIN grupos on (grupos.idgrupos = alumnos.idgrupos) where tipo.idtipo is not null "
+                    + " LEFT JOIN descuentos USING(CLAVE,idtbcentros) LEFT JOIN tipo on tipo.idtipo=descuentos.idtipo INNER JOIN grupos on (grupos.idgrupos = alumnos.idgrupos) where tipo.idtipo is not null "
                     +" and descuentos.idciclo_escolar=" + MyCiclo.Table.Rows[cmbCiclo.SelectedIndex]["idciclo_escolar"].ToString()
                     + " and alumnos.idtbcentros=" + tbpla.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"] + " and des_ins = 'S'  ORDER BY descuentos.idtipo,grupos.descripcion,apaterno,amaterno,nombre";
                    break;
                  //TODAS LAS BECAS Y DESCUENTOS
                  case "3":
                     query = "SELECT alumnos.clave, alumnos.adeudos, concat_ws(' ',alumnos.apaterno,alumnos.amaterno,alumnos.nombre) as nombre, concat_ws(' ',alumnos.padre_apaterno,alumnos.padre_amaterno, alumnos.padre_nombre) as padre, concat_ws(' ',alumnos.madre_apaterno,alumnos.madre_amaterno, alumnos.madre_nombre) as madre, grupos.descripcion as grupo, if(descuentos.des_col='N',' ',descuentos.importe_col) as descuento_col, if(descuentos.des_ins='N',' ',descuentos.importe_ins) as descuento_ins, CASE tipo.descripcion when 'ALUMNO BECADO' then 'ALUMNO BECADO POR LA SEP' when 'ALUMNO CON DESCUENTO' then 'ALUMNO CON DESCUENTO AUTORIZADO' ELSE tipo.idtipo END as descripcion, tipo.idtipo from alumnos "
-                    +" LEFT JOIN descuentos USING(CLAVE,idtbcentros) LEFT JOIN tipo USING(idtipo) INNER JOIN grupos on (grupos.idgrupos = alumnos.idgrupos) where tipo.idtipo is not null "
+                    +" LEFT JOIN descuentos USING(CLAVE,idtbcentros) LEFT JOIN tipo on tipo.idtipo=descuentos.idtipo INNER JOIN grupos on (grupos.idgrupos = alumnos.idgrupos) where tipo.idtipo is not null "
                     +" and descuentos.idciclo_escolar=" + MyCiclo.Table.Rows[cmbCiclo.SelectedIndex]["idciclo_escolar"].ToString()
                     +" and alumnos.idtbcentros=" + tbpla.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"] + " ORDER BY descuentos.idtipo,grupos.descripcion,apaterno,amaterno,nombre";
                    break;
