@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuDescuentosXMes = new DevExpress.XtraBars.BarButtonItem();
             this.mnuBecas = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDetIngresos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuIngresosTot = new DevExpress.XtraBars.BarButtonItem();
@@ -82,6 +83,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuDescuentosXMes,
             this.mnuBecas,
             this.mnuDetIngresos,
             this.mnuIngresosTot,
@@ -195,6 +197,7 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDescuentosXMes),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuBecas),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetIngresos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuIngresosTot),
@@ -205,6 +208,13 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuDescuentosXMes
+            // 
+            this.mnuDescuentosXMes.Caption = "Pagos de alumnos con &descuento";
+            this.mnuDescuentosXMes.Id = 1809;
+            this.mnuDescuentosXMes.Name = "mnuDescuentosXMes";
+            this.mnuDescuentosXMes.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDescuentosXMes_ItemClick);
             // 
             // mnuBecas
             // 
@@ -368,6 +378,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuDescuentosXMes;
         private DevExpress.XtraBars.BarButtonItem mnuBecas;
         private DevExpress.XtraBars.BarButtonItem mnuDetIngresos;
         private DevExpress.XtraBars.BarButtonItem mnuIngresosTot;

@@ -270,6 +270,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuDescuentosXMes_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.FormularioReportePagosDescuentosXMes forma = Ixraro.Reportes.FormularioReportePagosDescuentosXMes.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

@@ -148,7 +148,7 @@ namespace Ixraro.Reportes
 + " INNER JOIN pagos b on a.clave=b.clave and b.idciclo_escolar=a.idciclo_escolar "
 + " INNER JOIN detalle_pagos c on b.idpagos=c.idpagos and b.idtbCentros= c.idtbCentros  "
 + " where c.idtipo=21 and b.cancelado!='C' and d.idtipo=" + listaTipos[cmbTipos.SelectedIndex].Idtipo.ToString()
-+ " and a.idtbcentros=" + herpad.nidtbCentros + " and b.idciclo_escolar= " + herpad.nidCiclo_esc + " order by a.clave,b.fecha,c.anio,c.semana,c.idtipo ) as x ";
++ " and a.idtbcentros=" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and b.idciclo_escolar= " + herpad.nidCiclo_esc + " order by a.clave,b.fecha,c.anio,c.semana,c.idtipo ) as x ";
 
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
 
