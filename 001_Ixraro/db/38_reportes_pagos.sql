@@ -189,3 +189,21 @@ ALTER TABLE tbCentros
 -- Kinds of discount (tipo.grupo = '2'): the scholarship and discount reports read them by name.
 INSERT IGNORE INTO tipo (idtipo, descripcion, tabla, grupo) VALUES
   (71, 'ALUMNO BECADO', 'descuentos', '2'), (72, 'ALUMNO CON DESCUENTO', 'descuentos', '2');
+
+-- Academies (extra-curricular courses) of a centro and the students enrolled in them.
+CREATE TABLE IF NOT EXISTS academias (idacademias int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE academias
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS costo decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS academias_alumnos (idacademias_alumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE academias_alumnos
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idacademias int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS mes_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS adeudos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1;

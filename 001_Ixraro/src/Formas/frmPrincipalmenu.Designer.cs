@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuAcademiasXMes = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDescuentosXMes = new DevExpress.XtraBars.BarButtonItem();
             this.mnuBecas = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDetIngresos = new DevExpress.XtraBars.BarButtonItem();
@@ -83,6 +84,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuAcademiasXMes,
             this.mnuDescuentosXMes,
             this.mnuBecas,
             this.mnuDetIngresos,
@@ -197,6 +199,7 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAcademiasXMes),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDescuentosXMes),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuBecas),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetIngresos),
@@ -208,6 +211,13 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuAcademiasXMes
+            // 
+            this.mnuAcademiasXMes.Caption = "Academias pagadas por &mes";
+            this.mnuAcademiasXMes.Id = 1810;
+            this.mnuAcademiasXMes.Name = "mnuAcademiasXMes";
+            this.mnuAcademiasXMes.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAcademiasXMes_ItemClick);
             // 
             // mnuDescuentosXMes
             // 
@@ -378,6 +388,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuAcademiasXMes;
         private DevExpress.XtraBars.BarButtonItem mnuDescuentosXMes;
         private DevExpress.XtraBars.BarButtonItem mnuBecas;
         private DevExpress.XtraBars.BarButtonItem mnuDetIngresos;

@@ -278,6 +278,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuAcademiasXMes_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioAdademiasPagadasXMes forma = Ixraro.Reportes.formularioAdademiasPagadasXMes.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

@@ -17,6 +17,8 @@ namespace Ixraro.Tests.ReportesPagos
                 "delete from cajas where idcajas between 18000 and 18999",
                 "delete from descuentos where clave like 'R18%'",
                 "delete from inscripciones where clave like 'R18%'",
+                "delete from academias_alumnos where clave like 'R18%'",
+                "delete from academias where idacademias between 18000 and 18999",
                 "delete from cartas_compromiso where clave like 'R18%'",
                 "delete from cambio_ciclo where idgrupos_nvo between 18000 and 18999",
                 "delete from alumnos where clave like 'R18%'",

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Ixraro.Reportes;
+using Ixraro.Tests.Pantallas;
+using Xunit;
+
+namespace Ixraro.Tests.ReportesPagos
+{
+    public class AcademiasXMesTests
+    {
+        // Eleven students paid September's swimming (one more payment is cancelled).
+        private static formularioAdademiasPagadasXMes Abre()
+        {
+            Datos18.Limpia();
+            var m = Entorno.Menu();
+            var alumnos = new List<string>();
+            var inscritos = new List<string>();
+            var pagos = new List<string>();
+            var detalle = new List<string>();
+            for (int i = 1; i <= 12; i++)
+            {
+                string clave = "R18J" + i.ToString("00");
+                alumnos.Add("('" + clave + "', 'NADADOR', 'NUM', '" + i.ToString("00") + "', 1, 18091, " + m.nidCiclo_esc + ", '8120" + i.ToString("00") + "')");
+                inscritos.Add("('" + clave + "', 18091, " + m.nidCiclo_esc + ")");
+                pagos.Add("(" + (18090 + i) + ", '" + clave + "', 1, " + m.nidCiclo_esc + ", '" + (i == 12 ? "C" : "N") + "')");
+                detalle.Add("(" + (18090 + i) + ", 1, 65, 18091, 9, " + m.nAnio + ", 500)");
+            }
+            Entorno.Ejecuta(
+                "insert into grupos (idgrupos, grupo, descripcion) values (18091, '2J18', '2J-18')",
+                "insert into academias (idacademias, descripcion, costo, status, idtbcentros) values (18091, 'NATACION 18', 500, 1, 1)",
+                "insert into alumnos (clave, apaterno, amaterno, nombre, idtbcentros, idgrupos, idciclo_escolar, madre_telefono_casa) values " + string.Join(", ", alumnos),
+                "insert into academias_alumnos (clave, idacademias, idciclo_escolar) values " + string.Join(", ", inscritos),
+                "insert into pagos (idpagos, clave, idtbCentros, idciclo_escolar, cancelado) values " + string.Join(", ", pagos),
+                "insert into detalle_pagos (idpagos, idtbCentros, idtipo, idlibros, semana, anio, importe) values " + string.Join(", ", detalle));
+            var forma = Datos18.Abre(() => formularioAdademiasPagadasXMes.GetChildInstance(), "m_frmRepRelojChec");
+            var academias = Entorno.Campo<ComboBox>(forma, "cmbAcademias");
+            Entorno.UI(() => academias.SelectedIndex = academias.FindStringExact("NATACION 18"));
+            return forma;
+        }
+
+        [Fact]
+        public void PagaronElMesConLaComisionDelDiezPorCiento()
+        {
+            var forma = Abre();
+            Entorno.UI(() => Entorno.Campo<ComboBox>(forma, "cmbMeses").SelectedItem = "09");
+            Entorno.Clic(forma, "cmdimp");
+            string texto = Entorno.Vista();
+            Entorno.Cierra(forma);
+
+            Assert.Contains("REPORTE DE PAGOS DE NATACION 18", texto);
+            Assert.Matches(@"NADADOR NUM 01 +R18J01 +9 +NATACION 18 +812001 +2J-18 +500\.00", texto);
+            Assert.Contains("R18J11", texto);
+            Assert.DoesNotContain("R18J12", texto);
+            Assert.Contains("TOTAL DE ALUMNOS : 11", texto);
+            Assert.Contains("TOTAL COBRADO : $ 5500", texto);
+            Assert.Contains("Porcentaje (10%):", texto);
+            Assert.Contains("MONTO A PAGAR : $ 550", texto);
+        }
+
+        [Fact]
+        public void AvisaSiNadiePagoEseMes()
+        {
+            var forma = Abre();
+            Entorno.UI(() => Entorno.Campo<ComboBox>(forma, "cmbMeses").SelectedItem = "10");
+            Entorno.Clic(forma, "cmdimp");
+            Entorno.Cierra(forma);
+
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("No existen adeudos que procesar"));
+            Assert.Null(Entorno.Vista());
+        }
+    }
+}
