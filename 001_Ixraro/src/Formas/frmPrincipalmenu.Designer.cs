@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuAdeudosAcademia = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAcademiasXMes = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDescuentosXMes = new DevExpress.XtraBars.BarButtonItem();
             this.mnuBecas = new DevExpress.XtraBars.BarButtonItem();
@@ -84,6 +85,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuAdeudosAcademia,
             this.mnuAcademiasXMes,
             this.mnuDescuentosXMes,
             this.mnuBecas,
@@ -199,6 +201,7 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAcademia),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAcademiasXMes),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDescuentosXMes),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuBecas),
@@ -211,6 +214,13 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuAdeudosAcademia
+            // 
+            this.mnuAdeudosAcademia.Caption = "Adeudos de a&cademia";
+            this.mnuAdeudosAcademia.Id = 1811;
+            this.mnuAdeudosAcademia.Name = "mnuAdeudosAcademia";
+            this.mnuAdeudosAcademia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAdeudosAcademia_ItemClick);
             // 
             // mnuAcademiasXMes
             // 
@@ -388,6 +398,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuAdeudosAcademia;
         private DevExpress.XtraBars.BarButtonItem mnuAcademiasXMes;
         private DevExpress.XtraBars.BarButtonItem mnuDescuentosXMes;
         private DevExpress.XtraBars.BarButtonItem mnuBecas;

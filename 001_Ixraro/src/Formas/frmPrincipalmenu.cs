@@ -286,6 +286,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuAdeudosAcademia_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioReporteDeAdeudosDeAcademia forma = Ixraro.Reportes.formularioReporteDeAdeudosDeAcademia.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

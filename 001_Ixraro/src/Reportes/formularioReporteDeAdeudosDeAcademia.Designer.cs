@@ -100,6 +100,7 @@ namespace Ixraro.Reportes
             this.cmbCentros.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbCentros.Size = new System.Drawing.Size(200, 20);
             this.cmbCentros.TabIndex = 57;
+            this.cmbCentros.SelectedIndexChanged += new System.EventHandler(this.cmbCentros_SelectedIndexChanged);
             // 
             // label13
             // 

@@ -90,11 +90,15 @@ namespace Ixraro.Reportes
         }
 
         private void cargar_categorias() {
-            query = "SELECT * from academias where idtbcentros="+herpad.nidtbCentros+" and `status`=1";
+            query = "SELECT * from academias where idtbcentros="+tbpla.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString()+" and `status`=1";
             MyCategorias = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             cmbAcademias.DisplayMember = "descripcion";
             cmbAcademias.DataSource = MyCategorias.Table;
             cmbAcademias.SelectedIndex = -1;
+        }
+
+        private void cmbCentros_SelectedIndexChanged(object sender, EventArgs e) {
+            cargar_categorias();
         }
 
         private void cmdimp_Click(object sender, EventArgs e) {

@@ -30,7 +30,9 @@ namespace Ixraro.Tests.ReportesPagos
                 "delete from asignaciones where idgrupos between 18000 and 18999",
                 "delete from empleados where idempleados between 18000 and 18999",
                 "delete from planes where idplanes between 18000 and 18999",
-                "delete from tipo where idtipo between 18000 and 18999");
+                "delete from tipo where idtipo between 18000 and 18999",
+                "delete from usuarios_centros where idtbCentros between 18000 and 18999",
+                "delete from tbCentros where idtbCentros between 18000 and 18999");
             Entorno.Limpia();
         }
 
