@@ -36,6 +36,7 @@ namespace Ixraro
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuCumpleanos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosAcademia = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAcademiasXMes = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDescuentosXMes = new DevExpress.XtraBars.BarButtonItem();
@@ -85,6 +86,7 @@ namespace Ixraro
             this.mnuCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
+            this.mnuCumpleanos,
             this.mnuAdeudosAcademia,
             this.mnuAcademiasXMes,
             this.mnuDescuentosXMes,
@@ -201,6 +203,7 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCumpleanos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAcademia),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAcademiasXMes),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDescuentosXMes),
@@ -214,6 +217,13 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuCumpleanos
+            // 
+            this.mnuCumpleanos.Caption = "C&umpleanos del mes";
+            this.mnuCumpleanos.Id = 1812;
+            this.mnuCumpleanos.Name = "mnuCumpleanos";
+            this.mnuCumpleanos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCumpleanos_ItemClick);
             // 
             // mnuAdeudosAcademia
             // 
@@ -398,6 +408,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuCumpleanos;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosAcademia;
         private DevExpress.XtraBars.BarButtonItem mnuAcademiasXMes;
         private DevExpress.XtraBars.BarButtonItem mnuDescuentosXMes;

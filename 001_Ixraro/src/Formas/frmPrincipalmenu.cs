@@ -294,6 +294,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuCumpleanos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepcumplealu forma = Ixraro.Reportes.frmrepcumplealu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)

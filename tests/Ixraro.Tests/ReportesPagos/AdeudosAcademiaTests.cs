@@ -13,7 +13,7 @@ namespace Ixraro.Tests.ReportesPagos
             Datos18.Limpia();
             string ciclo = Entorno.Menu().nidCiclo_esc;
             Entorno.Ejecuta(
-                "insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus) values (18001, 'PLANTEL 18', 'COLEGIO 18', 1)",
+                "insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus, ultima_actualizacion) values (18001, 'PLANTEL 18', 'COLEGIO 18', 1, now())",
                 "insert into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 18001, 1)",
                 "insert into grupos (idgrupos, grupo, descripcion) values (18101, '3K18', '3K-18')",
                 "insert into academias (idacademias, descripcion, costo, status, idtbcentros) values (18101, 'PINTURA 18', 400, 1, 1), (18102, 'DANZA 18', 300, 1, 18001)",
