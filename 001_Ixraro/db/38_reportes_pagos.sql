@@ -154,3 +154,56 @@ ALTER TABLE cambio_ciclo
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idgrupos_act int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idgrupos_nvo int NOT NULL DEFAULT 0;
+
+-- Cash registers of a centro (maquina = the PC's name) with their receipt series: cash, invoiced, CIE agreement.
+CREATE TABLE IF NOT EXISTS cajas (idcajas int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cajas
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS maquina varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT 'A',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serieNofact varchar(10) NOT NULL DEFAULT 'B',
+  ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serie_cie varchar(10) NOT NULL DEFAULT 'C',
+  ADD COLUMN IF NOT EXISTS folio_cie int NOT NULL DEFAULT 0;
+
+-- Catalogue rows the reports read: payment concepts (detalle_pagos.idtipo), plans, the pending-enrolment discount.
+INSERT IGNORE INTO tipo (idtipo, descripcion, tabla) VALUES
+  (20, 'INSCRIPCION', 'pagos'), (21, 'COLEGIATURA', 'pagos'), (23, 'LIBROS', 'pagos'), (24, 'SEGURO ESCOLAR', 'pagos'),
+  (54, 'OTROS INGRESOS', 'pagos'), (57, 'COLEGIATURA INCOMPLETA', 'pagos'), (58, 'ABONO INSCRIPCION', 'pagos'),
+  (65, 'ACADEMIAS', 'pagos'), (12, 'MENSUAL', 'planes'), (13, 'ANUAL', 'planes'), (70, 'INSCRIPCION PENDIENTE', 'descuentos');
+
+-- Parents of the students and the centro as a company (read with the centro by the scholarship report).
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS padre_apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_nombre varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_nombre varchar(60) NOT NULL DEFAULT '';
+ALTER TABLE tbCentros
+  ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '';
+
+-- Kinds of discount (tipo.grupo = '2'): the scholarship and discount reports read them by name.
+INSERT IGNORE INTO tipo (idtipo, descripcion, tabla, grupo) VALUES
+  (71, 'ALUMNO BECADO', 'descuentos', '2'), (72, 'ALUMNO CON DESCUENTO', 'descuentos', '2');
+
+-- Academies (extra-curricular courses) of a centro and the students enrolled in them.
+CREATE TABLE IF NOT EXISTS academias (idacademias int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE academias
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS costo decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS academias_alumnos (idacademias_alumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE academias_alumnos
+  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idacademias int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS mes_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS adeudos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1;

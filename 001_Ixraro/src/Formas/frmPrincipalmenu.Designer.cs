@@ -59,6 +59,13 @@ namespace Ixraro
             this.mnuConcentradoCalif = new DevExpress.XtraBars.BarButtonItem();
             this.mnuConcentradoSep = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
+            this.mnuCumpleanos = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuAdeudosAcademia = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuAcademiasXMes = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuDescuentosXMes = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuBecas = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuDetIngresos = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuIngresosTot = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDetallePagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInscripciones = new DevExpress.XtraBars.BarButtonItem();
             this.mnuVentasXfecha = new DevExpress.XtraBars.BarButtonItem();
@@ -132,6 +139,13 @@ namespace Ixraro
             this.mnuConcentradoCalif,
             this.mnuConcentradoSep,
             this.mnuRepPagos,
+            this.mnuCumpleanos,
+            this.mnuAdeudosAcademia,
+            this.mnuAcademiasXMes,
+            this.mnuDescuentosXMes,
+            this.mnuBecas,
+            this.mnuDetIngresos,
+            this.mnuIngresosTot,
             this.mnuDetallePagos,
             this.mnuInscripciones,
             this.mnuVentasXfecha,
@@ -430,6 +444,13 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCumpleanos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAcademia),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAcademiasXMes),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDescuentosXMes),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuBecas),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetIngresos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuIngresosTot),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
@@ -437,6 +458,55 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
+            // 
+            // mnuCumpleanos
+            // 
+            this.mnuCumpleanos.Caption = "C&umpleanos del mes";
+            this.mnuCumpleanos.Id = 1812;
+            this.mnuCumpleanos.Name = "mnuCumpleanos";
+            this.mnuCumpleanos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCumpleanos_ItemClick);
+            // 
+            // mnuAdeudosAcademia
+            // 
+            this.mnuAdeudosAcademia.Caption = "Adeudos de a&cademia";
+            this.mnuAdeudosAcademia.Id = 1811;
+            this.mnuAdeudosAcademia.Name = "mnuAdeudosAcademia";
+            this.mnuAdeudosAcademia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAdeudosAcademia_ItemClick);
+            // 
+            // mnuAcademiasXMes
+            // 
+            this.mnuAcademiasXMes.Caption = "Academias pagadas por &mes";
+            this.mnuAcademiasXMes.Id = 1810;
+            this.mnuAcademiasXMes.Name = "mnuAcademiasXMes";
+            this.mnuAcademiasXMes.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuAcademiasXMes_ItemClick);
+            // 
+            // mnuDescuentosXMes
+            // 
+            this.mnuDescuentosXMes.Caption = "Pagos de alumnos con &descuento";
+            this.mnuDescuentosXMes.Id = 1809;
+            this.mnuDescuentosXMes.Name = "mnuDescuentosXMes";
+            this.mnuDescuentosXMes.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDescuentosXMes_ItemClick);
+            // 
+            // mnuBecas
+            // 
+            this.mnuBecas.Caption = "&Becas y descuentos";
+            this.mnuBecas.Id = 1808;
+            this.mnuBecas.Name = "mnuBecas";
+            this.mnuBecas.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuBecas_ItemClick);
+            // 
+            // mnuDetIngresos
+            // 
+            this.mnuDetIngresos.Caption = "Ingresos &detallados";
+            this.mnuDetIngresos.Id = 1807;
+            this.mnuDetIngresos.Name = "mnuDetIngresos";
+            this.mnuDetIngresos.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDetIngresos_ItemClick);
+            // 
+            // mnuIngresosTot
+            // 
+            this.mnuIngresosTot.Caption = "Ingresos &totales";
+            this.mnuIngresosTot.Id = 1806;
+            this.mnuIngresosTot.Name = "mnuIngresosTot";
+            this.mnuIngresosTot.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuIngresosTot_ItemClick);
             // 
             // mnuDetallePagos
             // 
@@ -657,6 +727,13 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoCalif;
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoSep;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
+        private DevExpress.XtraBars.BarButtonItem mnuCumpleanos;
+        private DevExpress.XtraBars.BarButtonItem mnuAdeudosAcademia;
+        private DevExpress.XtraBars.BarButtonItem mnuAcademiasXMes;
+        private DevExpress.XtraBars.BarButtonItem mnuDescuentosXMes;
+        private DevExpress.XtraBars.BarButtonItem mnuBecas;
+        private DevExpress.XtraBars.BarButtonItem mnuDetIngresos;
+        private DevExpress.XtraBars.BarButtonItem mnuIngresosTot;
         private DevExpress.XtraBars.BarButtonItem mnuDetallePagos;
         private DevExpress.XtraBars.BarButtonItem mnuInscripciones;
         private DevExpress.XtraBars.BarButtonItem mnuVentasXfecha;

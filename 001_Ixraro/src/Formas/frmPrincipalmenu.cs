@@ -420,6 +420,62 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuIngresosTot_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepIngresosTot forma = Ixraro.Reportes.frmrepIngresosTot.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuDetIngresos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepdeting forma = Ixraro.Reportes.frmrepdeting.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuBecas_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioReporteDeBecas forma = Ixraro.Reportes.formularioReporteDeBecas.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuDescuentosXMes_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.FormularioReportePagosDescuentosXMes forma = Ixraro.Reportes.FormularioReportePagosDescuentosXMes.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuAcademiasXMes_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioAdademiasPagadasXMes forma = Ixraro.Reportes.formularioAdademiasPagadasXMes.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuAdeudosAcademia_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioReporteDeAdeudosDeAcademia forma = Ixraro.Reportes.formularioReporteDeAdeudosDeAcademia.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuCumpleanos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepcumplealu forma = Ixraro.Reportes.frmrepcumplealu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
 
         private void mnuBajasSolicitadas_ItemClick(object sender, ItemClickEventArgs e)
