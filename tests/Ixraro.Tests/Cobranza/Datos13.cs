@@ -23,6 +23,7 @@ namespace Ixraro.Tests.Cobranza
                 "delete from alumnos_temp where clave like 'C13%'",
                 "delete from tutores where clave like 'C13%'",
                 "delete from sms_historial where clave like 'C13%' or tel_cel like '813%'",
+                "delete from sms_plantillas where idtbcentros=13000",
                 "delete from adeudos_diarios where idgrupos between 13000 and 13999",
                 "delete from grupos where idgrupos between 13000 and 13999",
                 "delete from centros_grupos where idgrupos between 13000 and 13999",

@@ -10,13 +10,17 @@ namespace Ixraro.Tests.Cobranza
 {
     public class EnvioSmsTests
     {
-        // Opens the screen with the message type chosen (0 GENERAL, 1 COBRANZA).
-        private static frmEnvioSMS Abre(int tipo)
+        // Opens the screen in the tests' centro with the message type chosen (0 GENERAL, 1 COBRANZA) and presses the button.
+        private static void Envia(int tipo, string boton)
         {
-            var forma = Datos13.Abre(() => frmEnvioSMS.GetChildInstance(), "m_frmEnvioSMS");
-            var combo = Entorno.Campo<ComboBox>(forma, "cmbTipomsg");
-            Entorno.UI(() => combo.SelectedIndex = tipo);
-            return forma;
+            Datos13.EnCentroPropio(() =>
+            {
+                var forma = Datos13.Abre(() => frmEnvioSMS.GetChildInstance(), "m_frmEnvioSMS");
+                var combo = Entorno.Campo<ComboBox>(forma, "cmbTipomsg");
+                Entorno.UI(() => combo.SelectedIndex = tipo);
+                Entorno.Clic(forma, boton);
+                Entorno.Cierra(forma);
+            });
         }
 
         private static string Enviados()
@@ -35,11 +39,10 @@ namespace Ixraro.Tests.Cobranza
             Datos13.Limpia();
             Entorno.Ejecuta("insert into alumnos_temp (clave, nombre, apaterno, status, idciclo_escolar) values ('C13030', 'ANA', 'SMS', 1, 2)");
             Tutor("C13030", "8131111111");
-            string plantilla = Datos13.Texto("select mensaje from sms_plantillas where idtbcentros=1");
+            Entorno.Ejecuta("replace into sms_plantillas (idsms_plantillas, idtbcentros, mensaje) values (13000, 13000, 'AVISO 13 PARA LOS TUTORES')");
+            string plantilla = "AVISO 13 PARA LOS TUTORES";
 
-            var forma = Abre(0);
-            Entorno.Clic(forma, "cmdEnviar");
-            Entorno.Cierra(forma);
+            Envia(0, "cmdEnviar");
 
             var h = Entorno.Consulta("select * from sms_historial where clave='C13030'").Rows;
             Assert.Single(h);
@@ -62,12 +65,10 @@ namespace Ixraro.Tests.Cobranza
             Tutor("C13031", "8132222222");
             Tutor("C13032", "8132222223");   // no reference this month: no message
 
-            var forma = Abre(1);
-            Entorno.Clic(forma, "btnnodeben");
-            Entorno.Cierra(forma);
+            Envia(1, "btnnodeben");
 
             string mensaje = Datos13.Texto("select mensaje from sms_historial where clave='C13031' and tipo='COBRANZA' and tel_cel='8132222222'");
-            Assert.Matches("^COLEGIO IXRARO, pague colegiatura (CON DESCUENTO|COSTO NORMAL): LUIS al [0-9]{1,2}[A-Z]{3}[0-9]{4} CONV: 1234567 REF: R13031 IMPORTE \\$1100.00$", mensaje);
+            Assert.Matches("^COLEGIO IXRARO 13, pague colegiatura (CON DESCUENTO|COSTO NORMAL): LUIS al [0-9]{1,2}[A-Z]{3}[0-9]{4} CONV: 1313131 REF: R13031 IMPORTE \\$1100.00$", mensaje);
             Assert.Equal(0, Datos13.Numero("select count(*) from sms_historial where clave='C13032'"));
             Assert.Contains(Entorno.Mensajes, m => m.Contains("1 Mensajes Enviados"));
         }
@@ -79,14 +80,12 @@ namespace Ixraro.Tests.Cobranza
             Entorno.Ejecuta("insert into alumnos (clave, nombre, apaterno, status, idtbcentros, idciclo_escolar, adeudos) values ('C13033', 'JUAN', 'SMS', 1, 1, 2, -2)");
             Tutor("C13033", "8133333333");
 
-            var forma = Abre(1);
-            Entorno.Clic(forma, "btndeben2");
-            Entorno.Cierra(forma);
+            Envia(1, "btndeben2");
 
             var h = Entorno.Consulta("select * from sms_historial where tel_cel='8133333333'").Rows;
             Assert.Single(h);
-            Assert.StartsWith("COLEGIO IXRARO, debido a la contingencia de salud", h[0]["mensaje"].ToString());
-            Assert.Contains("528133333333\tCOLEGIO IXRARO, debido a la contingencia", Enviados());
+            Assert.StartsWith("COLEGIO IXRARO 13, debido a la contingencia de salud", h[0]["mensaje"].ToString());
+            Assert.Contains("528133333333\tCOLEGIO IXRARO 13, debido a la contingencia", Enviados());
         }
     }
 }

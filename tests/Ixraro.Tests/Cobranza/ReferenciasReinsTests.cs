@@ -7,14 +7,14 @@ namespace Ixraro.Tests.Cobranza
 {
     public class ReferenciasReinsTests
     {
-        // Group 13060 moves to 13061 in the next cycle, whose re-enrolment fee window is set; one of its
+        // Group 13060 of the tests' centro moves to 13061 in the next cycle, whose re-enrolment fee window is set; one of its
         // two students is already enrolled there. Group 13062 has no next-cycle group.
         private static frmReferencias_Reins Abre()
         {
             Datos13.Limpia();
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13060, '00R13A', 'GRUPO 13 REINS', 1), (13061, '00R13B', 'GRUPO 13 NUEVO', 1), (13062, '00R13C', 'GRUPO 13 SIN CAMBIO', 1)",
-                "insert into centros_grupos (idtbCentros, idgrupos) values (1, 13060), (1, 13061), (1, 13062)",
+                "insert into centros_grupos (idtbCentros, idgrupos) values (13000, 13060), (13000, 13061), (13000, 13062)",
                 "insert into carreras (idcarreras, descripcion) values (13059, 'PRIMARIA 13'), (13060, 'SECUNDARIA 13')",
                 "insert into cambio_ciclo (idgrupos_act, idgrupos_nvo, idcarreras_act, idcarreras_nvo) values (13060, 13061, 13059, 13060)",
                 "insert into centros_tipos (idtbcentros, idciclo_escolar, idtipo, idgrupos, fecha_inicio, fecha_fin, reinscripcion) values (1, 3, 20, 13061, curdate() + interval 20 day, curdate() + interval 50 day, 2400)",
@@ -26,6 +26,11 @@ namespace Ixraro.Tests.Cobranza
 
         [Fact]
         public void GeneraEImprimeLasReferenciasDeReinscripcionDelGrupo()
+        {
+            Datos13.EnCentroPropio(GeneraEImprime);
+        }
+
+        private static void GeneraEImprime()
         {
             var forma = Abre();
             Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 REINS");
@@ -49,17 +54,20 @@ namespace Ixraro.Tests.Cobranza
             Assert.Contains("ALUMNO : ANA REINS UNO", texto);
             Assert.Contains("NIVEL : SECUNDARIA 13", texto);
             Assert.Matches("DESCUENTO +REINSCRIPCION " + ciclo + " +" + referencia + " +" + r[0]["vig"] + @" +\$ 2,400.00", texto);
-            Assert.Contains("CONVENIO CIE : 1234567", texto);
-            Assert.Contains("LIC. ADMINISTRADOR DEL PLANTEL", texto);
+            Assert.Contains("CONVENIO CIE : 1313131", texto);
+            Assert.Contains("LIC. ADMINISTRADOR 13", texto);
             Assert.DoesNotContain("C13061", texto);
         }
 
         [Fact]
         public void AvisaSiElGrupoNoPasaAlSiguienteCiclo()
         {
-            var forma = Abre();
-            Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CAMBIO");
-            Entorno.Cierra(forma);
+            Datos13.EnCentroPropio(() =>
+            {
+                var forma = Abre();
+                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CAMBIO");
+                Entorno.Cierra(forma);
+            });
 
             Assert.Contains(Entorno.Mensajes, m => m.Contains("No existen Datos de este Grupo para el siguiente Ciclo Escolar"));
         }
