@@ -136,7 +136,7 @@ namespace Ixraro.Uteleria
 
             //FECHA LIMITE CON DESCUENTO DE LA AGENDA
             //Busco ultima agenda
-            query = "select * from agenda where idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and numero=" + objFrmmain.nSemana;
+            query = "select * from agenda where idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and numero=" + objFrmmain.nSemana + " and tipo_agenda='m'";
             MyAgenda = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
             if (Checar.Error_Query(MyAgenda)) return;
             nfecha_descuento = Convert.ToDateTime(MyAgenda.Table.Rows[0]["pago_descuento"].ToString());

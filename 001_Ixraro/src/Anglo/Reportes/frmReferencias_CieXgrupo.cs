@@ -146,7 +146,7 @@ namespace Ixraro.Reportes
 			this.MyNow = this.herpad.varEntorno.SelectRQ(query, this.herpad.varEntorno.conexion);
 
 			DateTime fecha = Convert.ToDateTime(this.MyNow.Table.Rows[0]["hoy"].ToString());
-			query = "select * from agenda where idciclo_escolar = " + herpad.nidCiclo_esc + " and numero=month(now())";
+			query = "select * from agenda where idciclo_escolar = " + herpad.nidCiclo_esc + " and numero=month(now()) and tipo_agenda='m'";
 			this.MyAgenda = this.herpad.varEntorno.SelectRQ(query, this.herpad.varEntorno.conexion);
 			if(Checar.Error_Query(MyAgenda))
 			{
@@ -264,7 +264,7 @@ namespace Ixraro.Reportes
 					int mes_filtro = Convert.ToInt32(this.MySelect.Table.Rows[0]["mes_ultimo_pago"].ToString());
 					int anio_filtro = Convert.ToInt32(this.MySelect.Table.Rows[0]["anio_ultimo_pago"].ToString());
 
-					query = "select * from agenda where numero = " + mes_filtro + " and anio = " + anio_filtro;
+					query = "select * from agenda where numero = " + mes_filtro + " and anio = " + anio_filtro + " and tipo_agenda='m'";
 					this.MySelect = this.herpad.varEntorno.SelectRQ(query, this.herpad.varEntorno.conexion);
 					if(Checar.Error_Query(MySelect))
 					{
@@ -348,7 +348,7 @@ namespace Ixraro.Reportes
 			this.MyNow = this.herpad.varEntorno.SelectRQ(query, this.herpad.varEntorno.conexion);
 
 			DateTime fecha = Convert.ToDateTime(this.MyNow.Table.Rows[0]["hoy"].ToString());
-			query = "select * from agenda where idciclo_escolar = " + herpad.nidCiclo_esc + " and numero=month(now())";
+			query = "select * from agenda where idciclo_escolar = " + herpad.nidCiclo_esc + " and numero=month(now()) and tipo_agenda='m'";
 			this.MyAgenda = this.herpad.varEntorno.SelectRQ(query, this.herpad.varEntorno.conexion);
 			if(Checar.Error_Query(MyAgenda))
 			{
@@ -475,7 +475,7 @@ namespace Ixraro.Reportes
 					int mes_filtro = Convert.ToInt32(this.MySelect.Table.Rows[0]["mes_ultimo_pago"].ToString());
 					int anio_filtro = Convert.ToInt32(this.MySelect.Table.Rows[0]["anio_ultimo_pago"].ToString());
 
-					query = "select * from agenda where numero = " + mes_filtro + " and anio = " + anio_filtro;
+					query = "select * from agenda where numero = " + mes_filtro + " and anio = " + anio_filtro + " and tipo_agenda='m'";
 					this.MySelect = this.herpad.varEntorno.SelectRQ(query, this.herpad.varEntorno.conexion);
 					if(Checar.Error_Query(MySelect))
 					{

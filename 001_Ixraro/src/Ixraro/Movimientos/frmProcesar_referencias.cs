@@ -91,7 +91,7 @@ namespace Ixraro.Movimientos
                         MyNow = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                         FECHA = Convert.ToDateTime(MyNow.Table.Rows[0]["hoy"].ToString());
 
-                        query = "select * from agenda where idciclo_escolar = "+objFrmmain.nidCiclo_esc+" and numero=month(now())";
+                        query = "select * from agenda where idciclo_escolar = "+objFrmmain.nidCiclo_esc+" and numero=month(now()) and tipo_agenda='m'";
                         MyAgenda = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                         if (Checar.Error_Query(MyAgenda)) { return; }
                         FECHA_FINAL = Convert.ToDateTime(MyAgenda.Table.Rows[0]["pago_descuento"].ToString());
@@ -119,7 +119,7 @@ namespace Ixraro.Movimientos
                   case 1:
 
                         //VERIFICA FECHA AGENDA y PROCESO
-            query = "select * from agenda where idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and numero=month(now())";
+            query = "select * from agenda where idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and numero=month(now()) and tipo_agenda='m'";
                         MyAgenda = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                         if (Checar.Error_Query(MyAgenda)) { return; }
                         PROCESO = Convert.ToInt32(MyAgenda.Table.Rows[0]["idagenda"].ToString());
@@ -171,7 +171,7 @@ namespace Ixraro.Movimientos
                             else
                             {
 
-                            query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Colg. Normal',0,21, a.numero, a.anio, a.pago_descuento, " + IMP + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' and a.idciclo_escolar="+objFrmmain.nidCiclo_esc+" and a.idagenda < "+PROCESO+" order by idagenda)";
+                            query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Colg. Normal',0,21, a.numero, a.anio, a.pago_descuento, " + IMP + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' and a.idciclo_escolar="+objFrmmain.nidCiclo_esc+" and a.idagenda < "+PROCESO+" order by idagenda)";
                             MyInsert = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                             if (Checar.Error_Query(MyInsert)) { return; }
 
@@ -243,7 +243,7 @@ namespace Ixraro.Movimientos
                         MyNow = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                         FECHA = Convert.ToDateTime(MyNow.Table.Rows[0]["hoy"].ToString());
 
-                        query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero= month(now())";
+                        query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero= month(now()) and tipo_agenda='m'";
                         MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
                         PROCESO = Convert.ToInt32(MySelect.Table.Rows[0]["idagenda"].ToString());
                         FECHA_FINAL = Convert.ToDateTime(MySelect.Table.Rows[0]["pago_descuento"].ToString());
@@ -256,21 +256,21 @@ namespace Ixraro.Movimientos
                             NUMERO = FECHA_FINAL.ToString("yyyy-MM-dd");
                         }
 
-                        query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero='" + MySqlHelper.EscapeString(ULTIMOMES) + "'";
+                        query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero='" + MySqlHelper.EscapeString(ULTIMOMES) + "' and tipo_agenda='m'";
                         MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
                         string IDAID = MySelect.Table.Rows[0]["idagenda"].ToString();
 
                         if (TP_PLAN == "14")
                         {
-                        query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP-(IMP*DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
+                        query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP-(IMP*DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
                         }
                         else if (TP_PLAN == "15")
                         {
-                        query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
+                        query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
                         }
                         else
                         {
-						query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP-(IMP*DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' and a.idciclo_escolar="+objFrmmain.nidCiclo_esc+" and a.idagenda <= '"+MySqlHelper.EscapeString(IDAID)+"' order by idagenda)";
+						query = "insert referencias (select '', a.idagenda, '"+objFrmmain.nidtbCentros+"' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP-(IMP*DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' and a.idciclo_escolar="+objFrmmain.nidCiclo_esc+" and a.idagenda <= '"+MySqlHelper.EscapeString(IDAID)+"' order by idagenda)";
 						}
 						//-------------------------------------------
 
@@ -321,7 +321,7 @@ namespace Ixraro.Movimientos
                         MyNow = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                         FECHA = Convert.ToDateTime(MyNow.Table.Rows[0]["hoy"].ToString());
 
-                        query = "select * from agenda where idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and numero=month(now())";
+                        query = "select * from agenda where idciclo_escolar = " + objFrmmain.nidCiclo_esc + " and numero=month(now()) and tipo_agenda='m'";
                         MyAgenda = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                         if (Checar.Error_Query(MyAgenda)) { return; }
                         FECHA_FINAL = Convert.ToDateTime(MyAgenda.Table.Rows[0]["pago_descuento"].ToString());
@@ -408,7 +408,7 @@ namespace Ixraro.Movimientos
                         else
                         {
 
-                            query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Colg. Normal',0,21, a.numero, a.anio, a.pago_descuento, " + IMP + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' and a.idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and a.idagenda <= " + nidagenda_Actual + " order by idagenda)";
+                            query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Colg. Normal',0,21, a.numero, a.anio, a.pago_descuento, " + IMP + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' and a.idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and a.idagenda <= " + nidagenda_Actual + " order by idagenda)";
                             MyInsert = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                             if (Checar.Error_Query(MyInsert)) {return false; }
 
@@ -487,7 +487,7 @@ namespace Ixraro.Movimientos
                             MyNow = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                             DateTime hoy = Convert.ToDateTime(MyNow.Table.Rows[0]["hoy"].ToString());
 
-                            query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero= month(now())";
+                            query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero= month(now()) and tipo_agenda='m'";
                             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
                             nidagenda_Actual = Convert.ToInt32(MySelect.Table.Rows[0]["idagenda"].ToString());
                             DateTime FECHA_FINAL = Convert.ToDateTime(MySelect.Table.Rows[0]["pago_descuento"].ToString());
@@ -500,20 +500,20 @@ namespace Ixraro.Movimientos
                                 nfecha_descuento = FECHA_FINAL.ToString("yyyy-MM-dd");
                             }
 
-                            query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero='" + MySqlHelper.EscapeString(ULTIMOMES) + "'";
+                            query = "select * from agenda where idciclo_escolar="+ objFrmmain.nidCiclo_esc + " and numero='" + MySqlHelper.EscapeString(ULTIMOMES) + "' and tipo_agenda='m'";
                             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
                             string IDAID = MySelect.Table.Rows[0]["idagenda"].ToString();
 
                             if (TP_PLAN == "14")
                             {
-                                query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
+                                query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
                             }
                             else if (TP_PLAN == "15")
                             {
-                                query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
+                                query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
                             }
                             else
-                                query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + ") and a.tipo_agenda = 'm' and a.idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and a.idagenda <= '" + MySqlHelper.EscapeString(IDAID) + "' order by idagenda)";
+                                query = "insert referencias (select '', a.idagenda, '" + objFrmmain.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(CLAVE) + "' as clave, '" + MySqlHelper.EscapeString(ITP) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(ICLG) + "' as idgrupos, '" + objFrmmain.nidCiclo_esc + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (IMP - (IMP * DESC)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + objFrmmain.nidCiclo_esc + " and numero = " + PROX_MES + " and tipo_agenda='m') and a.tipo_agenda = 'm' and a.idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and a.idagenda <= '" + MySqlHelper.EscapeString(IDAID) + "' order by idagenda)";
 
                             MySemanas = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
                             if (Checar.Error_Query(MySemanas)) {  return false;  }

@@ -273,7 +273,7 @@ namespace Ixraro.Reportes
             string nAnio = MyNow.Table.Rows[0]["hoy"].ToString().Substring(6, 4);
             string nMes = MyNow.Table.Rows[0]["hoy"].ToString().Substring(3, 2);
             //tomo la agenda de pagos dependiendo del ciclo y mes en que estamos
-            query = "select * from agenda where idciclo_escolar=" + herpad.nidCiclo_esc + " and numero= month(now())";
+            query = "select * from agenda where idciclo_escolar=" + herpad.nidCiclo_esc + " and numero= month(now()) and tipo_agenda='m'";
             MyAgenda = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion_local);
             string nClave, nTipo, nGrupo, nvig;
             decimal nMon;
@@ -329,7 +329,7 @@ namespace Ixraro.Reportes
 
                 //hago referencia de matricula con agenda de pagos
 
-                query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(nClave) + "' as clave, '" + MySqlHelper.EscapeString(nTipo) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(nGrupo) + "' as idgrupos, '" + herpad.nidCiclo_esc + "' as idciclo_escolar,'','NORMAL',0,24, a.numero, a.anio, '" + nvig + "', " + nMon + " as importe, 1, now() from agenda as a where a.idagenda = (select idagenda from agenda where idciclo_escolar= " + herpad.nidCiclo_esc + " and numero = " + nMes + ") and a.tipo_agenda = 'm' order by idagenda)";
+                query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + MySqlHelper.EscapeString(nClave) + "' as clave, '" + MySqlHelper.EscapeString(nTipo) + "' as tipo_alumno , '" + MySqlHelper.EscapeString(nGrupo) + "' as idgrupos, '" + herpad.nidCiclo_esc + "' as idciclo_escolar,'','NORMAL',0,24, a.numero, a.anio, '" + nvig + "', " + nMon + " as importe, 1, now() from agenda as a where a.idagenda = (select idagenda from agenda where idciclo_escolar= " + herpad.nidCiclo_esc + " and numero = " + nMes + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda)";
                 MyRefer = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion_local);
                 if (Checar.Error_Query(MyRefer))
                 {

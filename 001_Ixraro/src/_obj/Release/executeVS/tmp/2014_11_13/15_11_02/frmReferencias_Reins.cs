@@ -202,7 +202,7 @@ namespace Ixraro.Reportes
                                             + nidciclo_escolar + "' as idciclo_escolar,'','DESCUENTO',0,20, a.numero, a.anio, '"
                                             + nfecha_vig + "', " + nimporte  
                                     + " as importe, 1, now() from agenda as a where a.idagenda = (select idagenda from agenda where idciclo_escolar= " 
-                                    + herpad.nidCiclo_esc + " and numero = " + pmes + ") and a.tipo_agenda = 'm' order by idagenda)";
+                                    + herpad.nidCiclo_esc + " and numero = " + pmes + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda)";
                 MyRefer = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion_local);
                 if (Checar.Error_Query(MyRefer))
                 {
