@@ -67,5 +67,19 @@ namespace Ixraro.Tests.Cobranza
             Assert.Contains(Entorno.Mensajes, m => m.Contains("No existe Referencias por imprimir en el grupo: GRUPO 13 SIN"));
             Assert.Null(Entorno.Vista());
         }
+
+        [Fact]
+        public void PorCorreoSoloLosAlumnosConCorreoDelPadre()
+        {
+            Datos13.EnCentroPropio(() =>
+            {
+                var forma = Abre();   // nobody in the group has padre_email
+                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CIE");
+                Entorno.Clic(forma, "btnEnviar");
+                Entorno.Cierra(forma);
+            });
+
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("No existe Referencias por imprimir en el grupo: GRUPO 13 CIE"));
+        }
     }
 }
