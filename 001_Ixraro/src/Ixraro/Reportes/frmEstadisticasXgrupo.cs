@@ -318,7 +318,7 @@ namespace Ixraro.Reportes
                 return;
             }
             int medio=int.Parse(herpad.nidCiclo_esc)-1;
-            query="create table if not exists temp_inscritos (clave varchar(7) not null,"+
+            query="drop table if exists temp_inscritos;create table temp_inscritos (clave varchar(7) not null,"+
                 "nombre varchar(80) not null,"+
                 "apaterno varchar(80) not null,"+
                 "amaterno varchar(80) not null,"+
