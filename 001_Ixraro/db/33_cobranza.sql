@@ -5,10 +5,6 @@
 -- so that the other areas' files that define the same tables combine with this one in any order.
 USE ixraro_local;
 
--- The code was written for a MySQL server without strict mode: it inserts '' into auto-increment keys
--- (insert pagos set idpagos='', insert referencias (select '', ...)) and lets the server convert values.
-SET GLOBAL sql_mode = 'NO_ENGINE_SUBSTITUTION';
-
 CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
