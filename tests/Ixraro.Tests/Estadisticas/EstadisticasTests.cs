@@ -9,7 +9,7 @@ using Xunit;
 namespace Ixraro.Tests.Estadisticas
 {
     // Statistics, lists and strips: each screen run on rows the test writes (ids 19000-19999, claves E19xxx).
-    public class EstadisticasTests
+    public class EstadisticasTests : IDisposable
     {
         private static string Ciclo => Entorno.Menu().nidCiclo_esc;
 
@@ -30,6 +30,7 @@ namespace Ixraro.Tests.Estadisticas
                 "delete from academias_alumnos where clave like 'E19%'",
                 "delete from pagos where clave like 'E19%'",
                 "delete from pagos_incompletos where clave like 'E19%'",
+                "delete from tbCentros where idtbCentros = 19000", "delete from usuarios_centros where idtbCentros = 19000",
                 "insert into grupos (idgrupos, grupo, descripcion, idtipo, vigente) values (19001, '1A', '1° A PRIMARIA', 1, 1), (19002, '1B', '1° B PRIMARIA', 1, 1)",
                 "insert into carreras (idcarreras, descripcion, vigente) values (19001, 'PRIMARIA E19', 1)",
                 "insert into centros_grupos (idtbCentros, idgrupos, idcarreras) values (1, 19001, 19001), (1, 19002, 19001)",
@@ -37,10 +38,22 @@ namespace Ixraro.Tests.Estadisticas
                 "insert into centros_horarios (idtbCentros, idhorarios, orden) values (1, 19001, 0)");
         }
 
-        private static void Alumno(string clave, string nombre, int grupo, string sexo, int edad, int adeudos = 0, int mes = 0, int anio = 0)
+        // The strips take every student of the campus that owes: they run in a campus of their own.
+        private static void Plantel()
+        {
+            Entorno.Ejecuta("insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus, ultima_actualizacion) values (19000, 'PLANTEL E19', 'COLEGIO E19', 1, now())",
+                "insert into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 19000, 1)");
+        }
+
+        public void Dispose()
+        {
+            Entorno.Ejecuta("delete from tbCentros where idtbCentros = 19000", "delete from usuarios_centros where idtbCentros = 19000");
+        }
+
+        private static void Alumno(string clave, string nombre, int grupo, string sexo, int edad, int adeudos = 0, int mes = 0, int anio = 0, int centro = 1)
         {
             Entorno.Ejecuta("insert into alumnos (clave, idtbcentros, idciclo_escolar, idgrupos, idhorarios, idcarreras, status, apaterno, amaterno, nombre, sexo, fecha_nacimiento, edad, adeudos, mes_ultimo_pago, anio_ultimo_pago) values " +
-                "('" + clave + "', 1, " + Ciclo + ", " + grupo + ", 19001, 19001, 1, '" + nombre + "', 'PRUEBA', 'ALUMNO', '" + sexo + "', curdate() - interval " + edad + " year, " + edad + ", " + adeudos + ", " + mes + ", " + anio + ")");
+                "('" + clave + "', " + centro + ", " + Ciclo + ", " + grupo + ", 19001, 19001, 1, '" + nombre + "', 'PRUEBA', 'ALUMNO', '" + sexo + "', curdate() - interval " + edad + " year, " + edad + ", " + adeudos + ", " + mes + ", " + anio + ")");
         }
 
         private static void Elige(ComboBoxEdit combo, string texto)
@@ -178,11 +191,13 @@ namespace Ixraro.Tests.Estadisticas
         public void Cintillo_de_seguro_solo_para_quien_no_lo_pago()
         {
             Limpia();
-            Alumno("E19031", "CONSEGURO", 19001, "FEMENINO", 8);
-            Alumno("E19032", "SINSEGURO", 19001, "MASCULINO", 8);
+            Plantel();
+            Alumno("E19031", "CONSEGURO", 19001, "FEMENINO", 8, centro: 19000);
+            Alumno("E19032", "SINSEGURO", 19001, "MASCULINO", 8, centro: 19000);
             Entorno.Ejecuta("insert into pagos (clave, idciclo_escolar, descripcion, cancelado, fecha, importe_total) values ('E19031', " + Ciclo + ", 'SEGURO ESCOLAR', 'N', now(), 350)");
             InstalaMrt("seguro00.mrt");
             var forma = Entorno.Abre(() => formularioCintilloSeguro.GetChildInstance());
+            Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtcen"), "PLANTEL E19");
             Entorno.Clic(forma, "btnImprimir");
             string vista = VistaStimulsoft();
             Assert.Contains("SINSEGURO PRUEBA ALUMNO, 1° A PRIMARIA", vista);
@@ -199,15 +214,17 @@ namespace Ixraro.Tests.Estadisticas
             var primero = Entorno.Consulta("select numero, anio from agenda where tipo_agenda = 'm' and idciclo_escolar = " + Ciclo + " order by idagenda limit 2");
             int mes = Convert.ToInt32(primero.Rows[0]["numero"]), anio = Convert.ToInt32(primero.Rows[0]["anio"]);
             string siguiente = menu.varEntorno.mes_letras(Convert.ToInt32(primero.Rows[1]["numero"])) + " " + primero.Rows[1]["anio"];
-            Alumno("E19041", "DEUDOR", 19001, "MASCULINO", 9, -2, mes, anio);
-            Alumno("E19042", "AL CORRIENTE", 19001, "FEMENINO", 9, 0, mes, anio);
+            Plantel();
+            Alumno("E19041", "DEUDOR", 19001, "MASCULINO", 9, -2, mes, anio, 19000);
+            Alumno("E19042", "AL CORRIENTE", 19001, "FEMENINO", 9, 0, mes, anio, 19000);
             Entorno.Ejecuta("insert into academias (idacademias, descripcion, status) values (19002, 'FUTBOL E19', 1)",
                 "insert into academias_alumnos (idacademias, idtbcentros, clave, idciclo_escolar, status, adeudos, mes_ultimo_pago, anio_ultimo_pago) values " +
-                "(19002, 1, 'E19041', " + Ciclo + ", 1, -1, " + mes + ", " + anio + "), (19002, 1, 'E19042', " + Ciclo + ", 1, 0, " + mes + ", " + anio + ")");
+                "(19002, 19000, 'E19041', " + Ciclo + ", 1, -1, " + mes + ", " + anio + "), (19002, 19000, 'E19042', " + Ciclo + ", 1, 0, " + mes + ", " + anio + ")");
 
             InstalaMrt("academia00.mrt");
             InstalaMrt("cintillas03.mrt");
             var academia = Entorno.Abre(() => formularioCintilloAcademia.GetChildInstance());
+            Elige(Entorno.Campo<ComboBoxEdit>(academia, "txtcen"), "PLANTEL E19");
             Entorno.Clic(academia, "btnImprimir");
             string vista = VistaStimulsoft();
             Assert.Contains("DEUDOR PRUEBA ALUMNO, 1° A PRIMARIA", vista);
@@ -216,6 +233,7 @@ namespace Ixraro.Tests.Estadisticas
             Entorno.Clic(academia, "btnSalir");
 
             var cintillas = Entorno.Abre(() => frmRepCintillas.GetChildInstance());
+            Elige(Entorno.Campo<ComboBoxEdit>(cintillas, "txtcen"), "PLANTEL E19");
             Entorno.UI(() => Entorno.Campo<RadioGroup>(cintillas, "GbRadioButtom").EditValue = 3);
             Entorno.Clic(cintillas, "btnImprimir");
             vista = VistaStimulsoft();
