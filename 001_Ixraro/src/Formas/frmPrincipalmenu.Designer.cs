@@ -203,18 +203,18 @@ namespace Ixraro
             this.mnuRepPagos.Caption = "&Reportes de pagos";
             this.mnuRepPagos.Id = 12;
             this.mnuRepPagos.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCumpleanos),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAcademia),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAcademiasXMes),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDescuentosXMes),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuBecas),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetIngresos),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuIngresosTot),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAlumnos),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosTotales),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAlumnos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuVentasXfecha),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuInscripciones),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetallePagos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuIngresosTot),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDetIngresos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuBecas),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDescuentosXMes),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAcademiasXMes),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuAdeudosAcademia),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCumpleanos),
             });
             this.mnuRepPagos.Name = "mnuRepPagos";
             // 

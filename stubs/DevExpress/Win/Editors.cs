@@ -199,10 +199,11 @@ namespace DevExpress.XtraEditors
         }
         public int SelectedIndex
         {
-            get { return Combo.SelectedIndex; }
+            // As DevExpress: the index of EditValue in the items, also when the value came before the items (designer).
+            get { return Combo.SelectedIndex >= 0 || EditValue == null ? Combo.SelectedIndex : Properties.Items.IndexOf(EditValue); }
             set { if (value < 0) EditValue = null; else Combo.SelectedIndex = value; }
         }
-        public object SelectedItem { get { return Combo.SelectedItem; } set { EditValue = value; } }
+        public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; } set { EditValue = value; } }
         public override string Text { get { return Combo.Text; } set { EditValue = value; } }
         public event EventHandler SelectedIndexChanged;
     }

@@ -5,34 +5,35 @@ using Ixraro.Tests.Pantallas;
 
 namespace Ixraro.Tests.ReportesPagos
 {
-    // Rows of the payment-report tests: ids 18000-18999, claves 'R18...'; each test cleans them first.
+    // Rows of the payment-report tests: ids 18000-18899, claves 'R18...'; each test cleans them first
+    // (ids 18900-18999 and claves 'M18...' are left for runs by hand).
     public static class Datos18
     {
         public static void Limpia()
         {
             Entorno.Ejecuta(
-                "delete from detalle_pagos where idpagos between 18000 and 18999",
-                "delete from pagos where idpagos between 18000 and 18999 or clave like 'R18%'",
+                "delete from detalle_pagos where idpagos between 18000 and 18899",
+                "delete from pagos where idpagos between 18000 and 18899 or clave like 'R18%'",
                 "delete from pagos_incompletos where clave like 'R18%'",
-                "delete from cajas where idcajas between 18000 and 18999",
+                "delete from cajas where idcajas between 18000 and 18899",
                 "delete from descuentos where clave like 'R18%'",
                 "delete from inscripciones where clave like 'R18%'",
                 "delete from academias_alumnos where clave like 'R18%'",
-                "delete from academias where idacademias between 18000 and 18999",
+                "delete from academias where idacademias between 18000 and 18899",
                 "delete from cartas_compromiso where clave like 'R18%'",
-                "delete from cambio_ciclo where idgrupos_nvo between 18000 and 18999",
+                "delete from cambio_ciclo where idgrupos_nvo between 18000 and 18899",
                 "delete from alumnos where clave like 'R18%'",
-                "delete from grupos where idgrupos between 18000 and 18999",
-                "delete from centros_grupos where idgrupos between 18000 and 18999",
-                "delete from centros_horarios where idhorarios between 18000 and 18999",
-                "delete from horarios where idhorarios between 18000 and 18999",
-                "delete from carreras where idcarreras between 18000 and 18999",
-                "delete from asignaciones where idgrupos between 18000 and 18999",
-                "delete from empleados where idempleados between 18000 and 18999",
-                "delete from planes where idplanes between 18000 and 18999",
-                "delete from tipo where idtipo between 18000 and 18999",
-                "delete from usuarios_centros where idtbCentros between 18000 and 18999",
-                "delete from tbCentros where idtbCentros between 18000 and 18999");
+                "delete from grupos where idgrupos between 18000 and 18899",
+                "delete from centros_grupos where idgrupos between 18000 and 18899",
+                "delete from centros_horarios where idhorarios between 18000 and 18899",
+                "delete from horarios where idhorarios between 18000 and 18899",
+                "delete from carreras where idcarreras between 18000 and 18899",
+                "delete from asignaciones where idgrupos between 18000 and 18899",
+                "delete from empleados where idempleados between 18000 and 18899",
+                "delete from planes where idplanes between 18000 and 18899",
+                "delete from tipo where idtipo between 18000 and 18899",
+                "delete from usuarios_centros where idtbCentros between 18000 and 18899",
+                "delete from tbCentros where idtbCentros between 18000 and 18899");
             Entorno.Limpia();
         }
 

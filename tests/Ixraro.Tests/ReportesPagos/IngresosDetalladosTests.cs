@@ -27,7 +27,6 @@ namespace Ixraro.Tests.ReportesPagos
                 "insert into pagos_incompletos (clave, idtbCentros, serie, fecha, importe, descripcion) values ('R18G02', 1, '', '2001-07-04', 250, 'COLEGIATURA INCOMPLETA')");
             var forma = Datos18.Abre(() => frmrepdeting.GetChildInstance(), "m_nfrmrepdeting");
             Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtCaja"), "CAJA18D");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbSerie"), "COBRANZA EN CAJA");
             Entorno.UI(() =>
             {
                 Entorno.Campo<DateEdit>(forma, "txtfecini").DateTime = new DateTime(2001, 7, 1);
