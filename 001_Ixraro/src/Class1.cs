@@ -2,6 +2,8 @@ using System;
 
 namespace Ixraro.srvCancelacion
 {
+    using LibPAC.srvCancela;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace = "http://Soltavel.WS.Model/2011/CFDI", ConfigurationName = "srvCancelacion.Cancelaciones")]
     public interface Cancelaciones
@@ -40,6 +42,8 @@ namespace Ixraro.srvCancelacion
 
 namespace Ixraro.srvClientes
 {
+    using LibPAC.srvClientes;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace = "http://Soltavel.WS.Model/2011/CFDI", ConfigurationName = "srvClientes.Clientes")]
     public interface Clientes
@@ -87,6 +91,8 @@ namespace Ixraro.srvClientes
 
 namespace Ixraro.srvSeguridad
 {
+    using LibPAC.srvSeguridad;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace = "http://Soltavel.WS.Model/2011/CFDI", ConfigurationName = "srvSeguridad.Seguridad")]
     public interface Seguridad
@@ -105,6 +111,8 @@ namespace Ixraro.srvSeguridad
 
 namespace Ixraro.srvTimbrado
 {
+    using LibPAC.srvTimbrado;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace = "http://Soltavel.WS.Model/2011/CFDI", ConfigurationName = "srvTimbrado.Timbrado")]
     public interface Timbrado

@@ -1,11 +1,7 @@
-using Ixraro.demosrvCancela;
-using Ixraro.demosrvClientes;
-using Ixraro.demosrvSeguridad;
-using Ixraro.demosrvTimbrado;
-using Ixraro.srvCancelacion;
-using Ixraro.srvClientes;
-using Ixraro.srvSeguridad;
-using Ixraro.srvTimbrado;
+using demosrvCancela = LibPAC.srvCancela;
+using demosrvClientes = LibPAC.srvClientes;
+using demosrvSeguridad = LibPAC.srvSeguridad;
+using demosrvTimbrado = LibPAC.srvTimbrado;
 using LibExpress.Utilerias;
 using System;
 using System.Drawing;
@@ -18,6 +14,10 @@ using System.Text;
 
 namespace Ixraro.CfdiNomina
 {
+    using srvCancelacion = LibPAC.srvCancela;
+    using srvClientes = LibPAC.srvClientes;
+    using srvSeguridad = LibPAC.srvSeguridad;
+    using srvTimbrado = LibPAC.srvTimbrado;
     public class clsCfdSoltavel
     {
 

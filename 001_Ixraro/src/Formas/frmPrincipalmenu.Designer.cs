@@ -32,6 +32,7 @@ namespace Ixraro
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuCierre = new DevExpress.XtraBars.BarButtonItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
@@ -70,6 +71,7 @@ namespace Ixraro
             this.mnuAlumnos,
             this.mnuCobranza,
             this.mnuFacturacion,
+            this.mnuCierre,
             this.mnuPersonal,
             this.mnuCheques,
             this.mnuEscolar,
@@ -147,8 +149,15 @@ namespace Ixraro
             this.mnuFacturacion.Caption = "&Facturacion";
             this.mnuFacturacion.Id = 8;
             this.mnuFacturacion.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCierre)});
             this.mnuFacturacion.Name = "mnuFacturacion";
+            // 
+            // mnuCierre
+            // 
+            this.mnuCierre.Caption = "Cierre de caja (CFDI global)";
+            this.mnuCierre.Id = 1401;
+            this.mnuCierre.Name = "mnuCierre";
+            this.mnuCierre.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCierre_ItemClick);
             // 
             // mnuPersonal
             // 
@@ -284,6 +293,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarButtonItem mnuCierre;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;

@@ -198,6 +198,14 @@ namespace Ixraro
 
         // Facturacion
 
+        private void mnuCierre_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmCierre forma = Movimientos.frmCierre.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Personal
 
         // Cheques y libros

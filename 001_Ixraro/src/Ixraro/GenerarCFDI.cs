@@ -220,7 +220,7 @@ namespace Ixraro
                     NoCertificado = objDatacertificado.nNumeroCertificado;
                     
                     strCadenaOriginal = Datatimbrado.nResponseCadena;
-                    generarCBBC33(MyComprobante.Total.ToString(), MyComprobante.Emisor.Rfc, MyComprobante.Receptor.Rfc, NoCertificado);
+                    generarCBBC33(MyComprobante.Total.ToString(), MyComprobante.Emisor.Rfc, MyComprobante.Receptor.Rfc, selloCFD);
 
                     return Datatimbrado.nResponseValidate;
                 }
@@ -292,14 +292,14 @@ namespace Ixraro
             string[] importeNumeros = importe.Split('.');
             if (importeNumeros.Length > 1)
             {
-                importe = importeNumeros[0].PadLeft(18, '0') + "." + (importeNumeros[1]).PadLeft(6, '0'); ;
+                importe = importeNumeros[0].PadLeft(18, '0') + "." + (importeNumeros[1]).PadRight(6, '0'); ;
             }
             else
             {
                 string decimales = "0";
                 importe = importeNumeros[0].PadLeft(18, '0') + "." + (decimales).PadLeft(6, '0');
             }
-            string contenidoQR = "https://verificacfdi.facturaelectronica.sat.gob.mx/default.aspx?id=" + UUID + "&re=" + rfcEmisor + "&rr=" + rfcReceptor + "&tt=" + importe + "&fe=" + NoCertificado.Substring(NoCertificado.Length - 8, 8);
+            string contenidoQR = "https://verificacfdi.facturaelectronica.sat.gob.mx/default.aspx?id=" + UUID + "&re=" + rfcEmisor + "&rr=" + rfcReceptor + "&tt=" + importe + "&fe=" + selloDigital.Substring(selloDigital.Length - 8, 8);
 
             QRCodeEncoder qrCodeEncoder = new QRCodeEncoder();
             qrCodeEncoder.QRCodeEncodeMode = QRCodeEncoder.ENCODE_MODE.BYTE;

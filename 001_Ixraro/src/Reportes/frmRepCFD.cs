@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Ixraro.Utils;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Data;
@@ -12,7 +11,6 @@ using System.Xml.Xsl;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Ixraro.ServicePAC;
 using System.Text;
 using MessagingToolkit.QRCode.Codec;
 

@@ -93,6 +93,7 @@ namespace LibPAC
             }
             try
             {
+                using (new SinContexto())
                 using (var wptoken = new srvSeguridad.SeguridadClient(bind, new EndpointAddress(webServiceWS + @"Seguridad/Seguridad.svc")))
                 {
                     var token = wptoken.ObtenerToken(webServiceRFC, ref numeroTransaccion);
@@ -132,6 +133,7 @@ namespace LibPAC
             try
             {
                 var ticketResponse = new srvTimbrado.ComprobanteXML {DatosXML = xmlTimbrar};
+                using (new SinContexto())
                 using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
                     var validacion = wptoken.TimbraXML(ref ticketResponse, webServiceRFC, token, ref idTransaccion);
@@ -168,6 +170,7 @@ namespace LibPAC
             }
             try
             {
+                using (new SinContexto())
                 using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
                     var qrcode = wptoken.ObtenerQRTimbrado(webServiceRFC, token, ref id, uuid);
@@ -211,6 +214,7 @@ namespace LibPAC
             try
             {
                 var id = 0L;
+                using (new SinContexto())
                 using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
                     var Estatus1 = wptoken.CancelaTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, uuid);
@@ -257,6 +261,7 @@ namespace LibPAC
             try
             {
                 var id = 0L;
+                using (new SinContexto())
                 using (var wptoken = new srvCancela.CancelacionesClient(bind, new EndpointAddress(webServiceWS + @"Cancelacion/Cancelaciones.svc")))
                 {
                     var xml = wptoken.RecuperarAcuses(webServiceRFC, tokenGe.responseObject.ToString(), ref id, folio, out var respuestaCollecion);
@@ -307,6 +312,7 @@ namespace LibPAC
                     idtrasaccion = 0;
                 }
                 var id = 0L;
+                using (new SinContexto())
                 using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
                     var estatus = wptoken.EstatusTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, idtrasaccion, uuid);
@@ -348,6 +354,7 @@ namespace LibPAC
             }
             try
             {
+                using (new SinContexto())
                 using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
                     var id = 0L;
@@ -395,6 +402,7 @@ namespace LibPAC
             }
             try
             {
+                using (new SinContexto())
                 using (var wptoken = new srvClientes.ClientesClient(bind, new EndpointAddress(webServiceWS + @"Cliente/Clientes.svc")))
                 {
                     var estado = 0L;
@@ -440,6 +448,7 @@ namespace LibPAC
             }
             try
             {
+                using (new SinContexto())
                 using (var wptoken = new srvClientes.ClientesClient(bind, new EndpointAddress(webServiceWS + @"Cliente/Clientes.svc")))
                 {
                     var folios = 0L;

@@ -297,6 +297,9 @@ namespace LibPAC.srvCancela {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CancelacionesClient : System.ServiceModel.ClientBase<LibPAC.srvCancela.Cancelaciones>, LibPAC.srvCancela.Cancelaciones {
         
+        public CancelacionesClient() {
+        }
+        
         public CancelacionesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

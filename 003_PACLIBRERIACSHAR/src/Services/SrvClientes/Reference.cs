@@ -415,6 +415,9 @@ namespace LibPAC.srvClientes {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ClientesClient : System.ServiceModel.ClientBase<LibPAC.srvClientes.Clientes>, LibPAC.srvClientes.Clientes {
         
+        public ClientesClient() {
+        }
+        
         public ClientesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

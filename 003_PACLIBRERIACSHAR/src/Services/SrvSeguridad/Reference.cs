@@ -181,6 +181,9 @@ namespace LibPAC.srvSeguridad {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SeguridadClient : System.ServiceModel.ClientBase<LibPAC.srvSeguridad.Seguridad>, LibPAC.srvSeguridad.Seguridad {
         
+        public SeguridadClient() {
+        }
+        
         public SeguridadClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

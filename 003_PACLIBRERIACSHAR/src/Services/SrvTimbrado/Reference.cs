@@ -569,6 +569,9 @@ namespace LibPAC.srvTimbrado {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TimbradoClient : System.ServiceModel.ClientBase<LibPAC.srvTimbrado.Timbrado>, LibPAC.srvTimbrado.Timbrado {
         
+        public TimbradoClient() {
+        }
+        
         public TimbradoClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -208,7 +208,7 @@ namespace Ixraro.Movimientos
                         nSerie_fac = MySelect.Table.Rows[0]["serie_fac"].ToString();
                         nFolio_fac = Convert.ToInt32(MySelect.Table.Rows[0]["folio_fac"]);
 
-                        query = "select path_cfd,decode(password_key,'<DECODE_KEY>')password_key,folio_ini,folio_fin,noAprobacion,anio_aprobacion from cfd where idtbcentros=" + objFrmmain.nidtbCentros;
+                        query = "select path_cfd,cast(decode(password_key,'" + Environment.GetEnvironmentVariable("IXRARO_LLAVE_CFD") + "') as char)password_key,folio_ini,folio_fin,noAprobacion,anio_aprobacion from cfd where idtbcentros=" + objFrmmain.nidtbCentros;
                         MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
 
                         if (Checar.Error_Query(MySelect))

@@ -1,0 +1,175 @@
+-- Facturacion (issue 14): tables and columns used by the e-invoicing screens (frmCierre, GenerarCFDI,
+-- formularioNotasDeCredito, frmConsultaFel, frmTicketsxFac, frmDatosfactu/frmMtodatosfactu, frmRepMensual),
+-- with the catalogue rows they need to start.
+-- Every table in union form (CREATE IF NOT EXISTS with its key, then ADD COLUMN IF NOT EXISTS),
+-- so that the other areas' files that define the same tables combine with this one in any order.
+USE ixraro_local;
+
+-- The key that MySQL's ENCODE/DECODE use for the CSD key passwords (cfd.password_key, cfd_notas.password_key).
+-- The program reads it from the setting IXRARO_LLAVE_CFD (environment): give it this same value.
+SET @llave_cfd = 'ixraro-cfd';
+
+-- The centro as issuer of invoices: company, RFC, address, invoice and credit-note series and folios.
+ALTER TABLE tbCentros
+  ADD COLUMN IF NOT EXISTS empresa varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS numeroexterior varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS telefono_empresa varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS serie_fac varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_fac int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS serie_notas varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_notas int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+UPDATE tbCentros SET empresa = 'COLEGIO IXRARO SC', rfc_empresa = 'CIX150101AB1', domicilio_empresa = 'AV. CONSTITUCION',
+  numeroexterior = '100', telefono_empresa = '8180000000', serie_fac = 'FE', serie_notas = 'NC'
+  WHERE idtbCentros = 1 AND empresa = '';
+
+-- The fiscal regime of each centro (SAT catalogue c_RegimenFiscal, e.g. 603 = personas morales con fines no lucrativos).
+CREATE TABLE IF NOT EXISTS nom_catalogos (idtbcentros int NOT NULL PRIMARY KEY);
+ALTER TABLE nom_catalogos
+  ADD COLUMN IF NOT EXISTS c_RegimenFiscal varchar(5) NOT NULL DEFAULT '603';
+INSERT IGNORE INTO nom_catalogos (idtbcentros, c_RegimenFiscal) VALUES (1, '603');
+
+-- Cashier series of each centro: serie (tickets), serie_cie (bank convenio CIE), their folios.
+CREATE TABLE IF NOT EXISTS cajas (idcajas int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cajas
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS maquina varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serieNofact varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serie_cie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_cie int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+CREATE TABLE IF NOT EXISTS pagos (idpagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE pagos
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fecha datetime NULL,
+  ADD COLUMN IF NOT EXISTS descripcion varchar(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS procesado char(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS cancelado char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+CREATE TABLE IF NOT EXISTS detalle_pagos (
+  idtbcentros int NOT NULL DEFAULT 1,
+  folio int NOT NULL DEFAULT 0,
+  serie varchar(10) NOT NULL DEFAULT '',
+  idlibros int NOT NULL DEFAULT 0,
+  idpagos int NOT NULL DEFAULT 0,
+  idtipo int NOT NULL DEFAULT 0,
+  semana int NOT NULL DEFAULT 0,
+  anio int NOT NULL DEFAULT 0,
+  importe decimal(12,2) NOT NULL DEFAULT 0,
+  abono decimal(12,2) NOT NULL DEFAULT 0,
+  tipo_alumno int NOT NULL DEFAULT 0,
+  last_update datetime NULL,
+  KEY idpagos (idpagos)
+);
+
+-- Issued invoices: tipo_fac 'T' = a student's ticket(s); 'C'/'I'/'O' = the daily global invoice of
+-- colegiaturas / inscripciones / otros (frmCierre). cancelado 'C' = cancelled.
+CREATE TABLE IF NOT EXISTS facturas (idfacturas int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE facturas
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serie_fac varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_fac int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS noaprobacion varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS anioaprobacion varchar(4) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS fecha_fac datetime NULL,
+  ADD COLUMN IF NOT EXISTS fecha_cierre datetime NULL,
+  ADD COLUMN IF NOT EXISTS descripcion text NULL,
+  ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS iva varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS usuario varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tipo_fac char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS formadepago varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS cancelado char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS motivo_cancelacion varchar(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- The stamp of each invoice or credit note (serie_fac/folio_fac are the credit note's for a credit note).
+CREATE TABLE IF NOT EXISTS facturacomplementoCFDI (idfacturacomplementocfdi int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE facturacomplementoCFDI
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS serie_fac varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_fac int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS UUID varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS FechaTimbrado varchar(25) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS selloCFD text NULL,
+  ADD COLUMN IF NOT EXISTS selloSAT text NULL,
+  ADD COLUMN IF NOT EXISTS stringXML mediumtext NULL,
+  ADD COLUMN IF NOT EXISTS cadenaOriginal text NULL,
+  ADD COLUMN IF NOT EXISTS noCertificadoSAT varchar(20) NOT NULL DEFAULT '';
+
+-- The centro's CSD (certificate cer_ and private key key_, DER as the SAT gives them) with its key's
+-- password ENCODEd with the setting's key, the folder for the XML/PDF files and the folio range.
+-- cfd serves the invoices, cfd_notas the credit notes (cfd_notas takes the CSD files from cfd).
+-- The seed rows carry no CSD: load your CSD's files into cer_/key_ (see the README); their password
+-- here is 12345678a, the one of the SAT's test CSDs.
+CREATE TABLE IF NOT EXISTS cfd (idcfd int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cfd
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS path_cfd varchar(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS password_key blob NULL,
+  ADD COLUMN IF NOT EXISTS folio_ini int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS folio_fin int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS noAprobacion varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS anio_aprobacion varchar(4) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS cer_ mediumblob NULL,
+  ADD COLUMN IF NOT EXISTS key_ mediumblob NULL;
+INSERT IGNORE INTO cfd (idcfd, idtbcentros, path_cfd, password_key, folio_ini, folio_fin, noAprobacion, anio_aprobacion)
+  VALUES (1, 1, 'cfd', ENCODE('12345678a', @llave_cfd), 1, 100000, '0', '2017');
+
+CREATE TABLE IF NOT EXISTS cfd_notas (idcfd_notas int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cfd_notas
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS path_cfd varchar(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS password_key blob NULL,
+  ADD COLUMN IF NOT EXISTS folio_ini int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS folio_fin int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS noAprobacion varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS anio_aprobacion varchar(4) NOT NULL DEFAULT '';
+INSERT IGNORE INTO cfd_notas (idcfd_notas, idtbcentros, path_cfd, password_key, folio_ini, folio_fin, noAprobacion, anio_aprobacion)
+  VALUES (1, 1, 'cfd_notas', ENCODE('12345678a', @llave_cfd), 1, 100000, '0', '2017');
+
+-- Credit notes (CFDI egreso) against an invoice.
+CREATE TABLE IF NOT EXISTS notas_credito (idnotas_credito int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE notas_credito
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS serie_nota varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_nota int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS serie_fac varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_fac varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS noaprobacion varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS anioaprobacion varchar(4) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS fecha_nota datetime NULL,
+  ADD COLUMN IF NOT EXISTS fecha_cierre datetime NULL,
+  ADD COLUMN IF NOT EXISTS descripcion text NULL,
+  ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS iva varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS usuario varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tipo_fac char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS formaDePago varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS cancelado char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS enviado_mail char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS enviado_ftp char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- Tickets picked for one invoice (GenerarCFDI, tipo 2 with folio -1).
+CREATE TABLE IF NOT EXISTS temp_facturas (
+  serie varchar(10) NOT NULL DEFAULT '',
+  folio int NOT NULL DEFAULT 0,
+  importe_total decimal(12,2) NOT NULL DEFAULT 0
+);
