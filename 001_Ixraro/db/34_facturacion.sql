@@ -73,6 +73,54 @@ CREATE TABLE IF NOT EXISTS detalle_pagos (
   last_update datetime NULL,
   KEY idpagos (idpagos)
 );
+ALTER TABLE detalle_pagos
+  ADD COLUMN IF NOT EXISTS idtipoalumno int NOT NULL DEFAULT 0;
+
+-- Students as receivers of invoices: their own data or, with facturar = 'S', the company they invoice to.
+CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS curp varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS direccion varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS numeroexterior varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idlocalidades int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS madre_telefono_casa varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_email varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS facturar char(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS telefono_empresa varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE tipo
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+
+-- SAT keys of each kind of charge (idtipo) by kind of student and of client (30 = RFC of 13, a person; 31 = of 12, a company).
+CREATE TABLE IF NOT EXISTS cfdi33_catsat (idcfdi33_catsat int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cfdi33_catsat
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo_alumno int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo_cliente int NOT NULL DEFAULT 30,
+  ADD COLUMN IF NOT EXISTS clave_servicio varchar(10) NOT NULL DEFAULT '86121500',
+  ADD COLUMN IF NOT EXISTS clave_unidad varchar(5) NOT NULL DEFAULT 'E48',
+  ADD COLUMN IF NOT EXISTS clave_usocfdi varchar(5) NOT NULL DEFAULT 'D10',
+  ADD COLUMN IF NOT EXISTS desc_usocfdi varchar(100) NOT NULL DEFAULT 'PAGOS POR SERVICIOS EDUCATIVOS (COLEGIATURAS)';
+
+-- RVOE (official recognition) of each school level of a centro: ClaveRevoe and Grado (Preescolar, Primaria, Secundaria...).
+CREATE TABLE IF NOT EXISTS revoe (idrevoe int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE revoe
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS ClaveRevoe varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS Grado varchar(40) NOT NULL DEFAULT '';
 
 -- Issued invoices: tipo_fac 'T' = a student's ticket(s); 'C'/'I'/'O' = the daily global invoice of
 -- colegiaturas / inscripciones / otros (frmCierre). cancelado 'C' = cancelled.

@@ -32,6 +32,7 @@ namespace Ixraro
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuNotasCredito = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCierre = new DevExpress.XtraBars.BarButtonItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
@@ -71,6 +72,7 @@ namespace Ixraro
             this.mnuAlumnos,
             this.mnuCobranza,
             this.mnuFacturacion,
+            this.mnuNotasCredito,
             this.mnuCierre,
             this.mnuPersonal,
             this.mnuCheques,
@@ -149,7 +151,8 @@ namespace Ixraro
             this.mnuFacturacion.Caption = "&Facturacion";
             this.mnuFacturacion.Id = 8;
             this.mnuFacturacion.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCierre)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCierre),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito)});
             this.mnuFacturacion.Name = "mnuFacturacion";
             // 
             // mnuCierre
@@ -158,6 +161,13 @@ namespace Ixraro
             this.mnuCierre.Id = 1401;
             this.mnuCierre.Name = "mnuCierre";
             this.mnuCierre.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCierre_ItemClick);
+            // 
+            // mnuNotasCredito
+            // 
+            this.mnuNotasCredito.Caption = "Notas de credito";
+            this.mnuNotasCredito.Id = 1402;
+            this.mnuNotasCredito.Name = "mnuNotasCredito";
+            this.mnuNotasCredito.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuNotasCredito_ItemClick);
             // 
             // mnuPersonal
             // 
@@ -293,6 +303,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarButtonItem mnuNotasCredito;
         private DevExpress.XtraBars.BarButtonItem mnuCierre;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;

@@ -206,6 +206,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuNotasCredito_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.formularioNotasDeCredito forma = Movimientos.formularioNotasDeCredito.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Personal
 
         // Cheques y libros

@@ -122,7 +122,7 @@ namespace Ixraro.Movimientos
             if (nResul == DialogResult.Yes)
             {
                 //Comprueba que los folios electronicos existan
-                query = "select path_cfd,decode(password_key,'DECODE_KEY_PLACEHOLDER')password_key,folio_ini,folio_fin,noAprobacion,anio_aprobacion from cfd_notas where idtbcentros=" + objFrmmain.nidtbCentros;
+                query = "select path_cfd,cast(decode(password_key,'" + Environment.GetEnvironmentVariable("IXRARO_LLAVE_CFD") + "') as char)password_key,folio_ini,folio_fin,noAprobacion,anio_aprobacion from cfd_notas where idtbcentros=" + objFrmmain.nidtbCentros;
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
 
                 if (Checar.Error_Query(MySelect))

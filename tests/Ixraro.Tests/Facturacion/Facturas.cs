@@ -71,6 +71,11 @@ namespace Ixraro.Tests.Facturacion
             return forma;
         }
 
+        protected static void Llama(object forma, string metodo)
+        {
+            EnUI(() => forma.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(forma, new object[] { forma, EventArgs.Empty }));
+        }
+
         protected static void Clic(object forma, string boton)
         {
             var b = Entorno.Campo<Control>(forma, boton);
@@ -104,7 +109,10 @@ namespace Ixraro.Tests.Facturacion
                 "delete from pagos where idpagos between 14000 and 14999",
                 "delete from facturas where idtbCentros = 14000 or serie in ('T14', 'K14')",
                 "delete from facturacomplementoCFDI where idtbCentros = 14000",
-                "delete from notas_credito where idtbCentros = 14000");
+                "delete from notas_credito where idtbCentros = 14000",
+                "delete from alumnos where idalumnos between 14000 and 14999",
+                "delete from cfdi33_catsat where idcfdi33_catsat between 14000 and 14999",
+                "delete from revoe where idrevoe between 14000 and 14999");
         }
 
         private static string Hex(byte[] datos)
