@@ -51,6 +51,8 @@ namespace Ixraro
             this.mnuReferenciasSeguro = new DevExpress.XtraBars.BarButtonItem();
             this.mnuFichaDeposito = new DevExpress.XtraBars.BarButtonItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuNotasCredito = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCierre = new DevExpress.XtraBars.BarButtonItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
@@ -139,6 +141,8 @@ namespace Ixraro
             this.mnuReferenciasSeguro,
             this.mnuFichaDeposito,
             this.mnuFacturacion,
+            this.mnuNotasCredito,
+            this.mnuCierre,
             this.mnuPersonal,
             this.mnuCheques,
             this.mnuMovLibros,
@@ -396,8 +400,23 @@ namespace Ixraro
             this.mnuFacturacion.Caption = "&Facturacion";
             this.mnuFacturacion.Id = 8;
             this.mnuFacturacion.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            });
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCierre),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito)});
             this.mnuFacturacion.Name = "mnuFacturacion";
+            // 
+            // mnuCierre
+            // 
+            this.mnuCierre.Caption = "Cierre de caja (CFDI global)";
+            this.mnuCierre.Id = 1401;
+            this.mnuCierre.Name = "mnuCierre";
+            this.mnuCierre.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCierre_ItemClick);
+            // 
+            // mnuNotasCredito
+            // 
+            this.mnuNotasCredito.Caption = "Notas de credito";
+            this.mnuNotasCredito.Id = 1402;
+            this.mnuNotasCredito.Name = "mnuNotasCredito";
+            this.mnuNotasCredito.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuNotasCredito_ItemClick);
             // 
             // mnuPersonal
             // 
@@ -798,6 +817,8 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuReferenciasSeguro;
         private DevExpress.XtraBars.BarButtonItem mnuFichaDeposito;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarButtonItem mnuNotasCredito;
+        private DevExpress.XtraBars.BarButtonItem mnuCierre;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarButtonItem mnuMovLibros;

@@ -350,6 +350,22 @@ namespace Ixraro
 
         // Facturacion
 
+        private void mnuCierre_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmCierre forma = Movimientos.frmCierre.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuNotasCredito_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.formularioNotasDeCredito forma = Movimientos.formularioNotasDeCredito.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Personal
 
         // Cheques y libros
