@@ -92,3 +92,49 @@ DELETE FROM agenda WHERE tipo_agenda = 'm' AND anio = YEAR(CURDATE());
 INSERT INTO agenda (idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final)
   SELECT idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final FROM agenda_anio ORDER BY fecha_inicio;
 DROP TEMPORARY TABLE agenda_anio;
+
+-- ---- Cheque book and bank account of each centro (frmmov_cheques) ----
+-- Kinds of movement: tipomov 1 lists them to users whose type loads the combos (nLoadcombos), 2 to the others.
+-- idcatmov is the screen's TipoMovi: 1/2 transfers, 3 a cheque (fc 'c': its folio is the cheque number),
+-- 4 a cheque's cancellation (enters its amount again), 5/6 deposits (fc 'f': folio of the slip).
+CREATE TABLE IF NOT EXISTS catmov_cheques (idcatmov int NOT NULL PRIMARY KEY);
+ALTER TABLE catmov_cheques
+  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS fc char(1) NOT NULL DEFAULT 'f',
+  ADD COLUMN IF NOT EXISTS signo char(1) NOT NULL DEFAULT '+',
+  ADD COLUMN IF NOT EXISTS tipomov int NOT NULL DEFAULT 1;
+REPLACE INTO catmov_cheques (idcatmov, descripcion, fc, signo, tipomov) VALUES
+  (1, 'TRASPASO POSITIVO', 'f', '+', 1),
+  (2, 'TRASPASO NEGATIVO', 'f', '-', 1),
+  (3, 'CHEQUE', 'c', '-', 1),
+  (4, 'CANCELACION DE CHEQUE', 'c', '+', 1),
+  (5, 'DEPOSITO A CUENTA', 'f', '+', 1),
+  (6, 'DEPOSITO EN EFECTIVO', 'f', '+', 1);
+
+CREATE TABLE IF NOT EXISTS conceptos_cheques (idconcepto int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE conceptos_cheques
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '';
+INSERT IGNORE INTO conceptos_cheques (idconcepto, descripcion, clave) VALUES
+  (1, 'GASTOS GENERALES', '01'),
+  (2, 'SERVICIOS', '02'),
+  (3, 'FONDEO DE CUENTA', '03');
+
+CREATE TABLE IF NOT EXISTS prov_cheques (idprov int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE prov_cheques
+  ADD COLUMN IF NOT EXISTS nombre varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS razon_social varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS status_prov int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS movimientos_cheques (idmovimientos_cheques int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE movimientos_cheques
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idcatmov int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS fechamov datetime NULL,
+  ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS folio varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idconcepto int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idprov int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS observaciones varchar(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;

@@ -432,8 +432,8 @@ namespace Ixraro.Catalogos
                     grcmov_cheques.Enabled = true;
                     btncancelarmov.Enabled = false;
                     cmbtipomov.Properties.Items.Clear();
+                    MessageBox.Show("Nuevo Registro Agregado con Exito...", "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                MessageBox.Show("Nuevo Registro Agregado con Exito...", "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 btncancelarcap_Click(sender, e);
             }
         }

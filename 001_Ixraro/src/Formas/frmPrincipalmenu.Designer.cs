@@ -37,6 +37,7 @@ namespace Ixraro
             this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInvLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepMovLibTot = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuMovCheques = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuEstadisticas = new DevExpress.XtraBars.BarSubItem();
@@ -78,6 +79,7 @@ namespace Ixraro
             this.mnuMovLibros,
             this.mnuInvLibros,
             this.mnuRepMovLibTot,
+            this.mnuMovCheques,
             this.mnuEscolar,
             this.mnuRepPagos,
             this.mnuEstadisticas,
@@ -172,6 +174,7 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovLibros),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuInvLibros),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMovLibTot),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovCheques),
             });
             this.mnuCheques.Name = "mnuCheques";
             // 
@@ -195,6 +198,13 @@ namespace Ixraro
             this.mnuRepMovLibTot.Id = 1604;
             this.mnuRepMovLibTot.Name = "mnuRepMovLibTot";
             this.mnuRepMovLibTot.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepMovLibTot_ItemClick);
+            // 
+            // mnuMovCheques
+            // 
+            this.mnuMovCheques.Caption = "Movimientos de cheques";
+            this.mnuMovCheques.Id = 1601;
+            this.mnuMovCheques.Name = "mnuMovCheques";
+            this.mnuMovCheques.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMovCheques_ItemClick);
             // 
             // mnuEscolar
             // 
@@ -319,6 +329,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuMovLibros;
         private DevExpress.XtraBars.BarButtonItem mnuInvLibros;
         private DevExpress.XtraBars.BarButtonItem mnuRepMovLibTot;
+        private DevExpress.XtraBars.BarButtonItem mnuMovCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarSubItem mnuEstadisticas;

@@ -225,6 +225,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuMovCheques_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Catalogos.frmmov_cheques forma = Catalogos.frmmov_cheques.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Control escolar
 
         // Reportes de pagos

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Ixraro.Variables;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -189,6 +188,7 @@ namespace Ixraro.Catalogos
 
             int k;
             int j = Convert.ToInt32(MySelect.Table.Rows[0][0].ToString());
+            decimal nSaldorep = j > 0 ? Convert.ToDecimal(MyTemporal.Rows[j - 1]["saldo"]) : 0;
 
             for (k = 0; k < MyTempo.Table.Rows.Count; k++)
             {
@@ -209,8 +209,8 @@ namespace Ixraro.Catalogos
                     }
                     else
                     {
-                        row[i] = MyTemporal.Rows[j]["saldo"].ToString();
-                        j = j + 1;
+                        nSaldorep = nSaldorep + (decimal)row[6] - (decimal)row[7];
+                        row[i] = nSaldorep;
                     }
                 }
                 ChequesMovRX.datarxtmovch.Tables["mov_cheques"].Rows.Add(row);
