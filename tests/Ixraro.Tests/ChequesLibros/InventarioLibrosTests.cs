@@ -34,7 +34,7 @@ namespace Ixraro.Tests.ChequesLibros
             Libros.Cierra(forma, "m_frminvlbs");
             menu.nidtbCentros = centro;
             menu.nFecha = fecha;
-            Libros.Limpia();
+            Libros.Limpia(true);
         }
 
         GridView Vista { get { return Entorno.Campo<GridView>(forma, "grdinvlibs_"); } }

@@ -10,10 +10,14 @@ namespace Ixraro.Tests.ChequesLibros
     public static class Libros
     {
         // The program runs with LANG=es_MX.UTF-8: the screens read the menu's dd/MM/yyyy dates in that culture
-        // (set on the test's thread: the culture flows into what Entorno.UI runs).
-        public static void Limpia()
+        // (set on the test's thread: the culture flows into what Entorno.UI runs); at the end the thread gets its own back.
+        static System.Globalization.CultureInfo cultura;
+
+        public static void Limpia(bool fin = false)
         {
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
+            if (cultura == null)
+                cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = fin ? cultura : new System.Globalization.CultureInfo("es-MX");
             Entorno.Limpia();
             Entorno.Ejecuta(
                 "delete from movimiento_libros where idlibros between 16000 and 16099",

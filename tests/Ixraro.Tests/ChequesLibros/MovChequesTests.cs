@@ -26,12 +26,12 @@ namespace Ixraro.Tests.ChequesLibros
         public void Dispose()
         {
             Libros.Cierra(forma, "m_nfrmmov_cheques");
-            Limpia();
+            Limpia(true);
         }
 
-        static void Limpia()
+        static void Limpia(bool fin = false)
         {
-            Libros.Limpia();
+            Libros.Limpia(fin);
             Entorno.Ejecuta("delete from movimientos_cheques where idtbCentros = 1", "delete from prov_cheques where idprov between 16001 and 16099");
         }
 
@@ -78,6 +78,7 @@ namespace Ixraro.Tests.ChequesLibros
             Assert.Equal("0000001", C<System.Windows.Forms.Label>("lblnumcheque").Text);
             Entorno.UI(() => C<ComboBoxEdit>("cmbcon").SelectedItem = "SERVICIOS");
             Entorno.Clic(forma, "btnprov");
+            Libros.Enfoca(Entorno.Campo<GridView>(forma, "grvprov"), "idprov", 16001);
             Entorno.Clic(forma, "btnseleccionarprov");
             Assert.Equal("PAPELERIA DEL NORTE", C<System.Windows.Forms.Label>("lblprov").Text);
             Entorno.UI(() =>

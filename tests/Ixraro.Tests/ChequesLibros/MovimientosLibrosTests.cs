@@ -24,7 +24,7 @@ namespace Ixraro.Tests.ChequesLibros
         public void Dispose()
         {
             Libros.Cierra(forma, "m_frmmovlib");
-            Libros.Limpia();
+            Libros.Limpia(true);
         }
 
         void Ejecuta(string movimiento, int idlibro)

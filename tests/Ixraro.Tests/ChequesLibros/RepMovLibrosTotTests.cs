@@ -24,7 +24,7 @@ namespace Ixraro.Tests.ChequesLibros
         public void Dispose()
         {
             Libros.Cierra(forma, "m_frmrepmovlibtot");
-            Libros.Limpia();
+            Libros.Limpia(true);
         }
 
         void Movimiento(int idlibro, int tipo, int cantidad, DateTime fecha)
