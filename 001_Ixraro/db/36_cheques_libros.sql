@@ -75,7 +75,8 @@ ALTER TABLE tempo_inventario_libros
 -- The month combos of frminvlbs and frmrepmovlibtot list the months of the calendar year (agenda rows with
 -- anio = year(now())) and take the item's index as the month: the agenda must hold all twelve months of the
 -- year, in idagenda order. 10_local.sql holds only the current cycle (August to July): add the year's other
--- months (they belong to the previous or the next cycle), then write the year's months again in date order.
+-- months (they belong to the previous or the next cycle), then write all the months again in date order
+-- (the collection screens, too, take idagenda order for date order within a cycle).
 SET @inicio = MAKEDATE(YEAR(CURDATE()) - IF(MONTH(CURDATE()) >= 8, 0, 1), 1) + INTERVAL 7 MONTH;
 INSERT INTO agenda (idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final)
   WITH RECURSIVE meses (n) AS (SELECT 1 UNION ALL SELECT n + 1 FROM meses WHERE n < 12)
@@ -87,8 +88,8 @@ INSERT INTO agenda (idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_i
   WHERE NOT EXISTS (SELECT 1 FROM agenda AS g WHERE g.tipo_agenda = 'm' AND g.anio = YEAR(CURDATE()) AND g.numero = n);
 CREATE TEMPORARY TABLE agenda_anio AS
   SELECT idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final FROM agenda
-  WHERE tipo_agenda = 'm' AND anio = YEAR(CURDATE());
-DELETE FROM agenda WHERE tipo_agenda = 'm' AND anio = YEAR(CURDATE());
+  WHERE tipo_agenda = 'm';
+DELETE FROM agenda WHERE tipo_agenda = 'm';
 INSERT INTO agenda (idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final)
   SELECT idciclo_escolar, numero, anio, descrip, tipo_agenda, fecha_inicio, fecha_final FROM agenda_anio ORDER BY fecha_inicio;
 DROP TEMPORARY TABLE agenda_anio;
