@@ -39,6 +39,7 @@ namespace Ixraro.Movimientos
 
         private void cmbConceptos_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cmbConceptos.SelectedIndex < 0) return;
             query = "select idciclo_escolar from alumnos where clave='" + MySqlHelper.EscapeString(cmbClave.Text) + "'";
             MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 
@@ -47,7 +48,7 @@ namespace Ixraro.Movimientos
             query = "select * from agenda where idciclo_escolar=" + ciclo_esc_alumno + " and numero=" + nultimo_mes_plan;
             MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 
-            String idagenda = MySelect.Table.Rows[0]["idagenda"].ToString();
+            String idagenda = MySelect.Table.Rows.Count > 0 ? MySelect.Table.Rows[0]["idagenda"].ToString() : "0";
 
             if (cmbConceptos.SelectedIndex < 0)
             {
@@ -227,7 +228,7 @@ namespace Ixraro.Movimientos
                             //inscripciones que no se han terminado de pagar
                             dInscAbonado  = Convert.ToDecimal(MyVerifica.Table.Rows[MyVerifica.Table.Rows.Count - 1]["restante"]);
                             //Poner automaticamente el ciclo escolar de la ultima inscripcion pagada
-                            cmbCiclo_esc.SelectedValue = Convert.ToInt16(MyVerifica.Table.Rows[MyVerifica.Table.Rows.Count - 1]["idciclo_escolar"]);
+                            cmbCiclo_esc.SelectedValue = Convert.ToInt32(MyVerifica.Table.Rows[MyVerifica.Table.Rows.Count - 1]["idciclo_escolar"]);
                         }
                         
                         if (ciclo_esc_alumno == "0" || dInscAbonado == 0)
