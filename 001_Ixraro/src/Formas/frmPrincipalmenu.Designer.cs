@@ -58,6 +58,7 @@ namespace Ixraro
             this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInvLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepMovLibTot = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuMovCheques = new DevExpress.XtraBars.BarButtonItem();
             this.mnuEscolar = new DevExpress.XtraBars.BarSubItem();
             this.mnuMaestrosAsignados = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAsignaciones = new DevExpress.XtraBars.BarButtonItem();
@@ -148,6 +149,7 @@ namespace Ixraro
             this.mnuMovLibros,
             this.mnuInvLibros,
             this.mnuRepMovLibTot,
+            this.mnuMovCheques,
             this.mnuEscolar,
             this.mnuMaestrosAsignados,
             this.mnuAsignaciones,
@@ -434,6 +436,7 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovLibros),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuInvLibros),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMovLibTot),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuMovCheques),
             });
             this.mnuCheques.Name = "mnuCheques";
             // 
@@ -457,6 +460,13 @@ namespace Ixraro
             this.mnuRepMovLibTot.Id = 1604;
             this.mnuRepMovLibTot.Name = "mnuRepMovLibTot";
             this.mnuRepMovLibTot.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepMovLibTot_ItemClick);
+            // 
+            // mnuMovCheques
+            // 
+            this.mnuMovCheques.Caption = "Movimientos de cheques";
+            this.mnuMovCheques.Id = 1601;
+            this.mnuMovCheques.Name = "mnuMovCheques";
+            this.mnuMovCheques.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuMovCheques_ItemClick);
             // 
             // mnuEscolar
             // 
@@ -824,6 +834,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuMovLibros;
         private DevExpress.XtraBars.BarButtonItem mnuInvLibros;
         private DevExpress.XtraBars.BarButtonItem mnuRepMovLibTot;
+        private DevExpress.XtraBars.BarButtonItem mnuMovCheques;
         private DevExpress.XtraBars.BarSubItem mnuEscolar;
         private DevExpress.XtraBars.BarButtonItem mnuMaestrosAsignados;
         private DevExpress.XtraBars.BarButtonItem mnuAsignaciones;
