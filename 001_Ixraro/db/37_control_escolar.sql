@@ -181,3 +181,90 @@ CREATE TABLE IF NOT EXISTS calificaciones_conc (
   tipo char(1) NOT NULL DEFAULT 'E',
   fecha datetime NULL
 );
+
+-- Report cards (frmCaptura_cal): school keys and directors, shift of a schedule, the student's plan,
+-- observations and delivered folio per cycle, and secondary-school grades by rubric.
+ALTER TABLE tbCentros
+  ADD COLUMN IF NOT EXISTS clave_primaria varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS director_primaria varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave_secundaria varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS director_secundaria varchar(100) NOT NULL DEFAULT '';
+
+ALTER TABLE horarios
+  ADD COLUMN IF NOT EXISTS turno_horario varchar(20) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS planes (idplanes int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE planes
+  ADD COLUMN IF NOT EXISTS plan varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
+
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS facturar varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS mes_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio_ultimo_pago int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS pagos_pendientes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_recargo decimal(12,2) NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS observaciones (clave varchar(20) NOT NULL, idciclo_escolar int NOT NULL, idtbcentros int NOT NULL, PRIMARY KEY (clave, idciclo_escolar, idtbcentros));
+ALTER TABLE observaciones
+  ADD COLUMN IF NOT EXISTS observacion varchar(500) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio_entregado varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+CREATE TABLE IF NOT EXISTS materias_oficiales (idmaterias int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE materias_oficiales
+  ADD COLUMN IF NOT EXISTS materia varchar(60) NOT NULL DEFAULT '';
+
+-- Secondary-school grades by rubric (idrubros 6 grade, 8 absences).
+CREATE TABLE IF NOT EXISTS calificaciones_detalle (idcalificaciones_detalle int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE calificaciones_detalle
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS bimestre int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idmaterias int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idrubros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS calificacion decimal(5,2) NOT NULL DEFAULT 0;
+
+-- Bimonthly report cards (frmrepCalificaciones_bim): the group's enrolled students (inscripciones, or a
+-- discount / commitment letter of type 70), teachers' notes, secondary rubrics, and the folio of each card.
+CREATE TABLE IF NOT EXISTS inscripciones (idinscripciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE inscripciones
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1;
+
+CREATE TABLE IF NOT EXISTS cartas_compromiso (idcartas_compromiso int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cartas_compromiso
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS lms_anotaciones (idlms_anotaciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE lms_anotaciones
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS bimestre int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_materia varchar(5) NOT NULL DEFAULT 'es',
+  ADD COLUMN IF NOT EXISTS anotacion varchar(500) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS materias_rubros (idrubros int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE materias_rubros
+  ADD COLUMN IF NOT EXISTS rubro varchar(45) NOT NULL DEFAULT '';
+INSERT IGNORE INTO materias_rubros (idrubros, rubro) VALUES (6, 'CALIFICACION'), (7, 'FALTAS DE TAREA'), (8, 'INASISTENCIAS');
+
+CREATE TABLE IF NOT EXISTS materias_detalle (idmaterias int NOT NULL, idrubros int NOT NULL, PRIMARY KEY (idmaterias, idrubros));
+
+CREATE TABLE IF NOT EXISTS boletas_bimestrales (idboletas_bimestrales int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE boletas_bimestrales
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idcarreras int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS grado int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS bimestre int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_boleta varchar(5) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;

@@ -69,6 +69,8 @@ namespace Ixraro
             this.mnuRepact = new DevExpress.XtraBars.BarButtonItem();
             this.mnuConcentradoCalif = new DevExpress.XtraBars.BarButtonItem();
             this.mnuConcentradoSep = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCapturaCal = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuCalificacionesBim = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepPagos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCumpleanos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuAdeudosAcademia = new DevExpress.XtraBars.BarButtonItem();
@@ -160,6 +162,8 @@ namespace Ixraro
             this.mnuRepact,
             this.mnuConcentradoCalif,
             this.mnuConcentradoSep,
+            this.mnuCapturaCal,
+            this.mnuCalificacionesBim,
             this.mnuRepPagos,
             this.mnuCumpleanos,
             this.mnuAdeudosAcademia,
@@ -481,7 +485,9 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuListaasistencias),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepact),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoCalif),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoSep)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConcentradoSep),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCapturaCal),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCalificacionesBim)});
             this.mnuEscolar.Name = "mnuEscolar";
             // 
             // mnuMaestrosAsignados
@@ -546,6 +552,20 @@ namespace Ixraro
             this.mnuConcentradoSep.Id = 1709;
             this.mnuConcentradoSep.Name = "mnuConcentradoSep";
             this.mnuConcentradoSep.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConcentradoSep_ItemClick);
+            // 
+            // mnuCapturaCal
+            // 
+            this.mnuCapturaCal.Caption = "Captura de calificaciones y boletas";
+            this.mnuCapturaCal.Id = 1710;
+            this.mnuCapturaCal.Name = "mnuCapturaCal";
+            this.mnuCapturaCal.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCapturaCal_ItemClick);
+            // 
+            // mnuCalificacionesBim
+            // 
+            this.mnuCalificacionesBim.Caption = "Boletas bimestrales";
+            this.mnuCalificacionesBim.Id = 1711;
+            this.mnuCalificacionesBim.Name = "mnuCalificacionesBim";
+            this.mnuCalificacionesBim.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuCalificacionesBim_ItemClick);
             // 
             // mnuRepPagos
             // 
@@ -845,6 +865,8 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuRepact;
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoCalif;
         private DevExpress.XtraBars.BarButtonItem mnuConcentradoSep;
+        private DevExpress.XtraBars.BarButtonItem mnuCapturaCal;
+        private DevExpress.XtraBars.BarButtonItem mnuCalificacionesBim;
         private DevExpress.XtraBars.BarSubItem mnuRepPagos;
         private DevExpress.XtraBars.BarButtonItem mnuCumpleanos;
         private DevExpress.XtraBars.BarButtonItem mnuAdeudosAcademia;

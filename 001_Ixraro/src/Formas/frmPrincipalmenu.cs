@@ -409,6 +409,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuAsignaciones_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmAsignaciones forma = ControlEscolar.frmAsignaciones.GetChildInstance();
@@ -416,6 +417,7 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+
         private void mnuRecepdoc_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmRecepdoc forma = ControlEscolar.frmRecepdoc.GetChildInstance();
@@ -423,6 +425,7 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+
         private void mnuEntregaDoc_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmrepEntrega_doc forma = ControlEscolar.frmrepEntrega_doc.GetChildInstance();
@@ -430,6 +433,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuCintillasDoc_ItemClick(object sender, ItemClickEventArgs e)
         {
             ControlEscolar.frmrepCintillas_doc_falt forma = ControlEscolar.frmrepCintillas_doc_falt.GetChildInstance();
@@ -437,6 +441,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuListaasistencias_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmListaasistencias forma = Reportes.frmListaasistencias.GetChildInstance();
@@ -444,6 +449,7 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuRepact_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmrepact forma = Reportes.frmrepact.GetChildInstance();
@@ -451,6 +457,7 @@ namespace Ixraro
             forma.objFrmmain = this;
             forma.Show();
         }
+
         private void mnuConcentradoCalif_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmConcentrado_Calif_f forma = Reportes.frmConcentrado_Calif_f.GetChildInstance();
@@ -458,9 +465,26 @@ namespace Ixraro
             forma.herpad = this;
             forma.Show();
         }
+
         private void mnuConcentradoSep_ItemClick(object sender, ItemClickEventArgs e)
         {
             Reportes.frmConcentrado_sep forma = Reportes.frmConcentrado_sep.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuCapturaCal_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmCaptura_cal forma = ControlEscolar.frmCaptura_cal.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuCalificacionesBim_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepCalificaciones_bim forma = Reportes.frmrepCalificaciones_bim.GetChildInstance();
             forma.MdiParent = this;
             forma.herpad = this;
             forma.Show();
