@@ -1144,12 +1144,12 @@ namespace Ixraro.Movimientos
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.ClientSize = new System.Drawing.Size(1000, 614);
-            this.Controls.Add(this.panelControl1);
-            this.Controls.Add(this.buscaAlumno);
-            this.Controls.Add(this.pnlDinero);
-            this.Controls.Add(this.AplicaTrans);
-            this.Controls.Add(this.PnlIncripcion);
             this.Controls.Add(this.PnlAvisoIns);
+            this.Controls.Add(this.PnlIncripcion);
+            this.Controls.Add(this.AplicaTrans);
+            this.Controls.Add(this.pnlDinero);
+            this.Controls.Add(this.buscaAlumno);
+            this.Controls.Add(this.panelControl1);
             this.Name = "frmPagos";
             this.Text = "Pagos";
             this.Load += new System.EventHandler(this.frmPagos_Load);
