@@ -29,6 +29,7 @@ namespace Ixraro
             this.mnuSistema = new DevExpress.XtraBars.BarSubItem();
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
+            this.mnuPagosEsp = new DevExpress.XtraBars.BarButtonItem();
             this.mnuPagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCancelarfolio = new DevExpress.XtraBars.BarButtonItem();
             this.mnuTransferencias = new DevExpress.XtraBars.BarButtonItem();
@@ -70,6 +71,7 @@ namespace Ixraro
             this.mnuSistema,
             this.mnuSalir,
             this.mnuCaja,
+            this.mnuPagosEsp,
             this.mnuPagos,
             this.mnuCancelarfolio,
             this.mnuTransferencias,
@@ -131,8 +133,16 @@ namespace Ixraro
             this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagos)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagosEsp)});
             this.mnuCaja.Name = "mnuCaja";
+            // 
+            // mnuPagosEsp
+            // 
+            this.mnuPagosEsp.Caption = "Pagos especiales";
+            this.mnuPagosEsp.Id = 1102;
+            this.mnuPagosEsp.Name = "mnuPagosEsp";
+            this.mnuPagosEsp.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuPagosEsp_ItemClick);
             // 
             // mnuPagos
             // 
@@ -310,6 +320,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuSistema;
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
         private DevExpress.XtraBars.BarSubItem mnuCaja;
+        private DevExpress.XtraBars.BarButtonItem mnuPagosEsp;
         private DevExpress.XtraBars.BarButtonItem mnuPagos;
         private DevExpress.XtraBars.BarButtonItem mnuCancelarfolio;
         private DevExpress.XtraBars.BarButtonItem mnuTransferencias;

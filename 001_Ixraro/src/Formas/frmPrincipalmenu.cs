@@ -192,6 +192,14 @@ namespace Ixraro
 
         // Caja
 
+        private void mnuPagosEsp_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmPagosEsp forma = Movimientos.frmPagosEsp.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         private void mnuPagos_ItemClick(object sender, ItemClickEventArgs e)
         {
             Movimientos.frmPagos forma = Movimientos.frmPagos.GetChildInstance();

@@ -22,6 +22,7 @@ namespace Ixraro.Movimientos  {
 		}
 
 		private void cmbConceptos_SelectedIndexChanged(object sender, EventArgs e) {
+			if (cmbConceptos.SelectedIndex < 0) return;
 			query = "select idciclo_escolar from alumnos where clave='" + sqlText(cmbClave.Text) + "'";
 			MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 			ciclo_esc_alumno = MySelect.Table.Rows[0]["idciclo_escolar"].ToString();
@@ -29,7 +30,7 @@ namespace Ixraro.Movimientos  {
 			query = "select * from agenda where idciclo_escolar=" + ciclo_esc_alumno + " and numero=" + nultimo_mes_plan;
 			MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 			string mes_ultimo_plan;
-			mes_ultimo_plan = MySelect.Table.Rows[0]["idagenda"].ToString();
+			mes_ultimo_plan = MySelect.Table.Rows.Count > 0 ? MySelect.Table.Rows[0]["idagenda"].ToString() : "0";
 
 			if (cmbConceptos.SelectedIndex >= 0) {
 				col_importe.OptionsColumn.AllowEdit = false;
@@ -278,7 +279,7 @@ namespace Ixraro.Movimientos  {
 
 		private void simpleButton1_Click(object sender, EventArgs e) {
 			int nRow = gvFactura.FocusedRowHandle;
-			if (nRow >= 0 && gvProductos.RowCount > 0) {
+			if (nRow >= 0 && gvFactura.RowCount > 0) {
 				if (gvFactura.GetRowCellValue(nRow,"idtipo").ToString()=="21" || gvFactura.GetRowCellValue(nRow,"idtipo").ToString()=="57") {
 					if (gvFactura.GetRowCellValue(nRow,"idtipo").ToString()=="21") {
 						query = "select cantidad,anio from "+temporal+" where idcentros = "+objFrmmain.nidtbCentros+" and idtipo = 21 order by cantidad desc,anio limit 0,1";
@@ -288,7 +289,7 @@ namespace Ixraro.Movimientos  {
 					MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 					if (Checar.Error_Query(MySelect)) { return; }
 					if (MySelect.Table.Rows.Count!=0) {
-						if (gvProductos.GetRowCellValue(nRow,"numero").ToString()!=MySelect.Table.Rows[0]["cantidad"].ToString() && gvProductos.GetRowCellValue(nRow,"anio").ToString()==MySelect.Table.Rows[0]["anio"].ToString()) {
+						if (gvFactura.GetRowCellValue(nRow,"cantidad").ToString()!=MySelect.Table.Rows[0]["cantidad"].ToString() && gvFactura.GetRowCellValue(nRow,"anio").ToString()==MySelect.Table.Rows[0]["anio"].ToString()) {
 							MessageBox.Show("Necesitas elimintar la semana posterior...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 							return;
 						}	

@@ -66,7 +66,7 @@ namespace Ixraro.Movimientos
                             {
                                 MessageBox.Show("Error al imprimir recibo..." + ex.Message + "\nSe realizaran 3 intentos...\nIntento #" + i, "Error de impresion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 i++;
-                                if (i == 3)
+                                if (i > 3)
                                 {
                                     MessageBox.Show("Se agotaron los intentos de impresion... favor de comunicarte al departamento de sistemas...", "Error de impresion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     return;

@@ -4,7 +4,6 @@ namespace Ixraro.Movimientos
     using DevExpress.XtraNavBar;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using Funciones;
     using MySql.Data.MySqlClient;
     using System;
     using System.Windows.Forms;

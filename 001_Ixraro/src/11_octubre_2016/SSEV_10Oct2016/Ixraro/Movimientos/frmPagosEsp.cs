@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using Ixraro.General;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Docking2010.Views;
 
@@ -104,7 +103,7 @@ namespace Ixraro.Movimientos
                                   else
                                   {//NO ES EL MISMO AÑO
                                       if (int.Parse(MySelect.Table.Rows[a]["anio"].ToString()) > int.Parse(var_anio)
-                                      && Mydescuento.Table.Rows[0]["des_ins"].ToString() == "S")
+                                      && Mydescuento.Table.Rows[0]["des_col"].ToString() == "S")
                                       { //MAYOR AÑO
                                           temp_desc = System.Convert.ToDecimal(Mydescuento.Table.Rows[0]["importe_col"].ToString());
                                       }
