@@ -131,10 +131,10 @@ namespace Ixraro
             this.mnuCaja.Caption = "&Caja";
             this.mnuCaja.Id = 5;
             this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagos),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagosEsp)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagosEsp),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias)});
             this.mnuCaja.Name = "mnuCaja";
             // 
             // mnuPagosEsp

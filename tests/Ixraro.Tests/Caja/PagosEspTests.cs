@@ -51,7 +51,7 @@ namespace Ixraro.Tests.Caja
                 "delete from pagos_especiales where idpagos in (select idpagos from pagos where clave = '0011500')",
                 "delete from detalle_pagos where idpagos in (select idpagos from pagos where clave = '0011500')",
                 "delete from pagos where clave = '0011500'", "delete from alumnos where idalumnos = 11500",
-                "delete from planes where idplanes = 11500", "delete from cajas where idcajas = 11500", "delete from temporal_pagos2");
+                "delete from planes where idplanes = 11500", "delete from cajas where idcajas = 11500", "delete from temporal_pagos2 where idcajas between 11200 and 11599");
         }
 
         private void Pulsa(string boton)

@@ -69,7 +69,7 @@ namespace Ixraro.Tests.Caja
                 "delete from centros_tipos where idgrupos = 11200", "delete from libros where idlibros = 11200",
                 "delete from libros_centros where idlibros = 11200", "delete from inventarios_libros where idinventarios_libros = 11200",
                 "delete from academias where idacademias = 11200", "delete from otros_ingresos where idotros = 11200",
-                "delete from cajas where idcajas = 11200", "delete from temporal_pagos2");
+                "delete from cajas where idcajas = 11200", "delete from temporal_pagos2 where idcajas between 11200 and 11599");
         }
 
         // ---- the cashier's steps, through the screen's own handlers ----
