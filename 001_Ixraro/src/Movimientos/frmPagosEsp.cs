@@ -117,7 +117,7 @@ namespace Ixraro.Movimientos  {
 					if (Checar.Error_Query(MySelect)) { return; }
 					if (MySelect.Table.Rows.Count>0) {
 						if (int.Parse(gvProductos.GetRowCellValue(nRow, "anio").ToString())>int.Parse(MySelect.Table.Rows[0]["anio"].ToString())) {
-							int mes_maximo = int.Parse(MySelect.Table.Rows[0]["cantidad"].ToString())-52+1;
+							int mes_maximo = int.Parse(MySelect.Table.Rows[0]["cantidad"].ToString())-12+1;
 							if (mes_maximo!=int.Parse(gvProductos.GetRowCellValue(nRow, "numero").ToString())) {
 								MessageBox.Show("Numero de mes incorrecto", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Error);
 								return;
@@ -217,7 +217,7 @@ namespace Ixraro.Movimientos  {
 					MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 					if (MySelect.Table.Rows.Count>0) {
 						if (int.Parse(gvProductos.GetRowCellValue(nRow, "anio").ToString())>int.Parse(MySelect.Table.Rows[0]["anio"].ToString())) {
-							int mes_maximo = int.Parse(MySelect.Table.Rows[0]["cantidad"].ToString())-52+1;
+							int mes_maximo = int.Parse(MySelect.Table.Rows[0]["cantidad"].ToString())-12+1;
 							if (mes_maximo!=int.Parse(gvProductos.GetRowCellValue(nRow, "numero").ToString())) {
 								MessageBox.Show("Numero de mes incorrecto", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Error);
 								return;

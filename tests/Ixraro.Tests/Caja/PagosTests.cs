@@ -296,6 +296,36 @@ namespace Ixraro.Tests.Caja
             Assert.Null(Pago("0011200"));
         }
 
+        [Fact]
+        public void Diciembre_y_enero_van_en_un_mismo_cobro()
+        {
+            int nov = meses.Select().ToList().FindIndex(r => r["numero"].ToString() == "11");
+            Entorno.Ejecuta("update alumnos set mes_ultimo_pago = 11, anio_ultimo_pago = " + meses.Rows[nov]["anio"] + " where clave = '0011200'");
+            Busca("11200");
+            Concepto(21);
+            Agrega(0);   // diciembre
+            Agrega(1);   // enero del año siguiente
+            Assert.DoesNotContain(Entorno.Mensajes, m => m.Contains("Numero de mes incorrecto"));
+            Assert.Equal(2, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2 where idcajas = 11200")));
+        }
+
+        [Fact]
+        public void En_efectivo_usa_la_serie_y_el_folio_sin_factura()
+        {
+            Busca("11200");
+            Concepto(21);
+            Agrega(0);
+            Pulsa("btnPagar1");
+            Entorno.UI(() => Entorno.Campo<RadioGroup>(forma, "OpTipo_pago").SelectedIndex = 2);   // EFECTIVO
+            Entorno.UI(() => Entorno.Campo<SpinEdit>(forma, "spnEfectivo").Value = 10000);
+            Pulsa("btnPagar");
+
+            DataRow pago = Pago("0011200");
+            Assert.Equal("E11 500 EFECTIVO", pago["serie"] + " " + pago["folio"] + " " + pago["motivo_cancelacion"]);
+            var caja = Entorno.Consulta("select folio, folioNofact from cajas where idcajas = 11200").Rows[0];
+            Assert.Equal("100 501", caja[0] + " " + caja[1]);
+        }
+
         // ---- rules the charge rests on ----
 
         [Fact]

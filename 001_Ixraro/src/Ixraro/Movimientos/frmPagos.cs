@@ -54,7 +54,7 @@ namespace Ixraro.Movimientos
 						bool flag9 = int.Parse(this.gvProductos.GetRowCellValue(num, "anio").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["anio"].ToString());
 						if (flag9)
 						{
-							int num2 = int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) - 52 + 1;
+							int num2 = int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) - 12 + 1;
 							bool flag10 = num2 != int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString());
 							if (flag10)
 							{
@@ -283,7 +283,7 @@ namespace Ixraro.Movimientos
 						bool flag33 = int.Parse(this.gvProductos.GetRowCellValue(num, "anio").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["anio"].ToString());
 						if (flag33)
 						{
-							int num2 = int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) - 52 + 1;
+							int num2 = int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) - 12 + 1;
 							bool flag34 = num2 != int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString());
 							if (flag34)
 							{
