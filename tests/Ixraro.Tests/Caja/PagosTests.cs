@@ -200,12 +200,18 @@ namespace Ixraro.Tests.Caja
                 "insert into academias (idacademias, descripcion, costo) values (11200, 'FUTBOL 11200', 500)",
                 "insert into academias_alumnos (idacademias, clave, idtbcentros, idciclo_escolar, mes_ultimo_pago, anio_ultimo_pago, status) values (11200, '0011200', 1, " +
                 menu.nidCiclo_esc + ", " + meses.Rows[actual]["numero"] + ", " + meses.Rows[actual]["anio"] + ", 1)");
+            menu.nImprime = "T";
+            frmPrincipalmenu.nTipo_printer = "MATRICIAL";   // the dot-matrix ticket (Ticket, through RawPrinterHelper)
+            DateTime marca = Impresora.Marca();
             Busca("11200");
             Concepto(54);
             Agrega(Productos().Select().ToList().FindIndex(r => r["cantidad"].ToString() == "11200"));
             Cobra("REF OTROS", 1000);
+            frmPrincipalmenu.nTipo_printer = "NORMAL";
+            menu.nImprime = "F";
             var otros = Detalle(Pago("0011200")["idpagos"]).Rows[0];
             Assert.Equal("54 11200 80.00", otros["idtipo"] + " " + otros["idlibros"] + " " + otros["importe"]);
+            Assert.Contains("80.00", Impresora.Recibido(marca, "CREDENCIAL 11200"));
 
             Busca("11200");
             Concepto(24);

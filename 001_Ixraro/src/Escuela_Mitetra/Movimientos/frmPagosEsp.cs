@@ -122,7 +122,7 @@ namespace Ixraro.Movimientos
                         concepto = "CUOTA POR COLEGIATURA";
                         rc = new Rectangle(350, 155, 250, 15);
                         e.Graph.DrawString(concepto, Color.Black, rc, BorderSide.None);
-                        query = "Select a.*,concat(b.descrip,' ',a.anio)as descrip from " + temporal + " as a JOIN agenda as b on a.cantidad=b.numero where a.idcentros = " + objFrmmain.nidtbCentros + " and a.idtipo =" + MyTipo.Table.Rows[xx]["idtipo"].ToString()+" and b.anio="+objFrmmain.nAnio;
+                        query = "Select a.*,concat(b.descrip,' ',a.anio)as descrip from " + temporal + " as a JOIN agenda as b on a.cantidad=b.numero and b.tipo_agenda = 'm' where a.idcentros = " + objFrmmain.nidtbCentros + " and a.idtipo =" + MyTipo.Table.Rows[xx]["idtipo"].ToString()+" and b.anio="+objFrmmain.nAnio;
                         MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                         if (Checar.Error_Query(MySelect))
                         {
@@ -199,7 +199,7 @@ namespace Ixraro.Movimientos
                     }
                     else if (MyTipo.Table.Rows[xx]["idtipo"].ToString() == "65")
                     {
-                        query = "Select a.*,concat(b.descrip,' ',a.anio)as descrip from " + temporal + " as a JOIN agenda as b on a.cantidad=b.numero where a.idcentros = " + objFrmmain.nidtbCentros + " and a.idtipo =" + MyTipo.Table.Rows[xx]["idtipo"].ToString()+" and b.anio="+objFrmmain.nAnio;
+                        query = "Select a.*,concat(b.descrip,' ',a.anio)as descrip from " + temporal + " as a JOIN agenda as b on a.cantidad=b.numero and b.tipo_agenda = 'm' where a.idcentros = " + objFrmmain.nidtbCentros + " and a.idtipo =" + MyTipo.Table.Rows[xx]["idtipo"].ToString()+" and b.anio="+objFrmmain.nAnio;
                         MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                         if (Checar.Error_Query(MySelect))
                         {

@@ -103,7 +103,7 @@ namespace Ixraro.Movimientos
 
                         // Operaciones de pago de Colegiaturra //
                         query = "Select a.*,concat(b.descrip,' ',a.anio)as descrip from " + temporal +
-                            " as a JOIN agenda as b on a.cantidad=b.numero " +
+                            " as a JOIN agenda as b on a.cantidad=b.numero and b.tipo_agenda = 'm' " +
                             "where a.idcentros = " + objFrmmain.nidtbCentros + " and a.idtipo =" +
                             MyTipo.Table.Rows[i]["idtipo"].ToString() + " and b.anio=" + objFrmmain.nAnio;
                         MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
@@ -176,7 +176,7 @@ namespace Ixraro.Movimientos
                     {
                         // COBRANZA ADELANTADA
                         query = "Select a.*,concat(b.descrip,' ',a.anio)as descrip from " + temporal +
-                            " as a JOIN agenda as b on a.cantidad=b.numero " +
+                            " as a JOIN agenda as b on a.cantidad=b.numero and b.tipo_agenda = 'm' " +
                             "where a.idcentros = " + objFrmmain.nidtbCentros + " and a.idtipo =" +
                             MyTipo.Table.Rows[i]["idtipo"].ToString() + " and b.anio=" + objFrmmain.nAnio;
                         MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
