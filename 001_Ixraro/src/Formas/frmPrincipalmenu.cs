@@ -228,17 +228,319 @@ namespace Ixraro
 
         // Cobranza
 
+        private void mnuAdeudosDiarios_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmAdeudosDiarios forma = Ixraro.Movimientos.frmAdeudosDiarios.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuProcesarReferencias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmProcesar_referencias forma = Ixraro.Movimientos.frmProcesar_referencias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuProcesarPagosCIE_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Uteleria.frmProcesar_pagos_CIE forma = Ixraro.Uteleria.frmProcesar_pagos_CIE.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEnvioSMS_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Uteleria.frmEnvioSMS forma = Ixraro.Uteleria.frmEnvioSMS.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuReferenciasCieXgrupo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmReferencias_CieXgrupo forma = Ixraro.Reportes.frmReferencias_CieXgrupo.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuReferenciasReins_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmReferencias_Reins forma = Ixraro.Reportes.frmReferencias_Reins.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuReferenciasSeguro_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmReferencias_Seguro forma = Ixraro.Reportes.frmReferencias_Seguro.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuFichaDeposito_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepfichadepo forma = Ixraro.Reportes.frmrepfichadepo.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Facturacion
 
         // Personal
 
         // Cheques y libros
+        private void mnuMovLibros_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmmovlib forma = Movimientos.frmmovlib.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuInvLibros_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frminvlbs forma = Movimientos.frminvlbs.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuRepMovLibTot_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepmovlibtot forma = Reportes.frmrepmovlibtot.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Control escolar
+        private void mnuMaestrosAsignados_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.formilarioReporteDeMaestrosAsignados forma = Reportes.formilarioReporteDeMaestrosAsignados.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuAsignaciones_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmAsignaciones forma = ControlEscolar.frmAsignaciones.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+        private void mnuRecepdoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmRecepdoc forma = ControlEscolar.frmRecepdoc.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+        private void mnuEntregaDoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmrepEntrega_doc forma = ControlEscolar.frmrepEntrega_doc.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuCintillasDoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ControlEscolar.frmrepCintillas_doc_falt forma = ControlEscolar.frmrepCintillas_doc_falt.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuListaasistencias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmListaasistencias forma = Reportes.frmListaasistencias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuRepact_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmrepact forma = Reportes.frmrepact.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+        private void mnuConcentradoCalif_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmConcentrado_Calif_f forma = Reportes.frmConcentrado_Calif_f.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+        private void mnuConcentradoSep_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Reportes.frmConcentrado_sep forma = Reportes.frmConcentrado_sep.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
 
         // Reportes de pagos
 
+        private void mnuAdeudosTotales_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.reporteAdeudosTotales forma = Ixraro.Reportes.reporteAdeudosTotales.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuAdeudosAlumnos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepadealu forma = Ixraro.Reportes.frmrepadealu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuVentasXfecha_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepVentasXfecha forma = Ixraro.Reportes.frmRepVentasXfecha.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuInscripciones_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepInscripciones forma = Ixraro.Reportes.frmRepInscripciones.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuDetallePagos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepDetalle_Pagos forma = Ixraro.Reportes.frmRepDetalle_Pagos.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuIngresosTot_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepIngresosTot forma = Ixraro.Reportes.frmrepIngresosTot.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuDetIngresos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepdeting forma = Ixraro.Reportes.frmrepdeting.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuBecas_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioReporteDeBecas forma = Ixraro.Reportes.formularioReporteDeBecas.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuDescuentosXMes_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.FormularioReportePagosDescuentosXMes forma = Ixraro.Reportes.FormularioReportePagosDescuentosXMes.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuAcademiasXMes_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioAdademiasPagadasXMes forma = Ixraro.Reportes.formularioAdademiasPagadasXMes.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuAdeudosAcademia_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioReporteDeAdeudosDeAcademia forma = Ixraro.Reportes.formularioReporteDeAdeudosDeAcademia.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuCumpleanos_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmrepcumplealu forma = Ixraro.Reportes.frmrepcumplealu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Estadisticas
+
+        private void mnuBajasSolicitadas_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmBajasSolicitadas forma = Ixraro.Reportes.frmBajasSolicitadas.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEstadisticasXgrupo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmEstadisticasXgrupo forma = Ixraro.Reportes.frmEstadisticasXgrupo.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEstadisticasXnivel_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmEstadisticasXnivel forma = Ixraro.Reportes.frmEstadisticasXnivel.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuListaAcademias_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmListaAcademias forma = Ixraro.Reportes.frmListaAcademias.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuCintilloSeguro_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioCintilloSeguro forma = Ixraro.Reportes.formularioCintilloSeguro.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuCintilloAcademia_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.formularioCintilloAcademia forma = Ixraro.Reportes.formularioCintilloAcademia.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuRepCintillas_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepCintillas forma = Ixraro.Reportes.frmRepCintillas.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
 
         private void frmPrincipalmenu_FormClosed(object sender, FormClosedEventArgs e)
         {
