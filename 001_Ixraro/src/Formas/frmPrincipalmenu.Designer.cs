@@ -29,6 +29,7 @@ namespace Ixraro
             this.mnuSistema = new DevExpress.XtraBars.BarSubItem();
             this.mnuSalir = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCaja = new DevExpress.XtraBars.BarSubItem();
+            this.mnuPagosEsp = new DevExpress.XtraBars.BarButtonItem();
             this.mnuPagos = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCancelarfolio = new DevExpress.XtraBars.BarButtonItem();
             this.mnuTransferencias = new DevExpress.XtraBars.BarButtonItem();
@@ -122,6 +123,7 @@ namespace Ixraro
             this.mnuSistema,
             this.mnuSalir,
             this.mnuCaja,
+            this.mnuPagosEsp,
             this.mnuPagos,
             this.mnuCancelarfolio,
             this.mnuTransferencias,
@@ -233,10 +235,18 @@ namespace Ixraro
             this.mnuCaja.Caption = "&Caja";
             this.mnuCaja.Id = 5;
             this.mnuCaja.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagos),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagosEsp),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuCancelarfolio),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuPagos)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTransferencias)});
             this.mnuCaja.Name = "mnuCaja";
+            // 
+            // mnuPagosEsp
+            // 
+            this.mnuPagosEsp.Caption = "Pagos especiales";
+            this.mnuPagosEsp.Id = 1102;
+            this.mnuPagosEsp.Name = "mnuPagosEsp";
+            this.mnuPagosEsp.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuPagosEsp_ItemClick);
             // 
             // mnuPagos
             // 
@@ -825,6 +835,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuSistema;
         private DevExpress.XtraBars.BarButtonItem mnuSalir;
         private DevExpress.XtraBars.BarSubItem mnuCaja;
+        private DevExpress.XtraBars.BarButtonItem mnuPagosEsp;
         private DevExpress.XtraBars.BarButtonItem mnuPagos;
         private DevExpress.XtraBars.BarButtonItem mnuCancelarfolio;
         private DevExpress.XtraBars.BarButtonItem mnuTransferencias;

@@ -69,7 +69,7 @@ namespace Ixraro.Tests.Caja
                 "delete from centros_tipos where idgrupos = 11200", "delete from libros where idlibros = 11200",
                 "delete from libros_centros where idlibros = 11200", "delete from inventarios_libros where idinventarios_libros = 11200",
                 "delete from academias where idacademias = 11200", "delete from otros_ingresos where idotros = 11200",
-                "delete from cajas where idcajas = 11200", "delete from temporal_pagos2");
+                "delete from cajas where idcajas between 11000 and 11999", "delete from temporal_pagos2 where idcajas between 11200 and 11599");
         }
 
         // ---- the cashier's steps, through the screen's own handlers ----
@@ -200,12 +200,18 @@ namespace Ixraro.Tests.Caja
                 "insert into academias (idacademias, descripcion, costo) values (11200, 'FUTBOL 11200', 500)",
                 "insert into academias_alumnos (idacademias, clave, idtbcentros, idciclo_escolar, mes_ultimo_pago, anio_ultimo_pago, status) values (11200, '0011200', 1, " +
                 menu.nidCiclo_esc + ", " + meses.Rows[actual]["numero"] + ", " + meses.Rows[actual]["anio"] + ", 1)");
+            menu.nImprime = "T";
+            frmPrincipalmenu.nTipo_printer = "MATRICIAL";   // the dot-matrix ticket (Ticket, through RawPrinterHelper)
+            DateTime marca = Impresora.Marca();
             Busca("11200");
             Concepto(54);
             Agrega(Productos().Select().ToList().FindIndex(r => r["cantidad"].ToString() == "11200"));
             Cobra("REF OTROS", 1000);
+            frmPrincipalmenu.nTipo_printer = "NORMAL";
+            menu.nImprime = "F";
             var otros = Detalle(Pago("0011200")["idpagos"]).Rows[0];
             Assert.Equal("54 11200 80.00", otros["idtipo"] + " " + otros["idlibros"] + " " + otros["importe"]);
+            Assert.Contains("80.00", Impresora.Recibido(marca, "CREDENCIAL 11200"));
 
             Busca("11200");
             Concepto(24);
@@ -294,6 +300,36 @@ namespace Ixraro.Tests.Caja
             Assert.Equal(0, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2")));
             Assert.Equal("", Entorno.UI(() => Entorno.Campo<System.Windows.Forms.Label>(forma, "lblNombre").Text));
             Assert.Null(Pago("0011200"));
+        }
+
+        [Fact]
+        public void Diciembre_y_enero_van_en_un_mismo_cobro()
+        {
+            int nov = meses.Select().ToList().FindIndex(r => r["numero"].ToString() == "11");
+            Entorno.Ejecuta("update alumnos set mes_ultimo_pago = 11, anio_ultimo_pago = " + meses.Rows[nov]["anio"] + " where clave = '0011200'");
+            Busca("11200");
+            Concepto(21);
+            Agrega(0);   // diciembre
+            Agrega(1);   // enero del año siguiente
+            Assert.DoesNotContain(Entorno.Mensajes, m => m.Contains("Numero de mes incorrecto"));
+            Assert.Equal(2, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2 where idcajas = 11200")));
+        }
+
+        [Fact]
+        public void En_efectivo_usa_la_serie_y_el_folio_sin_factura()
+        {
+            Busca("11200");
+            Concepto(21);
+            Agrega(0);
+            Pulsa("btnPagar1");
+            Entorno.UI(() => Entorno.Campo<RadioGroup>(forma, "OpTipo_pago").SelectedIndex = 2);   // EFECTIVO
+            Entorno.UI(() => Entorno.Campo<SpinEdit>(forma, "spnEfectivo").Value = 10000);
+            Pulsa("btnPagar");
+
+            DataRow pago = Pago("0011200");
+            Assert.Equal("E11 500 EFECTIVO", pago["serie"] + " " + pago["folio"] + " " + pago["motivo_cancelacion"]);
+            var caja = Entorno.Consulta("select folio, folioNofact from cajas where idcajas = 11200").Rows[0];
+            Assert.Equal("100 501", caja[0] + " " + caja[1]);
         }
 
         // ---- rules the charge rests on ----
