@@ -14,6 +14,10 @@ namespace Ixraro.Tests.Alumnos
 
         private static frmCambioGrupo_carr Cambia(string clave)
         {
+            // The screen reads the plan's type as idtipo_plan next to alumnos.*: where the caja's alumnos.idtipo_plan
+            // exists, that column comes first, so it must hold the plan's type too.
+            if (Convert.ToInt32(Entorno.Valor("select count(*) from information_schema.columns where table_schema='ixraro_local' and table_name='alumnos' and column_name='idtipo_plan'")) > 0)
+                Entorno.Ejecuta("update alumnos a join planes b on a.idplanes=b.idplanes set a.idtipo_plan=b.idtipo where a.clave='" + clave + "'");
             Entorno.Ejecuta("replace into cambio_ciclo set idcambio_ciclo=12001, idcarreras_act=2, idgrupos_act=2, idcarreras_nvo=2, idgrupos_nvo=3, plan_nvo='PRI', idtipo_nvo=10");
             var forma = Entorno.Abre(() => frmCambioGrupo_carr.GetChildInstance());
             Entorno.UI(() => Entorno.Campo<TextEdit>(forma, "txtClave").Text = clave);
