@@ -140,8 +140,7 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS facturar char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS foto longblob NULL,
-  ADD COLUMN IF NOT EXISTS last_update datetime NULL,
-  ADD UNIQUE KEY IF NOT EXISTS alumnos_clave (clave);
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
 -- Students of the yearly batch change of group (frmCambioGrupo_carr, button paraUNOi): same columns as alumnos.
 CREATE TABLE IF NOT EXISTS alumnos_temp LIKE alumnos;
