@@ -170,7 +170,13 @@ namespace Ixraro
         /// </summary>
         public void TerminaUpdate()
         {
-            statusMensajes.Caption = "Actualizacion terminada";
+            // llega por el hilo del socket; una pantalla (frmEmp_horarios) oculta el menu mientras se actualiza
+            BeginInvoke(new MethodInvoker(() =>
+            {
+                statusMensajes.Caption = "Actualizacion terminada";
+                menuBarra.Visible = true;
+                navPrincipal.Visible = true;
+            }));
         }
 
         private void timerControl_Tick(object sender, EventArgs e)
@@ -375,6 +381,62 @@ namespace Ixraro
         }
 
         // Personal
+
+        private void mnuEmpleados_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Catalogos.frmEmpleados forma = Ixraro.Catalogos.frmEmpleados.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuEmpHorarios_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Controladmon.frmEmp_horarios forma = Ixraro.Controladmon.frmEmp_horarios.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuChecador_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Controladmon.frmChecador forma = Ixraro.Controladmon.frmChecador.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuRepRelojChec_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.frmRepRelojChec forma = Ixraro.Reportes.frmRepRelojChec.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuRepParafirma_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Reportes.FormularioReporteParafirma forma = Ixraro.Reportes.FormularioReporteParafirma.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuImpNom_Adm_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Catalogos.Nominas.frmImpNom_Adm forma = Ixraro.Catalogos.Nominas.frmImpNom_Adm.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuHono_Admin_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Catalogos.Nominas.frmrepHono_Admin forma = Ixraro.Catalogos.Nominas.frmrepHono_Admin.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
 
         // Cheques y libros
         private void mnuMovLibros_ItemClick(object sender, ItemClickEventArgs e)
