@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls ;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors; 
-using Ixraro.Popup;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -182,7 +181,7 @@ namespace Ixraro.Movimientos {
 			    }
                 this.grdAlumnos.DataSource = MySelect.Table;
                 if (this.gvAlumnos.RowCount > 0) {
-                    this.gvAlumnos.FocusedRowHandle = 1;
+                    this.gvAlumnos.FocusedRowHandle = 0;
                 }
             }
             Cursor.Current = Cursors.Default;
