@@ -82,7 +82,7 @@ namespace Ixraro.Reportes
             Cursor.Current = Cursors.WaitCursor;
             if (this.val_hor_gru())
             {
-                this.query = "create table if not exists temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idhorarios int(11) not null, primary key (clave));truncate temp_inscritos;";
+                this.query = "drop table if exists temp_inscritos;create table if not exists temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idhorarios int(11) not null, primary key (clave));truncate temp_inscritos;";
                 this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
                 if (Checar.Error_Query(this.MySelect))
                 {
