@@ -45,15 +45,22 @@ ALTER TABLE cajas
   ADD COLUMN IF NOT EXISTS folio_cie int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
+-- pagos: the columns of every area, so that temp_facturas_pend below (pagos.* + alumno) has them all.
 CREATE TABLE IF NOT EXISTS pagos (idpagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE pagos
   ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS fecha datetime NULL,
+  ADD COLUMN IF NOT EXISTS fecha_deposito date NULL,
   ADD COLUMN IF NOT EXISTS descripcion varchar(255) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS motivo_cancelacion varchar(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS usuario varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tipo_alumno int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_factura decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS procesado char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS cancelado char(1) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
@@ -97,7 +104,8 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS telefono_empresa varchar(30) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 1;
+  ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo
@@ -215,9 +223,15 @@ ALTER TABLE notas_credito
   ADD COLUMN IF NOT EXISTS enviado_ftp char(1) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
--- Tickets picked for one invoice (GenerarCFDI, tipo 2 with folio -1).
-CREATE TABLE IF NOT EXISTS temp_facturas (
-  serie varchar(10) NOT NULL DEFAULT '',
-  folio int NOT NULL DEFAULT 0,
-  importe_total decimal(12,2) NOT NULL DEFAULT 0
-);
+-- Tickets picked for one invoice (GenerarCFDI, tipo 2 with folio -1); frmTicketsxFac fills it by position
+-- with the invoiced tickets (0, serie, folio, 0.00).
+CREATE TABLE IF NOT EXISTS temp_facturas (idpagos int NOT NULL DEFAULT 0);
+ALTER TABLE temp_facturas
+  ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0;
+
+-- frmTicketsxFac's work table: pagos.* (all of its columns, in its order) and the student's name.
+-- Made anew from pagos each time the schema is loaded.
+DROP TABLE IF EXISTS temp_facturas_pend;
+CREATE TABLE temp_facturas_pend AS SELECT a.*, CAST('' AS CHAR(200)) AS alumno FROM pagos AS a WHERE 1 = 0;

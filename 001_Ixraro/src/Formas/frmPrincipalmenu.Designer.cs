@@ -32,6 +32,8 @@ namespace Ixraro
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuTicketsxFac = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuDatosfactu = new DevExpress.XtraBars.BarButtonItem();
             this.mnuNotasCredito = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCierre = new DevExpress.XtraBars.BarButtonItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
@@ -72,6 +74,8 @@ namespace Ixraro
             this.mnuAlumnos,
             this.mnuCobranza,
             this.mnuFacturacion,
+            this.mnuTicketsxFac,
+            this.mnuDatosfactu,
             this.mnuNotasCredito,
             this.mnuCierre,
             this.mnuPersonal,
@@ -152,7 +156,9 @@ namespace Ixraro
             this.mnuFacturacion.Id = 8;
             this.mnuFacturacion.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuCierre),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDatosfactu),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTicketsxFac)});
             this.mnuFacturacion.Name = "mnuFacturacion";
             // 
             // mnuCierre
@@ -168,6 +174,20 @@ namespace Ixraro
             this.mnuNotasCredito.Id = 1402;
             this.mnuNotasCredito.Name = "mnuNotasCredito";
             this.mnuNotasCredito.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuNotasCredito_ItemClick);
+            // 
+            // mnuDatosfactu
+            // 
+            this.mnuDatosfactu.Caption = "Datos de facturacion de alumnos";
+            this.mnuDatosfactu.Id = 1403;
+            this.mnuDatosfactu.Name = "mnuDatosfactu";
+            this.mnuDatosfactu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDatosfactu_ItemClick);
+            // 
+            // mnuTicketsxFac
+            // 
+            this.mnuTicketsxFac.Caption = "Tickets por facturar";
+            this.mnuTicketsxFac.Id = 1404;
+            this.mnuTicketsxFac.Name = "mnuTicketsxFac";
+            this.mnuTicketsxFac.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuTicketsxFac_ItemClick);
             // 
             // mnuPersonal
             // 
@@ -303,6 +323,8 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarButtonItem mnuTicketsxFac;
+        private DevExpress.XtraBars.BarButtonItem mnuDatosfactu;
         private DevExpress.XtraBars.BarButtonItem mnuNotasCredito;
         private DevExpress.XtraBars.BarButtonItem mnuCierre;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;

@@ -214,6 +214,22 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuDatosfactu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmDatosfactu forma = Movimientos.frmDatosfactu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuTicketsxFac_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmTicketsxFac forma = Movimientos.frmTicketsxFac.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Personal
 
         // Cheques y libros

@@ -228,7 +228,7 @@ namespace Ixraro.Movimientos
 
                 if (gvAlumnos.RowCount > 0)
                 {
-                    gvAlumnos.FocusedRowHandle = 1;
+                    gvAlumnos.FocusedRowHandle = 0;
                 }
             }
 

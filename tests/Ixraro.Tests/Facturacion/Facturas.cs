@@ -63,8 +63,11 @@ namespace Ixraro.Tests.Facturacion
                 foreach (string campo in new[] { "objFrmmain", "herpad" })
                 {
                     var f = typeof(T).GetField(campo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    var p = typeof(T).GetProperty(campo, BindingFlags.Instance | BindingFlags.Public);
                     if (f != null && f.FieldType == typeof(frmPrincipalmenu))
                         f.SetValue(forma, menu);
+                    else if (p != null && p.PropertyType == typeof(frmPrincipalmenu))
+                        p.SetValue(forma, menu);
                 }
                 forma.Show();
             });
@@ -99,7 +102,7 @@ namespace Ixraro.Tests.Facturacion
         private static void Borra()
         {
             Entorno.Ejecuta(
-                "delete from localidades where idlocalidades = 14000",
+                "delete from localidades where idlocalidades between 14000 and 14999",
                 "delete from tbCentros where idtbCentros = 14000",
                 "delete from nom_catalogos where idtbcentros = 14000",
                 "delete from cajas where idcajas = 14000",

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using clsGlobal;
+using static Ixraro.clsGlobal;
 
 namespace Ixraro.Movimientos
 {
