@@ -32,6 +32,7 @@ namespace Ixraro
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuRepMensual = new DevExpress.XtraBars.BarButtonItem();
             this.mnuTicketsxFac = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDatosfactu = new DevExpress.XtraBars.BarButtonItem();
             this.mnuNotasCredito = new DevExpress.XtraBars.BarButtonItem();
@@ -74,6 +75,7 @@ namespace Ixraro
             this.mnuAlumnos,
             this.mnuCobranza,
             this.mnuFacturacion,
+            this.mnuRepMensual,
             this.mnuTicketsxFac,
             this.mnuDatosfactu,
             this.mnuNotasCredito,
@@ -158,7 +160,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuCierre),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDatosfactu),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTicketsxFac)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTicketsxFac),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMensual)});
             this.mnuFacturacion.Name = "mnuFacturacion";
             // 
             // mnuCierre
@@ -188,6 +191,13 @@ namespace Ixraro
             this.mnuTicketsxFac.Id = 1404;
             this.mnuTicketsxFac.Name = "mnuTicketsxFac";
             this.mnuTicketsxFac.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuTicketsxFac_ItemClick);
+            // 
+            // mnuRepMensual
+            // 
+            this.mnuRepMensual.Caption = "Reporte mensual CFD (SAT)";
+            this.mnuRepMensual.Id = 1405;
+            this.mnuRepMensual.Name = "mnuRepMensual";
+            this.mnuRepMensual.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepMensual_ItemClick);
             // 
             // mnuPersonal
             // 
@@ -323,6 +333,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarButtonItem mnuRepMensual;
         private DevExpress.XtraBars.BarButtonItem mnuTicketsxFac;
         private DevExpress.XtraBars.BarButtonItem mnuDatosfactu;
         private DevExpress.XtraBars.BarButtonItem mnuNotasCredito;

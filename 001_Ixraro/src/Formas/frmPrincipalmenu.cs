@@ -230,6 +230,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuRepMensual_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Procesos.frmRepMensual forma = Procesos.frmRepMensual.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Personal
 
         // Cheques y libros

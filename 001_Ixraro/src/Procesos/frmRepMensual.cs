@@ -367,7 +367,7 @@ namespace Ixraro.Procesos
                     lblProgreso.Visible = false;
                     return;
                 }
-                query = "select concat('1',rfc_empresa,'" + this.cmbMes.Text + this.cmbAnio.Text + ".txt')as archivo from tbcentros where idtbcentros=" + MyCentros.Table.Rows[this.cmbCentro.SelectedIndex]["idtbcentros"].ToString();
+                query = "select concat('1',rfc_empresa,'" + this.cmbMes.Text.PadLeft(2, '0') + this.cmbAnio.Text + ".txt')as archivo from tbcentros where idtbcentros=" + MyCentros.Table.Rows[this.cmbCentro.SelectedIndex]["idtbcentros"].ToString();
                 MyTemp = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 path = myfile.SelectedPath + "\\" + MyTemp.Table.Rows[0]["archivo"].ToString();
                 

@@ -104,6 +104,7 @@ namespace Ixraro.Tests.Facturacion
             Entorno.Ejecuta(
                 "delete from localidades where idlocalidades between 14000 and 14999",
                 "delete from tbCentros where idtbCentros = 14000",
+                "delete from usuarios_centros where idtbCentros = 14000",
                 "delete from nom_catalogos where idtbcentros = 14000",
                 "delete from cajas where idcajas = 14000",
                 "delete from cfd where idcfd = 14000",
