@@ -235,3 +235,10 @@ ALTER TABLE temp_facturas
 -- Made anew from pagos each time the schema is loaded.
 DROP TABLE IF EXISTS temp_facturas_pend;
 CREATE TABLE temp_facturas_pend AS SELECT a.*, CAST('' AS CHAR(200)) AS alumno FROM pagos AS a WHERE 1 = 0;
+
+-- The PAC account (user and password) of each centro, shown by frmConsultaFel.
+CREATE TABLE IF NOT EXISTS cfdi (idcfdi int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE cfdi
+  ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS usuario varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS contrasena varchar(60) NOT NULL DEFAULT '';

@@ -32,6 +32,7 @@ namespace Ixraro
             this.mnuAlumnos = new DevExpress.XtraBars.BarSubItem();
             this.mnuCobranza = new DevExpress.XtraBars.BarSubItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuConsultaFel = new DevExpress.XtraBars.BarButtonItem();
             this.mnuRepMensual = new DevExpress.XtraBars.BarButtonItem();
             this.mnuTicketsxFac = new DevExpress.XtraBars.BarButtonItem();
             this.mnuDatosfactu = new DevExpress.XtraBars.BarButtonItem();
@@ -75,6 +76,7 @@ namespace Ixraro
             this.mnuAlumnos,
             this.mnuCobranza,
             this.mnuFacturacion,
+            this.mnuConsultaFel,
             this.mnuRepMensual,
             this.mnuTicketsxFac,
             this.mnuDatosfactu,
@@ -161,7 +163,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuDatosfactu),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuTicketsxFac),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMensual)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMensual),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConsultaFel)});
             this.mnuFacturacion.Name = "mnuFacturacion";
             // 
             // mnuCierre
@@ -198,6 +201,13 @@ namespace Ixraro
             this.mnuRepMensual.Id = 1405;
             this.mnuRepMensual.Name = "mnuRepMensual";
             this.mnuRepMensual.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepMensual_ItemClick);
+            // 
+            // mnuConsultaFel
+            // 
+            this.mnuConsultaFel.Caption = "Cuenta del PAC por centro";
+            this.mnuConsultaFel.Id = 1406;
+            this.mnuConsultaFel.Name = "mnuConsultaFel";
+            this.mnuConsultaFel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConsultaFel_ItemClick);
             // 
             // mnuPersonal
             // 
@@ -333,6 +343,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarSubItem mnuAlumnos;
         private DevExpress.XtraBars.BarSubItem mnuCobranza;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarButtonItem mnuConsultaFel;
         private DevExpress.XtraBars.BarButtonItem mnuRepMensual;
         private DevExpress.XtraBars.BarButtonItem mnuTicketsxFac;
         private DevExpress.XtraBars.BarButtonItem mnuDatosfactu;

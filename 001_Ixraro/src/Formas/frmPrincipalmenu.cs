@@ -238,6 +238,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuConsultaFel_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Proceso.frmConsultaFel forma = Proceso.frmConsultaFel.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Personal
 
         // Cheques y libros

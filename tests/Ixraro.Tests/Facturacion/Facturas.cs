@@ -109,6 +109,7 @@ namespace Ixraro.Tests.Facturacion
                 "delete from cajas where idcajas = 14000",
                 "delete from cfd where idcfd = 14000",
                 "delete from cfd_notas where idcfd_notas = 14000",
+                "delete from cfdi where idcfdi = 14000",
                 "delete from detalle_pagos where idpagos between 14000 and 14999",
                 "delete from pagos where idpagos between 14000 and 14999",
                 "delete from facturas where idtbCentros = 14000 or serie in ('T14', 'K14')",
