@@ -68,7 +68,7 @@ namespace Ixraro.Tests.Facturacion
         }
 
         [Fact]
-        public void Con_los_folios_agotados_o_la_llave_que_no_abre_no_timbra()
+        public void Con_los_folios_agotados_la_llave_que_no_abre_o_el_certificado_vencido_no_timbra()
         {
             Pago(14001, 1, 21, 100m);
             Entorno.Ejecuta("update cfd set folio_fin = 14000 where idcfd = 14000");
@@ -79,6 +79,10 @@ namespace Ixraro.Tests.Facturacion
             Entorno.Ejecuta("update cfd set folio_fin = 99999, password_key = encode('otra', '" + Llave + "') where idcfd = 14000");
             Clic(forma, "cmdimp");
             Assert.Contains(Entorno.Mensajes, m => m.Contains("verifique password de la llave digital"));
+
+            Entorno.Ejecuta("update cfd set password_key = encode('" + global::Ixraro.Tests.LibExpress.CsdPrueba.Contrasena + "', '" + Llave + "'), cer_ = " + Hex(CertificadoVencido()) + " where idcfd = 14000");
+            Clic(forma, "cmdimp");
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("El certificado fue valido hasta"));
             Assert.Equal(0L, Convert.ToInt64(Entorno.Valor("select count(*) from facturas where idtbCentros = 14000")));
             Entorno.Cierra(forma);
         }

@@ -120,7 +120,39 @@ namespace Ixraro.Tests.Facturacion
                 "delete from revoe where idrevoe between 14000 and 14999");
         }
 
-        private static string Hex(byte[] datos)
+        // Un certificado que vencio en 2021 (openssl ca con fechas dadas), para la revision de vigencia.
+        protected static byte[] CertificadoVencido()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "cfd14_vencido_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                File.WriteAllText(Path.Combine(dir, "index.txt"), "");
+                File.WriteAllText(Path.Combine(dir, "serial"), "01\n");
+                File.WriteAllText(Path.Combine(dir, "ca.cnf"),
+                    "[ca]\ndefault_ca = c\n[c]\ndatabase = index.txt\nnew_certs_dir = .\nserial = serial\ndefault_md = sha256\npolicy = p\n" +
+                    "[p]\nO = supplied\n[req]\ndistinguished_name = dn\nprompt = no\n[dn]\nO = ESCUELA DE PRUEBA SC\n");
+                foreach (var argumentos in new[]
+                {
+                    "req -new -newkey rsa:2048 -nodes -config ca.cnf -keyout k.pem -out r.csr",
+                    "ca -batch -config ca.cnf -selfsign -keyfile k.pem -in r.csr -startdate 20200101000000Z -enddate 20210101000000Z -out c.pem",
+                    "x509 -in c.pem -outform DER -out c.cer"
+                })
+                    using (var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("openssl", argumentos)
+                        { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true }))
+                    {
+                        p.StandardError.ReadToEnd();
+                        p.WaitForExit();
+                    }
+                return File.ReadAllBytes(Path.Combine(dir, "c.cer"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        protected static string Hex(byte[] datos)
         {
             return "X'" + BitConverter.ToString(datos).Replace("-", "") + "'";
         }
