@@ -52,6 +52,10 @@ namespace Ixraro
             this.mnuReferenciasSeguro = new DevExpress.XtraBars.BarButtonItem();
             this.mnuFichaDeposito = new DevExpress.XtraBars.BarButtonItem();
             this.mnuFacturacion = new DevExpress.XtraBars.BarSubItem();
+            this.mnuConsultaFel = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuRepMensual = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuTicketsxFac = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuDatosfactu = new DevExpress.XtraBars.BarButtonItem();
             this.mnuNotasCredito = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCierre = new DevExpress.XtraBars.BarButtonItem();
             this.mnuPersonal = new DevExpress.XtraBars.BarSubItem();
@@ -153,6 +157,10 @@ namespace Ixraro
             this.mnuReferenciasSeguro,
             this.mnuFichaDeposito,
             this.mnuFacturacion,
+            this.mnuConsultaFel,
+            this.mnuRepMensual,
+            this.mnuTicketsxFac,
+            this.mnuDatosfactu,
             this.mnuNotasCredito,
             this.mnuCierre,
             this.mnuPersonal,
@@ -431,7 +439,11 @@ namespace Ixraro
             this.mnuFacturacion.Id = 8;
             this.mnuFacturacion.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuCierre),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuNotasCredito),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuDatosfactu),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuTicketsxFac),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepMensual),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuConsultaFel)});
             this.mnuFacturacion.Name = "mnuFacturacion";
             // 
             // mnuCierre
@@ -447,6 +459,34 @@ namespace Ixraro
             this.mnuNotasCredito.Id = 1402;
             this.mnuNotasCredito.Name = "mnuNotasCredito";
             this.mnuNotasCredito.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuNotasCredito_ItemClick);
+            // 
+            // mnuDatosfactu
+            // 
+            this.mnuDatosfactu.Caption = "Datos de facturacion de alumnos";
+            this.mnuDatosfactu.Id = 1403;
+            this.mnuDatosfactu.Name = "mnuDatosfactu";
+            this.mnuDatosfactu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuDatosfactu_ItemClick);
+            // 
+            // mnuTicketsxFac
+            // 
+            this.mnuTicketsxFac.Caption = "Tickets por facturar";
+            this.mnuTicketsxFac.Id = 1404;
+            this.mnuTicketsxFac.Name = "mnuTicketsxFac";
+            this.mnuTicketsxFac.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuTicketsxFac_ItemClick);
+            // 
+            // mnuRepMensual
+            // 
+            this.mnuRepMensual.Caption = "Reporte mensual CFD (SAT)";
+            this.mnuRepMensual.Id = 1405;
+            this.mnuRepMensual.Name = "mnuRepMensual";
+            this.mnuRepMensual.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuRepMensual_ItemClick);
+            // 
+            // mnuConsultaFel
+            // 
+            this.mnuConsultaFel.Caption = "Cuenta del PAC por centro";
+            this.mnuConsultaFel.Id = 1406;
+            this.mnuConsultaFel.Name = "mnuConsultaFel";
+            this.mnuConsultaFel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuConsultaFel_ItemClick);
             // 
             // mnuPersonal
             // 
@@ -927,6 +967,10 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuReferenciasSeguro;
         private DevExpress.XtraBars.BarButtonItem mnuFichaDeposito;
         private DevExpress.XtraBars.BarSubItem mnuFacturacion;
+        private DevExpress.XtraBars.BarButtonItem mnuConsultaFel;
+        private DevExpress.XtraBars.BarButtonItem mnuRepMensual;
+        private DevExpress.XtraBars.BarButtonItem mnuTicketsxFac;
+        private DevExpress.XtraBars.BarButtonItem mnuDatosfactu;
         private DevExpress.XtraBars.BarButtonItem mnuNotasCredito;
         private DevExpress.XtraBars.BarButtonItem mnuCierre;
         private DevExpress.XtraBars.BarSubItem mnuPersonal;

@@ -380,6 +380,38 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuDatosfactu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmDatosfactu forma = Movimientos.frmDatosfactu.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuTicketsxFac_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Movimientos.frmTicketsxFac forma = Movimientos.frmTicketsxFac.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
+        private void mnuRepMensual_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Procesos.frmRepMensual forma = Procesos.frmRepMensual.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
+        private void mnuConsultaFel_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Proceso.frmConsultaFel forma = Proceso.frmConsultaFel.GetChildInstance();
+            forma.MdiParent = this;
+            forma.objFrmmain = this;
+            forma.Show();
+        }
+
         // Personal
 
         private void mnuEmpleados_ItemClick(object sender, ItemClickEventArgs e)
