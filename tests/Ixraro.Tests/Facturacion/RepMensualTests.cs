@@ -21,7 +21,6 @@ namespace Ixraro.Tests.Facturacion
             Entorno.Ejecuta(
                 "update tbCentros set ultima_actualizacion = now() where idtbCentros = 14000",
                 "replace into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 14000, 1)");
-
         }
 
         // Contesta el dialogo de carpeta con la carpeta de la prueba.
