@@ -8,8 +8,8 @@ USE ixraro_local;
 -- supplies (59 utiles, 60 articulos generales), registration discount (70), the centros' type.
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS tabla varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tabla varchar(30) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS com_ingles char(1) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS monto decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
@@ -34,7 +34,7 @@ ALTER TABLE localidades
 
 CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE carreras
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS vigente tinyint(1) NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS clave_carrera varchar(10) NOT NULL DEFAULT '',
@@ -46,7 +46,7 @@ ALTER TABLE centros_carreras
 
 CREATE TABLE IF NOT EXISTS horarios (idhorarios int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE horarios
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS dia varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS vigente tinyint(1) NOT NULL DEFAULT 1;
 
@@ -56,11 +56,11 @@ ALTER TABLE centros_horarios
 
 CREATE TABLE IF NOT EXISTS grupos (idgrupos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE grupos
-  ADD COLUMN IF NOT EXISTS grupo varchar(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS grupo varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS tipo_grupo varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS vigente tinyint(1) NOT NULL DEFAULT 1;
+  ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
 
 CREATE TABLE IF NOT EXISTS centros_grupos (idtbCentros int NOT NULL, idgrupos int NOT NULL, PRIMARY KEY (idtbCentros, idgrupos));
 ALTER TABLE centros_grupos
@@ -69,7 +69,7 @@ ALTER TABLE centros_grupos
 -- Payment plans: plan (the course's plan) x idtipo (payment form).
 CREATE TABLE IF NOT EXISTS planes (idplanes int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE planes
-  ADD COLUMN IF NOT EXISTS plan varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS plan varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS monto decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS monto_normal decimal(12,2) NOT NULL DEFAULT 0,
@@ -82,7 +82,7 @@ ALTER TABLE planes
 -- Students. clave: the centro's letter and a number, 7 characters.
 CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE alumnos
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idlocalidades int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 0,
@@ -92,13 +92,13 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS idcarreras int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS sexo varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS fecha_nacimiento date NULL,
   ADD COLUMN IF NOT EXISTS edad int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS rfc varchar(13) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc varchar(15) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS curp varchar(18) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS direccion varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS estado_civil_padres varchar(30) NOT NULL DEFAULT '',
@@ -135,7 +135,7 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS clavesep varchar(30) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS rfc_empresa varchar(13) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS telefono_empresa varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS facturar char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 0,
@@ -148,7 +148,7 @@ CREATE TABLE IF NOT EXISTS alumnos_temp LIKE alumnos;
 -- Registrations per cycle (restante: what is left to pay) and discounts (idtipo 70: registration pending).
 CREATE TABLE IF NOT EXISTS inscripciones (idinscripciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE inscripciones
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS restante decimal(12,2) NOT NULL DEFAULT 0,
@@ -156,7 +156,7 @@ ALTER TABLE inscripciones
 
 CREATE TABLE IF NOT EXISTS descuentos (iddescuentos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE descuentos
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS descuento_col decimal(6,2) NOT NULL DEFAULT 0,
@@ -237,7 +237,7 @@ CREATE TABLE IF NOT EXISTS tutores (
 -- Academies (extra classes), the students enrolled and their movements (1 alta, 2 baja, 4 reactivacion).
 CREATE TABLE IF NOT EXISTS academias (idacademias int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE academias
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1;
 INSERT IGNORE INTO academias (idacademias, descripcion, status) VALUES (1, 'FUTBOL', 1), (2, 'DANZA', 1), (3, 'INGLES', 1);
 
@@ -301,9 +301,9 @@ CREATE TABLE IF NOT EXISTS seguro_escolar (
 -- Payments: the columns the insurance screen reads.
 CREATE TABLE IF NOT EXISTS pagos (idpagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE pagos
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(255) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS fecha datetime NULL,
   ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS cancelado char(1) NOT NULL DEFAULT '';

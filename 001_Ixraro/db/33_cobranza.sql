@@ -11,7 +11,7 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS apaterno varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS amaterno varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS curp varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS curp varchar(18) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idplanes int NOT NULL DEFAULT 0,
@@ -30,16 +30,16 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS importe_recargo decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS importe_atrazo decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS adeudos int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS padre_email varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_email varchar(80) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS padre_nombre varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS padre_apaterno varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS padre_amaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_amaterno varchar(45) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS padre_telefono_cel varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS padre_telefono_casa varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS padre_telefono_trab varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS madre_nombre varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS madre_apaterno varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS madre_amaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_apaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_amaterno varchar(45) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS madre_telefono_cel varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS madre_telefono_casa varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS madre_telefono_trab varchar(20) NOT NULL DEFAULT '',
@@ -59,8 +59,8 @@ ALTER TABLE alumnos_temp
 
 CREATE TABLE IF NOT EXISTS tutores (idtutores int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tutores
-  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS nombre varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS parentesco varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS tel_msg varchar(20) NOT NULL DEFAULT '';
 
@@ -108,9 +108,9 @@ INSERT IGNORE INTO ciclo_escolar (idciclo_escolar, ciclo_escolar, fecha_inicio, 
 CREATE TABLE IF NOT EXISTS grupos (idgrupos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE grupos
   ADD COLUMN IF NOT EXISTS grupo varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS tipo_grupo varchar(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tipo_grupo varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS fecha_egreso date NULL,
   ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
 
@@ -136,13 +136,13 @@ ALTER TABLE centros_tipos
 
 CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE carreras
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '';
 
 -- tipo: the payment concepts (20 reinscripcion, 21 colegiatura, 24 seguro escolar) and student types.
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS com_ingles varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS com_ingles char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS monto decimal(12,2) NOT NULL DEFAULT 0;
 INSERT IGNORE INTO tipo (idtipo, descripcion) VALUES (20, 'REINSCRIPCION'), (21, 'COLEGIATURA'), (24, 'SEGURO ESCOLAR');
 UPDATE tipo SET monto = 350 WHERE idtipo = 24 AND monto = 0;
@@ -158,8 +158,8 @@ CREATE TABLE IF NOT EXISTS descuentos (iddescuentos int NOT NULL AUTO_INCREMENT 
 ALTER TABLE descuentos
   ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS descuento_col decimal(5,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS descuento_ins decimal(5,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS descuento_col decimal(6,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS descuento_ins decimal(6,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1;
 
 -- Runs of the monthly/daily processes per centro: D adeudos diarios, X/Y referencias, Z seguro.
@@ -300,7 +300,7 @@ ALTER TABLE inscripciones
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS fecha_inscripcion date NULL,
+  ADD COLUMN IF NOT EXISTS fecha_inscripcion datetime NULL,
   ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS abono decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS restante decimal(12,2) NOT NULL DEFAULT 0,
@@ -317,10 +317,10 @@ INSERT INTO cajas (idtbcentros) SELECT 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FR
 
 -- Work tables the reference screens truncate and fill (inserted by position).
 CREATE TABLE IF NOT EXISTS seguro_escolar (
-  clave varchar(20) NOT NULL DEFAULT '',
+  clave varchar(10) NOT NULL DEFAULT '',
   idciclo_escolar int NOT NULL DEFAULT 0,
-  nombre varchar(200) NOT NULL DEFAULT '',
-  pago varchar(255) NOT NULL DEFAULT '',
+  nombre varchar(160) NOT NULL DEFAULT '',
+  pago varchar(100) NOT NULL DEFAULT '',
   fecha datetime NULL,
   importe decimal(12,2) NOT NULL DEFAULT 0
 );

@@ -11,7 +11,7 @@ SET @llave_cfd = 'ixraro-cfd';
 
 -- The centro as issuer of invoices: company, RFC, address, invoice and credit-note series and folios.
 ALTER TABLE tbCentros
-  ADD COLUMN IF NOT EXISTS empresa varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS numeroexterior varchar(20) NOT NULL DEFAULT '',
@@ -92,24 +92,24 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS amaterno varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS curp varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS curp varchar(18) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS rfc varchar(15) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS direccion varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS numeroexterior varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idlocalidades int NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS madre_telefono_casa varchar(30) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS padre_email varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS madre_telefono_casa varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS padre_email varchar(80) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS facturar char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS telefono_empresa varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS telefono_empresa varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '';
 
 -- SAT keys of each kind of charge (idtipo) by kind of student and of client (30 = RFC of 13, a person; 31 = of 12, a company).
 CREATE TABLE IF NOT EXISTS cfdi33_catsat (idcfdi33_catsat int NOT NULL AUTO_INCREMENT PRIMARY KEY);

@@ -7,8 +7,8 @@ USE ixraro_local;
 -- Employee types (tabla 'empleados'; combos 'S' = offered in the screens' combos).
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS tabla varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tabla varchar(30) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS combos char(1) NOT NULL DEFAULT '';
 INSERT IGNORE INTO tipo (idtipo, descripcion, tabla, combos) VALUES
   (1501, 'ADMINISTRATIVO', 'empleados', 'S'), (1502, 'DOCENTE', 'empleados', 'S'), (1503, 'INTENDENCIA', 'empleados', 'S');

@@ -16,7 +16,7 @@ ALTER TABLE libros
 -- A centro's stock and price of each book.
 CREATE TABLE IF NOT EXISTS libros_centros (idlibros int NOT NULL, idtbCentros int NOT NULL, PRIMARY KEY (idlibros, idtbCentros));
 ALTER TABLE libros_centros
-  ADD COLUMN IF NOT EXISTS precio decimal(10,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS precio decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS existencia int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 

@@ -10,8 +10,8 @@ ALTER TABLE tbCentros
 -- Catalogue of types: levels (4 preescolar, 5 primaria, 6 secundaria A, 67 secundaria), teachers (42, 43, 44).
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS tabla varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tabla varchar(30) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS combos char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS monto decimal(12,2) NOT NULL DEFAULT 0;
 INSERT IGNORE INTO tipo (idtipo, descripcion, tabla) VALUES
@@ -21,18 +21,18 @@ INSERT IGNORE INTO tipo (idtipo, descripcion, tabla) VALUES
 CREATE TABLE IF NOT EXISTS empleados (idempleados int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE empleados
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(40) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1;
 
 CREATE TABLE IF NOT EXISTS grupos (idgrupos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE grupos
   ADD COLUMN IF NOT EXISTS grupo varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS grado int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS parent_grupo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS tipo_grupo varchar(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tipo_grupo varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS fecha_egreso date NULL,
   ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
 
@@ -64,8 +64,8 @@ ALTER TABLE docentes
 
 CREATE TABLE IF NOT EXISTS horarios (idhorarios int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE horarios
-  ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS dia varchar(45) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS dia varchar(20) NOT NULL DEFAULT '';
 
 CREATE TABLE IF NOT EXISTS centros_grupos (idtbCentros int NOT NULL, idgrupos int NOT NULL, PRIMARY KEY (idtbCentros, idgrupos));
 ALTER TABLE centros_grupos
@@ -81,17 +81,17 @@ UPDATE itecstatus SET DESCRIP = descripcion WHERE DESCRIP = '';
 
 CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE carreras
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS clave_carrera varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave_carrera varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
+  ADD COLUMN IF NOT EXISTS vigente tinyint(1) NOT NULL DEFAULT 1;
 
 CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS STATUS int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
@@ -106,13 +106,13 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS fecha_nacimiento date NULL,
   ADD COLUMN IF NOT EXISTS edad int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS rfc varchar(15) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS curp varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS curp varchar(18) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS direccion varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS empresa varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS domicilio_empresa varchar(150) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS rfc_empresa varchar(15) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS telefono_empresa varchar(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS fecha_alta date NULL;
+  ADD COLUMN IF NOT EXISTS fecha_alta datetime NULL;
 
 -- Documents a student delivers: the catalogue, the package each group asks for, and what each student delivered
 -- (entrego 'true'/'false'); doctos_recepcion.fecha_entrega is set once the whole package is delivered.
@@ -199,7 +199,7 @@ ALTER TABLE planes
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
 
 ALTER TABLE alumnos
-  ADD COLUMN IF NOT EXISTS facturar varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS facturar char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS idlocalidades_empresa int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS mes_ultimo_pago int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS anio_ultimo_pago int NOT NULL DEFAULT 0,

@@ -5,9 +5,9 @@ USE ixraro_local;
 
 CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE alumnos
-  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
@@ -20,7 +20,7 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS adeudos int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS edad int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS fecha_nacimiento date NULL,
-  ADD COLUMN IF NOT EXISTS fecha_alta date NULL,
+  ADD COLUMN IF NOT EXISTS fecha_alta datetime NULL,
   ADD COLUMN IF NOT EXISTS mes_ini int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS anio_ini int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS mes_ultimo_pago int NOT NULL DEFAULT 0,
@@ -30,32 +30,32 @@ ALTER TABLE alumnos
   ADD COLUMN IF NOT EXISTS importe_atrazo decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS madre_telefono_casa varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS padre_telefono_casa varchar(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS facturar varchar(1) NOT NULL DEFAULT 'N';
+  ADD COLUMN IF NOT EXISTS facturar char(1) NOT NULL DEFAULT 'N';
 
 CREATE TABLE IF NOT EXISTS grupos (idgrupos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE grupos
-  ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS grupo varchar(45) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS tipo_grupo varchar(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tipo_grupo varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS fecha_egreso date NULL,
   ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
 
 CREATE TABLE IF NOT EXISTS pagos (idpagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE pagos
   ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS fecha date NULL,
+  ADD COLUMN IF NOT EXISTS fecha datetime NULL,
   ADD COLUMN IF NOT EXISTS fecha_deposito date NULL,
-  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(255) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS importe_factura decimal(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS tipo_alumno varchar(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS cancelado varchar(1) NOT NULL DEFAULT 'N',
-  ADD COLUMN IF NOT EXISTS motivo_cancelacion varchar(100) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS tipo_alumno int NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS cancelado char(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS motivo_cancelacion varchar(255) NOT NULL DEFAULT '';
 
 CREATE TABLE IF NOT EXISTS detalle_pagos (iddetalle_pagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE detalle_pagos
@@ -68,13 +68,13 @@ ALTER TABLE detalle_pagos
   ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS facturado varchar(1) NOT NULL DEFAULT 'N';
+  ADD COLUMN IF NOT EXISTS facturado decimal(12,2) NOT NULL DEFAULT 'N';
 
 CREATE TABLE IF NOT EXISTS pagos_incompletos (idpagos_incompletos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE pagos_incompletos
   ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS fecha date NULL,
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS fecha datetime NULL,
   ADD COLUMN IF NOT EXISTS fecha_deposito date NULL,
   ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
@@ -83,10 +83,10 @@ ALTER TABLE pagos_incompletos
 -- Catalogue of kinds (payment concepts, plans, discount types...) by tabla.
 CREATE TABLE IF NOT EXISTS tipo (idtipo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE tipo
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS tabla varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS tabla varchar(30) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS grupo varchar(10) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS com_ingles varchar(1) NOT NULL DEFAULT 'N';
+  ADD COLUMN IF NOT EXISTS com_ingles char(1) NOT NULL DEFAULT 'N';
 
 CREATE TABLE IF NOT EXISTS planes (idplanes int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE planes
@@ -95,13 +95,13 @@ ALTER TABLE planes
 
 CREATE TABLE IF NOT EXISTS descuentos (iddescuentos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE descuentos
-  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS des_col varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS des_col char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS importe_col decimal(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS des_ins varchar(1) NOT NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS des_ins char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS importe_ins decimal(12,2) NOT NULL DEFAULT 0;
 
 -- Groups and horarios of each centro.
@@ -109,7 +109,7 @@ CREATE TABLE IF NOT EXISTS centros_grupos (idtbCentros int NOT NULL, idgrupos in
 
 CREATE TABLE IF NOT EXISTS horarios (idhorarios int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE horarios
-  ADD COLUMN IF NOT EXISTS descripcion varchar(45) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '';
 
 CREATE TABLE IF NOT EXISTS centros_horarios (idtbCentros int NOT NULL, idhorarios int NOT NULL, PRIMARY KEY (idtbCentros, idhorarios));
 ALTER TABLE centros_horarios
@@ -117,14 +117,14 @@ ALTER TABLE centros_horarios
 
 CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE carreras
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '';
 
 -- Teachers assigned to groups (titular = 'S').
 CREATE TABLE IF NOT EXISTS empleados (idempleados int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE empleados
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS apaterno varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(40) NOT NULL DEFAULT '';
 
 CREATE TABLE IF NOT EXISTS asignaciones (idasignaciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE asignaciones
@@ -132,20 +132,20 @@ ALTER TABLE asignaciones
   ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idempleados int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idmaterias int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS titular varchar(1) NOT NULL DEFAULT 'N';
+  ADD COLUMN IF NOT EXISTS titular char(1) NOT NULL DEFAULT 'N';
 
 -- Enrolments of a cycle, commitment letters, and the group changes from one cycle to the next.
 CREATE TABLE IF NOT EXISTS inscripciones (idinscripciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE inscripciones
-  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS fecha_inscripcion date NULL,
+  ADD COLUMN IF NOT EXISTS fecha_inscripcion datetime NULL,
   ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS restante decimal(12,2) NOT NULL DEFAULT 0;
 
 CREATE TABLE IF NOT EXISTS cartas_compromiso (idcartas_compromiso int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE cartas_compromiso
-  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS STATUS int NOT NULL DEFAULT 1;
 
@@ -193,14 +193,14 @@ INSERT IGNORE INTO tipo (idtipo, descripcion, tabla, grupo) VALUES
 -- Academies (extra-curricular courses) of a centro and the students enrolled in them.
 CREATE TABLE IF NOT EXISTS academias (idacademias int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE academias
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS costo decimal(12,2) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1;
 
 CREATE TABLE IF NOT EXISTS academias_alumnos (idacademias_alumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE academias_alumnos
-  ADD COLUMN IF NOT EXISTS clave varchar(7) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idacademias int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,

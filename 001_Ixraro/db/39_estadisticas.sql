@@ -6,15 +6,15 @@ USE ixraro_local;
 
 CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE alumnos
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idhorarios int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idcarreras int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS apaterno varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS sexo varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS fecha_nacimiento date NULL,
@@ -31,8 +31,8 @@ ALTER TABLE alumnos
 
 CREATE TABLE IF NOT EXISTS grupos (idgrupos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE grupos
-  ADD COLUMN IF NOT EXISTS grupo varchar(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS grupo varchar(45) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
 
@@ -42,7 +42,7 @@ ALTER TABLE centros_grupos
 
 CREATE TABLE IF NOT EXISTS horarios (idhorarios int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE horarios
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '';
 
 CREATE TABLE IF NOT EXISTS centros_horarios (idtbCentros int NOT NULL, idhorarios int NOT NULL, PRIMARY KEY (idtbCentros, idhorarios));
 ALTER TABLE centros_horarios
@@ -50,8 +50,8 @@ ALTER TABLE centros_horarios
 
 CREATE TABLE IF NOT EXISTS carreras (idcarreras int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE carreras
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS vigente int NOT NULL DEFAULT 1;
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS vigente tinyint(1) NOT NULL DEFAULT 1;
 
 -- Students moving from the previous cycle's group to this cycle's.
 CREATE TABLE IF NOT EXISTS cambio_ciclo (idcambio_ciclo int NOT NULL AUTO_INCREMENT PRIMARY KEY);
@@ -62,15 +62,15 @@ ALTER TABLE cambio_ciclo
 
 CREATE TABLE IF NOT EXISTS descuentos (iddescuentos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE descuentos
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0;
 
 CREATE TABLE IF NOT EXISTS empleados (idempleados int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE empleados
   ADD COLUMN IF NOT EXISTS nombre varchar(60) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS apaterno varchar(45) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS amaterno varchar(45) NOT NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS apaterno varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS amaterno varchar(40) NOT NULL DEFAULT '';
 
 CREATE TABLE IF NOT EXISTS asignaciones (idasignaciones int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE asignaciones
@@ -95,7 +95,7 @@ ALTER TABLE bajas_autorizadas
 
 CREATE TABLE IF NOT EXISTS academias (idacademias int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE academias
-  ADD COLUMN IF NOT EXISTS descripcion varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1;
 
 CREATE TABLE IF NOT EXISTS academias_alumnos (
@@ -109,9 +109,9 @@ ALTER TABLE academias_alumnos
 
 CREATE TABLE IF NOT EXISTS pagos (idpagos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE pagos
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS descripcion varchar(100) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descripcion varchar(255) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS cancelado char(1) NOT NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS fecha datetime NULL,
   ADD COLUMN IF NOT EXISTS importe_total decimal(12,2) NOT NULL DEFAULT 0;
@@ -119,7 +119,7 @@ ALTER TABLE pagos
 -- Months paid in part: serie '' while still open.
 CREATE TABLE IF NOT EXISTS pagos_incompletos (idpagos_incompletos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
 ALTER TABLE pagos_incompletos
-  ADD COLUMN IF NOT EXISTS clave varchar(10) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS semana int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS anio int NOT NULL DEFAULT 0;
