@@ -187,3 +187,136 @@ ALTER TABLE nomi_hon_adtiva
   ADD COLUMN IF NOT EXISTS fecha_rec date NULL,
   ADD COLUMN IF NOT EXISTS periodo int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS Ejercicio int NOT NULL DEFAULT 0;
+
+-- frmExpNom: monthly bank (CIE) references of the students ("Carga Alumnos", "Referencias CIE") and the
+-- import of the administrative payroll (nomina and honorarios) from the payroll system's dBASE files.
+USE ixraro_local;
+
+CREATE TABLE IF NOT EXISTS tbCentros (idtbCentros int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE tbCentros
+  ADD COLUMN IF NOT EXISTS Centro varchar(60) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS letra varchar(5) NOT NULL DEFAULT '';
+
+CREATE TABLE IF NOT EXISTS alumnos (idalumnos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE alumnos
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idgrupos int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS idplanes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS pagos_pendientes int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS importe decimal(12,2) NOT NULL DEFAULT 0;
+
+-- descuento_col: the fraction of the monthly fee discounted (0.10 = 10%).
+CREATE TABLE IF NOT EXISTS descuentos (iddescuentos int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE descuentos
+  ADD COLUMN IF NOT EXISTS clave varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS descuento_col decimal(5,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS descuento_ins decimal(5,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS status int NOT NULL DEFAULT 1;
+
+-- Plan types: 14 one monthly reference, 15 two, any other from mes_inicio to ultimo_mes_pago.
+CREATE TABLE IF NOT EXISTS planes (idplanes int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE planes
+  ADD COLUMN IF NOT EXISTS idtipo int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS mes_inicio int NOT NULL DEFAULT 8,
+  ADD COLUMN IF NOT EXISTS ultimo_mes_pago int NOT NULL DEFAULT 7;
+
+CREATE TABLE IF NOT EXISTS agenda (idagenda int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE agenda
+  ADD COLUMN IF NOT EXISTS idciclo_escolar int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS numero int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS anio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS tipo_agenda char(1) NOT NULL DEFAULT 'm',
+  ADD COLUMN IF NOT EXISTS pago_descuento date NULL;
+
+-- referencias: inserted by position (INSERT ... SELECT), so the columns keep this order.
+CREATE TABLE IF NOT EXISTS referencias (
+  idreferencia int NOT NULL AUTO_INCREMENT,
+  idagenda int NOT NULL DEFAULT 0,
+  idtbcentros int NOT NULL DEFAULT 1,
+  clave varchar(20) NOT NULL DEFAULT '',
+  tipo_alumno int NOT NULL DEFAULT 0,
+  idgrupos int NOT NULL DEFAULT 0,
+  idciclo_escolar int NOT NULL DEFAULT 0,
+  referencia varchar(40) NOT NULL DEFAULT '',
+  tipo_referencia varchar(20) NOT NULL DEFAULT '',
+  idlibros int NOT NULL DEFAULT 0,
+  idtipo int NOT NULL DEFAULT 0,
+  semana int NOT NULL DEFAULT 0,
+  anio int NOT NULL DEFAULT 0,
+  vigencia date NULL,
+  importe decimal(12,2) NOT NULL DEFAULT 0,
+  status int NOT NULL DEFAULT 1,
+  last_update datetime NULL,
+  PRIMARY KEY (idreferencia),
+  KEY clave (clave),
+  KEY referencia (referencia)
+);
+
+-- Where each centro's payroll system leaves ITENOADM.DAT / ITEHOADM.DAT (ruta ends with the separator).
+CREATE TABLE IF NOT EXISTS nom_rutas (idtbcentros int NOT NULL PRIMARY KEY);
+ALTER TABLE nom_rutas
+  ADD COLUMN IF NOT EXISTS ruta varchar(150) NOT NULL DEFAULT '';
+
+-- The imported administrative payroll (one row per employee and concept) and fees (honorarios);
+-- the screen stages them in temp_nom_adtiva / temp_nom_hon_adtiva, which it creates and drops itself.
+CREATE TABLE IF NOT EXISTS nom_adtiva (idnom_adtiva int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE nom_adtiva
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS periodo char(2) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS ejercicio varchar(4) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS emp_codigo varchar(5) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS idempleados int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS cat_codigo varchar(5) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS sdiario decimal(9,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS sdiaint decimal(9,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS cve_conc char(2) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS concepto varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS percepcion decimal(9,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS deduccion decimal(9,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS cantidad decimal(9,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS procesada char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS diastraba int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS emp_regfed varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS emp_numims varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS emp_feimss date NULL,
+  ADD COLUMN IF NOT EXISTS emp_curp varchar(18) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS emp_debit1 varchar(13) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS nombre varchar(90) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS cat_nombre varchar(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+CREATE TABLE IF NOT EXISTS nom_hon_adtiva (idnom_hon_adtiva int NOT NULL AUTO_INCREMENT PRIMARY KEY);
+ALTER TABLE nom_hon_adtiva
+  ADD COLUMN IF NOT EXISTS idtbCentros int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS periodo char(2) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS ejercicio varchar(4) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS escuela varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_esc varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS `del` varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS al varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS empleado varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS rfc_emp varchar(15) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS sueldo_base varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS reten varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS descuento decimal(10,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS sueldo_net varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS sueldo_letr varchar(150) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS dia_rec char(2) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS dias char(2) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS mes_rec varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS anio_rec varchar(4) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS cuenta varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS puesto varchar(40) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS emp_codigo varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS emp_curp varchar(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS procesada char(1) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS last_update datetime NULL;
+
+-- The payroll system's employee code of each employee (read on the central connection).
+USE ixraro_central;
+CREATE TABLE IF NOT EXISTS empleados_codigo (emp_codigo varchar(20) NOT NULL PRIMARY KEY);
+ALTER TABLE empleados_codigo
+  ADD COLUMN IF NOT EXISTS idempleados int NOT NULL DEFAULT 0;

@@ -62,6 +62,7 @@ namespace Ixraro
             this.mnuRepParafirma = new DevExpress.XtraBars.BarButtonItem();
             this.mnuImpNom_Adm = new DevExpress.XtraBars.BarButtonItem();
             this.mnuHono_Admin = new DevExpress.XtraBars.BarButtonItem();
+            this.mnuExpNom = new DevExpress.XtraBars.BarButtonItem();
             this.mnuCheques = new DevExpress.XtraBars.BarSubItem();
             this.mnuMovLibros = new DevExpress.XtraBars.BarButtonItem();
             this.mnuInvLibros = new DevExpress.XtraBars.BarButtonItem();
@@ -163,6 +164,7 @@ namespace Ixraro
             this.mnuRepParafirma,
             this.mnuImpNom_Adm,
             this.mnuHono_Admin,
+            this.mnuExpNom,
             this.mnuCheques,
             this.mnuMovLibros,
             this.mnuInvLibros,
@@ -459,7 +461,8 @@ namespace Ixraro
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepRelojChec),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuRepParafirma),
             new DevExpress.XtraBars.LinkPersistInfo(this.mnuImpNom_Adm),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mnuHono_Admin)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuHono_Admin),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mnuExpNom)});
             this.mnuPersonal.Name = "mnuPersonal";
             // 
             // mnuEmpleados
@@ -510,6 +513,13 @@ namespace Ixraro
             this.mnuHono_Admin.Id = 1507;
             this.mnuHono_Admin.Name = "mnuHono_Admin";
             this.mnuHono_Admin.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuHono_Admin_ItemClick);
+            // 
+            // mnuExpNom
+            // 
+            this.mnuExpNom.Caption = "&Generar referencias CIE e importar nomina";
+            this.mnuExpNom.Id = 1508;
+            this.mnuExpNom.Name = "mnuExpNom";
+            this.mnuExpNom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mnuExpNom_ItemClick);
             // 
             // mnuCheques
             // 
@@ -937,6 +947,7 @@ namespace Ixraro
         private DevExpress.XtraBars.BarButtonItem mnuRepParafirma;
         private DevExpress.XtraBars.BarButtonItem mnuImpNom_Adm;
         private DevExpress.XtraBars.BarButtonItem mnuHono_Admin;
+        private DevExpress.XtraBars.BarButtonItem mnuExpNom;
         private DevExpress.XtraBars.BarSubItem mnuCheques;
         private DevExpress.XtraBars.BarButtonItem mnuMovLibros;
         private DevExpress.XtraBars.BarButtonItem mnuInvLibros;

@@ -438,6 +438,14 @@ namespace Ixraro
             forma.Show();
         }
 
+        private void mnuExpNom_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Ixraro.Movimientos.frmExpNom forma = Ixraro.Movimientos.frmExpNom.GetChildInstance();
+            forma.MdiParent = this;
+            forma.herpad = this;
+            forma.Show();
+        }
+
         // Cheques y libros
         private void mnuMovLibros_ItemClick(object sender, ItemClickEventArgs e)
         {

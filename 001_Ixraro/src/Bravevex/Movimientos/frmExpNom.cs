@@ -246,15 +246,15 @@ namespace Ixraro.Movimientos
                     idagenda = MySelect.Table.Rows[0]["idagenda"].ToString();
                     if (idtipo_plan == "14")
                     {
-                        query = "insert referencias (select '', '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
+                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
                     }
                     else if (idtipo_plan == "15")
                     {
-                        query = "insert referencias (select '', '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
+                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
                     }
                     else
                     {
-                        query = "insert referencias (select '', '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' and a.idciclo_escolar=" + idciclo + " and a.idagenda <= "+idagenda+" order by idagenda)";
+                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' and a.idciclo_escolar=" + idciclo + " and a.idagenda <= "+idagenda+" order by idagenda)";
                     }
                     MySemanas = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion_local);
                     if (Checar.Error_Query(MySemanas))
@@ -313,7 +313,7 @@ namespace Ixraro.Movimientos
         {
             string clave, cat_codigo, sdiario, sdiaint, cve_conc, concepto = "", percepcion, deduccion, 
                 cantidad, procesada, diastraba, emp_regfed, emp_numims, emp_feimss = "", emp_curp, emp_debit1,
-                nombre, cat_nombre, periodo, ejercicio, emp_codigo, idempleados;
+                nombre, cat_nombre, periodo = herpad.nSemana, ejercicio = herpad.nAnio, emp_codigo, idempleados;
 
             if (this.datos_copiados && !this.cambio_centro)
             {
@@ -348,13 +348,13 @@ namespace Ixraro.Movimientos
                     conexion.Open();
                     this.con_establecida = true;
                     OleDbCommand cmd = conexion.CreateCommand();
-                    cmd.CommandText = "select * from ITENOADM where periodo='nperido' and ejercicio='nejercicio'";
+                    cmd.CommandText = "select * from ITENOADM where periodo='" + periodo + "' and ejercicio='" + ejercicio + "'";
                     Reader = cmd.ExecuteReader();
 
                     conecion1.Open();
                     this.con_establecida = true;
                     OleDbCommand cmd1 = conecion1.CreateCommand();
-                    cmd1.CommandText = "select * from ITEHOADM where periodo='nperiodo' and ejercicio='nejercicio'";
+                    cmd1.CommandText = "select * from ITEHOADM where periodo='" + periodo + "' and ejercicio='" + ejercicio + "'";
                     Reader1 = cmd1.ExecuteReader();
 
                 }
@@ -472,7 +472,7 @@ namespace Ixraro.Movimientos
             if (!this.nomina)
             {
                 //nom
-                query = "select * from temp_nom_adtiva where periodo='nperiodo' and ejercicio='nejercicio' and idtbCentros=" + IdCentro;
+                query = "select * from temp_nom_adtiva where periodo='" + Esc(periodo) + "' and ejercicio='" + Esc(ejercicio) + "' and idtbCentros=" + IdCentro;
                 server = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion_local);
                 if (server.Table.Rows.Count > 0)
                 {
@@ -485,7 +485,7 @@ namespace Ixraro.Movimientos
                     }
                 }
 
-                query = "delete from nom_adtiva where idtbCentros= nperiodo and periodo=;delete from nom_hon_adtiva where idtbCentros=" + IdCentro + " and periodo= nperiodo and ejercicio= nperiodo";
+                query = "delete from nom_adtiva where idtbCentros=" + IdCentro + " and periodo='" + Esc(periodo) + "' and ejercicio='" + Esc(ejercicio) + "';delete from nom_hon_adtiva where idtbCentros=" + IdCentro + " and periodo='" + Esc(periodo) + "' and ejercicio='" + Esc(ejercicio) + "'";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
 
                 for (int i = 0; i < server.Table.Rows.Count; i++)
@@ -528,7 +528,7 @@ namespace Ixraro.Movimientos
             //Honorarios
             if(!this.honorarios)
             {
-                query = "select * from temp_nom_hon_adtiva where periodo=  and ejercicio= and idtbCentros=" + IdCentro;
+                query = "select * from temp_nom_hon_adtiva where periodo='" + Esc(periodo) + "' and ejercicio='" + Esc(ejercicio) + "' and idtbCentros=" + IdCentro;
                 server = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion_local);
                 if (server.Table.Rows.Count > 0)
                 {
