@@ -241,20 +241,20 @@ namespace Ixraro.Movimientos
                     ultimo_mes = MySelect.Table.Rows[0]["mes_inicio"].ToString();
                     var mes = MySelect.Table.Rows[0]["ultimo_mes_pago"].ToString();
                     idtipo_plan = MySelect.Table.Rows[0]["idtipo"].ToString();
-                    query = "select * from agenda where idciclo_escolar="+idciclo+" and numero=" + mes;
+                    query = "select * from agenda where idciclo_escolar="+idciclo+" and numero=" + mes + " and tipo_agenda='m'";
                     MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion_local);
                     idagenda = MySelect.Table.Rows[0]["idagenda"].ToString();
                     if (idtipo_plan == "14")
                     {
-                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
+                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda LIMIT 1)";
                     }
                     else if (idtipo_plan == "15")
                     {
-                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
+                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + " and tipo_agenda='m') and a.tipo_agenda = 'm' order by idagenda LIMIT 2)";
                     }
                     else
                     {
-                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + ") and a.tipo_agenda = 'm' and a.idciclo_escolar=" + idciclo + " and a.idagenda <= "+idagenda+" order by idagenda)";
+                        query = "insert referencias (select '', a.idagenda, '" + herpad.nidtbCentros + "' as idtbcentros,'" + Esc(clave) + "' as clave, '" + Esc(IdTipo) + "' as tipo_alumno , '" + Esc(idgrupos) + "' as idgrupos, '" + idciclo + "' as idciclo_escolar,'','Descuento',0,21, a.numero, a.anio, a.pago_descuento, " + (imp1 - (imp1 * descuento)) + " as importe, 1, now() from agenda as a where a.idagenda >= (select idagenda from agenda where idciclo_escolar= " + idciclo + " and numero = " + ultimo_mes + " and tipo_agenda='m') and a.tipo_agenda = 'm' and a.idciclo_escolar=" + idciclo + " and a.idagenda <= "+idagenda+" order by idagenda)";
                     }
                     MySemanas = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion_local);
                     if (Checar.Error_Query(MySemanas))
