@@ -1,3 +1,10 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
 using DevExpress.XtraEditors;
 using Ixraro.Reportes;
 using Ixraro.Tests.Pantallas;
@@ -68,18 +75,73 @@ namespace Ixraro.Tests.Cobranza
             Assert.Null(Entorno.Vista());
         }
 
+        // The e-mail path through the SMTP stand-in (stubs/SMTP) on a free loopback port: only the student
+        // with the father's e-mail gets a message, with the slip attached as PDF.
         [Fact]
-        public void PorCorreoSoloLosAlumnosConCorreoDelPadre()
+        public void EnviaPorCorreoLasReferenciasSoloALosAlumnosConCorreoDelPadre()
         {
-            Datos13.EnCentroPropio(() =>
+            string buzon = Path.Combine(Path.GetTempPath(), "smtp13-" + Guid.NewGuid().ToString("N"));
+            var libre = new TcpListener(IPAddress.Loopback, 0);
+            libre.Start();
+            string puerto = ((IPEndPoint)libre.LocalEndpoint).Port.ToString();
+            libre.Stop();
+            var ajustes = new[] { "IXRARO_SMTP_HOST", "localhost", "IXRARO_SMTP_PUERTO", puerto, "IXRARO_SMTP_USUARIO", "avisos@escuela.example",
+                "IXRARO_SMTP_PASSWORD", "clave-13", "IXRARO_SMTP_CERTIFICADO", Path.Combine(buzon, "smtp.cer"), "SMTP_PUERTO", puerto, "SMTP_BUZON", buzon };
+            for (int i = 0; i < ajustes.Length; i += 2) Environment.SetEnvironmentVariable(ajustes[i], ajustes[i + 1]);
+            var inicio = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SMTP.exe") + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var servidor = Process.Start(inicio))
             {
-                var forma = Abre();   // nobody in the group has padre_email
-                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CIE");
-                Entorno.Clic(forma, "btnEnviar");
-                Entorno.Cierra(forma);
-            });
+                try
+                {
+                    servidor.StandardOutput.ReadLine();   // listening, certificate written
+                    Correo.Limpia();
+                    Entorno.Limpia();
+                    string anio = Datos13.Texto("select anio from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=8");
+                    Entorno.Ejecuta(
+                        "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13550, 'G13E', 'GRUPO 13 CORREO', 1)",
+                        "insert into centros_grupos (idtbCentros, idgrupos) values (1, 13550)",
+                        "insert into alumnos (clave, nombre, apaterno, amaterno, curp, status, idtbcentros, idciclo_escolar, idgrupos, mes_ultimo_pago, anio_ultimo_pago, adeudos, padre_email) values " +
+                        "('C13550', 'ANA', 'RUIZ', 'SOTO', 'RUSA100101MNLZTN05', 1, 1, 2, 13550, 8, " + anio + ", -2, 'papa13550@correo.example'), " +
+                        "('C13551', 'BETO', 'RUIZ', 'SOTO', 'RUSB100101HNLZTT06', 1, 1, 2, 13550, 8, " + anio + ", -2, '')",
+                        "insert into referencias (idagenda, clave, idciclo_escolar, idgrupos, idtipo, semana, anio, vigencia, importe, status, referencia, tipo_referencia) " +
+                        "select idagenda, clave, 2, 13550, 21, numero, anio, pago_descuento, 1000, 1, concat('R', clave, numero), 'Descuento' from agenda, " +
+                        "(select 'C13550' as clave union select 'C13551') as c where idciclo_escolar=2 and tipo_agenda='m' and numero=9");
+                    var forma = Datos13.Abre(() => frmReferencias_CieXgrupo.GetChildInstance(), "m_frmReferencias_CieXgrupo");
+                    Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CORREO");
+                    Entorno.Clic(forma, "btnEnviar");
+                    Entorno.Cierra(forma);
+                }
+                finally
+                {
+                    servidor.Kill();
+                    Correo.Limpia();
+                }
+            }
 
-            Assert.Contains(Entorno.Mensajes, m => m.Contains("No existe Referencias por imprimir en el grupo: GRUPO 13 CIE"));
+            Assert.DoesNotContain(Entorno.Mensajes, m => m.Contains("Error de Envi"));
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("Proceso Terminado Correctamente"));
+            var mensaje = Assert.Single(Directory.GetFiles(buzon, "*.eml"));
+            string texto = File.ReadAllText(mensaje);
+            Directory.Delete(buzon, true);
+            Assert.Contains("Delivered-To: papa13550@correo.example", texto);
+            Assert.Contains("Subject: Envio de Referencias de Pago\r\n", texto);
+            var adjunto = Regex.Match(texto, "filename=\"?REFERENCIAS_C13550.pdf\"?[^\r]*\r\n(?:[^\r]+\r\n)*\r\n([A-Za-z0-9+/=\r\n]+)");
+            string pdf = Encoding.GetEncoding(1252).GetString(Convert.FromBase64String(adjunto.Groups[1].Value));
+            Assert.Contains("(MATRICULA INTERNA : C13550", pdf);
+            Assert.Contains("RC135509", pdf);
+        }
+    }
+
+    // Rows of the e-mail test: group 13550, claves 'C1355x'.
+    internal static class Correo
+    {
+        public static void Limpia()
+        {
+            Entorno.Ejecuta(
+                "delete from referencias where clave in ('C13550', 'C13551')",
+                "delete from alumnos where clave in ('C13550', 'C13551')",
+                "delete from centros_grupos where idgrupos=13550",
+                "delete from grupos where idgrupos=13550");
         }
     }
 }

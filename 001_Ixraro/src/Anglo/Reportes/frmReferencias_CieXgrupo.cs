@@ -561,10 +561,12 @@ namespace Ixraro.Reportes
 					mail.Attachments.Add(att);
 
 					SmtpClient client = new SmtpClient();
-					client.Credentials = new System.Net.NetworkCredential("avisos@escuela.example","<SMTP_PASSWORD>");
-					client.Port = 587;
+					client.Credentials = new System.Net.NetworkCredential(Environment.GetEnvironmentVariable("IXRARO_SMTP_USUARIO"),Environment.GetEnvironmentVariable("IXRARO_SMTP_PASSWORD"));
+					client.Port = Convert.ToInt32(Environment.GetEnvironmentVariable("IXRARO_SMTP_PUERTO"));
 					client.EnableSsl = true;
-					client.Host = "smtp.gmail.com";
+					client.Host = Environment.GetEnvironmentVariable("IXRARO_SMTP_HOST");
+					string certificado = Environment.GetEnvironmentVariable("IXRARO_SMTP_CERTIFICADO");
+					System.Net.ServicePointManager.ServerCertificateValidationCallback = (s, cer, cadena, errores) => errores == System.Net.Security.SslPolicyErrors.None || (certificado != null && cer.GetCertHashString() == System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromCertFile(certificado).GetCertHashString());
 					try
 					{
 						client.Send(mail);
