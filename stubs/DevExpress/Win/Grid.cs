@@ -40,6 +40,9 @@ namespace DevExpress.XtraGrid
             };
             Tabla.RowTemplate.Height = 20;
             Tabla.DataError += (s, e) => { e.ThrowException = false; };
+            // Mono's DataGridView drops its cell editor before it focuses itself, so the form would give the focus to its first control
+            // (firing that control's Leave and Enter) and take it back; DevExpress keeps the focus in the grid when an editor closes.
+            Tabla.ControlRemoved += (s, e) => { if (Tabla.GetContainerControl()?.ActiveControl == e.Control) Tabla.Focus(); };
             Tabla.KeyDown += (s, e) => OnKeyDown(e);
             Tabla.KeyPress += (s, e) => OnKeyPress(e);
             Tabla.KeyUp += (s, e) => OnKeyUp(e);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using Ixraro.ControlEscolar;
 using Ixraro.Tests.Pantallas;
 using Xunit;
@@ -94,6 +95,30 @@ namespace Ixraro.Tests.ControlEscolar
             Assert.Matches(@"7\.00\s+9\s+8\.0", frente);
             Assert.Contains("ANA RUIZ SOTO", frente);
             Assert.Contains("BUEN CICLO", reverso);
+        }
+
+        // The key reaches the cell editor as a typed one does: the grid commits the edit and the screen recomputes the average.
+        [Theory]
+        [InlineData(Keys.Enter)]
+        [InlineData(Keys.Tab)]
+        public void Una_calificacion_tecleada_se_confirma_con_enter_o_tab_y_recalcula_el_promedio(Keys tecla)
+        {
+            var forma = Abre("E170901");
+            var celdas = (DataGridView)Entorno.Campo<DevExpress.XtraGrid.GridControl>(forma, "grdCalificaciones").Controls[0];
+            Entorno.UI(() => celdas.Focus());
+            var tabla = Tabla(forma);
+            Entorno.UI(() =>
+            {
+                celdas.CurrentCell = celdas.Rows[1].Cells["col_bim2"];
+                celdas.BeginEdit(true);
+                celdas.EditingControl.Text = "9";
+                var m = Message.Create(celdas.EditingControl.Handle, 0x100, (IntPtr)tecla, IntPtr.Zero);
+                celdas.EditingControl.PreProcessMessage(ref m);
+            });
+            Entorno.Clic(forma, "btnSalir");
+
+            Assert.Equal("9", tabla.Rows[1]["bim2"]);
+            Assert.Equal("8.0", tabla.Rows[1]["promedio"]);
         }
 
         [Fact]
