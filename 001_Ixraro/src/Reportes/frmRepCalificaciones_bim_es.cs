@@ -4,15 +4,16 @@ namespace Ixraro.Reportes
     using System.Drawing;
 
     // Boleta bimestral en espanol (la imprime frmrepCalificaciones_bim): datos del alumno y una fila por materia
-    // con la calificacion y el promedio de cada bimestre.
+    // con la calificacion y el promedio de cada bimestre. La boleta en ingles y la del plantel Internacional son
+    // esta misma con sus titulos y sus profesores.
     public class frmRepCalificaciones_bim_es : XtraReport
     {
         private TopMarginBand TopMargin;
         private PageHeaderBand PageHeader;
         private DetailBand Detail;
-        private ReportFooterBand ReportFooter;
+        protected ReportFooterBand ReportFooter;
         private BottomMarginBand BottomMargin;
-        private XRLabel lblTitulo;
+        protected XRLabel lblTitulo;
         public XRLabel txtfolio;
         private XRLabel lblCiclo;
         public XRLabel txtciclo_escolar;
@@ -25,13 +26,13 @@ namespace Ixraro.Reportes
         private XRLabel lblNombre;
         public XRLabel txtnombre;
         public XRLabel txtdate;
-        private XRLabel xrLabel1;
+        protected XRLabel xrLabel1;
         private XRLabel xrLabel2;
-        private XRLabel xrLabel3;
+        protected XRLabel xrLabel3;
         private XRLabel xrLabel4;
-        private XRLabel xrLabel5;
+        protected XRLabel xrLabel5;
         private XRLabel xrLabel6;
-        private XRLabel xrLabel7;
+        protected XRLabel xrLabel7;
         private XRLabel xrLabel8;
         private XRLabel xrLabel9;
         private XRLabel xrLabel10;
@@ -41,9 +42,9 @@ namespace Ixraro.Reportes
         private XRLabel xrLabel14;
         private XRLabel lblObservaciones;
         public XRLabel txtobservaciones;
-        private XRLabel lbltxtprofesor;
+        protected XRLabel lbltxtprofesor;
         public XRLabel txtprofesor;
-        private XRLabel lbltxtdirector;
+        protected XRLabel lbltxtdirector;
         public XRLabel txtdirector;
 
         public frmRepCalificaciones_bim_es()
