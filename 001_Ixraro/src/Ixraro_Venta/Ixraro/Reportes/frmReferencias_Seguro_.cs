@@ -1,4 +1,5 @@
 // Report of frmReferencias_Seguro: per unpaid student of the group, the school-insurance CIE reference (type, concept, reference, due date, amount), with the school data, CIE convenio and the administrator.
+// frmReferencias_Reins_ is this slip with an offer text and the administrator's signature.
 namespace Ixraro.Reportes
 {
     using DevExpress.Utils;
@@ -8,8 +9,8 @@ namespace Ixraro.Reportes
     public class frmReferencias_Seguro_ : XtraReport
     {
         private TopMarginBand topMarginBand1;
-        private PageHeaderBand PageHeader;
-        private DetailBand Detail;
+        protected PageHeaderBand PageHeader;
+        protected DetailBand Detail;
         private BottomMarginBand bottomMarginBand1;
         public XRPictureBox picLogo;
         public XRLabel lblEscuela;
