@@ -217,10 +217,14 @@ namespace Ixraro.Tests.Caja
             Concepto(24);
             Assert.True(Entorno.UI(() => Entorno.Campo<GroupControl>(forma, "PnlIncripcion").Visible));
             Entorno.Clic(forma, "btnAceptar_ins");
+            marca = Impresora.Marca();
             Cobra("REF SEGURO", 1000);
             var pago = Pago("0011200");
             var seguro = Detalle(pago["idpagos"]).Rows[0];
             Assert.Equal("24 350.00", seguro["idtipo"] + " " + seguro["importe"]);
+            string recibo = Impresora.Recibido(marca, "SEGURO");   // the format (nImprime "F"): the concept and its total
+            Assert.Contains("Total= $ 350.00", recibo);
+            Assert.Contains(menu.varEntorno.DevuelveLetras("350.00"), recibo);
             Assert.Equal(menu.nidCiclo_esc, pago["idciclo_escolar"].ToString());
 
             Busca("11200");

@@ -139,7 +139,7 @@ namespace Ixraro.Movimientos
                         e.Graph.DrawString("$ " + cuota_deci.ToString(), System.Drawing.Color.Black, Rectangulo, BorderSide.None);
                         yfactura = yfactura + 10;
                     }
-                    else if (MyTipo.Table.Rows[i]["idtipo"].ToString() == "23" || MyTipo.Table.Rows[i]["idtipo"].ToString() == "54")
+                    else if (MyTipo.Table.Rows[i]["idtipo"].ToString() == "23" || MyTipo.Table.Rows[i]["idtipo"].ToString() == "54" || MyTipo.Table.Rows[i]["idtipo"].ToString() == "24")
                     {
                         // Operaciones Libros y uniformes //  
                         query = "Select * from " + temporal + " where idcentros = " + objFrmmain.nidtbCentros + " and idtipo =" + MyTipo.Table.Rows[i]["idtipo"].ToString();
