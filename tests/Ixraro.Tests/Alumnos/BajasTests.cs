@@ -56,17 +56,21 @@ namespace Ixraro.Tests.Alumnos
             Datos.Alumno("0C12503", "BAJA", "REACTIVAR", status: 2, ciclo: 1);
             var forma = Abre("0C12503", 1);
             Assert.True(Entorno.UI(() => Entorno.Campo<GroupControl>(forma, "PnlIncripcion").Visible));
+            // the months offered run from this one to the cycle's end; the first one after the new year (plan 2 starts in August, 11 payments)
+            var hoy = DateTime.Today; var inicio = hoy.Month >= 8 ? new DateTime(hoy.Year + 1, 1, 1) : hoy; var antes = inicio.AddMonths(-1);
+            Entorno.UI(() => Entorno.Campo<System.Windows.Forms.ComboBox>(forma, "cmbMes_inicio").SelectedIndex = (inicio.Year - hoy.Year) * 12 + inicio.Month - hoy.Month);
             Entorno.Llama(forma, "btnAceptar_ins_Click");
 
-            var a = Entorno.Consulta("select status, idciclo_escolar, mes_ini, anio_ini, mes_ultimo_pago, anio_ultimo_pago, adeudos from alumnos where clave='0C12503'").Rows[0];
-            var hoy = DateTime.Today; var antes = hoy.AddMonths(-1);
+            var a = Entorno.Consulta("select status, idciclo_escolar, mes_ini, anio_ini, mes_ultimo_pago, anio_ultimo_pago, adeudos, pagos_realizados, pagos_pendientes from alumnos where clave='0C12503'").Rows[0];
             Assert.Equal(1, Convert.ToInt32(a["status"]));
             Assert.Equal(2, Convert.ToInt32(a["idciclo_escolar"]));
-            Assert.Equal(hoy.Month, Convert.ToInt32(a["mes_ini"]));
-            Assert.Equal(hoy.Year, Convert.ToInt32(a["anio_ini"]));
+            Assert.Equal(inicio.Month, Convert.ToInt32(a["mes_ini"]));
+            Assert.Equal(inicio.Year, Convert.ToInt32(a["anio_ini"]));
             Assert.Equal(antes.Month, Convert.ToInt32(a["mes_ultimo_pago"]));
             Assert.Equal(antes.Year, Convert.ToInt32(a["anio_ultimo_pago"]));
-            Assert.Equal(-1, Convert.ToInt32(a["adeudos"]));   // last month paid: one month behind, in any month of the year
+            Assert.Equal(antes.Year * 12 + antes.Month - hoy.Year * 12 - hoy.Month, Convert.ToInt32(a["adeudos"]));   // counts the year
+            Assert.Equal(inicio.Month + 4, Convert.ToInt32(a["pagos_realizados"]));   // August to the month before (January: 5)
+            Assert.Equal(7 - inicio.Month, Convert.ToInt32(a["pagos_pendientes"]));   // what Caja still charges (January: 6)
             Assert.Equal(1, Convert.ToInt32(Entorno.Valor("select count(*) from movimientos where clave='0C12503' and idcatalogo_movimientos=4")));
             Datos.Cierra(forma, "m_frmBaja_Activacion");
         }

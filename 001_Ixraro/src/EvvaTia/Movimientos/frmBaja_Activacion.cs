@@ -387,7 +387,7 @@ namespace Ixraro.Movimientos
             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) return;
 
-            query = "update alumnos as a join planes as b on a.idplanes=b.idplanes set a.pagos_realizados=(a.mes_ini - b.mes_inicio),a.pagos_pendientes=a.pagos_totales-a.pagos_realizados, a.adeudos=((a.anio_ultimo_pago*12+a.mes_ultimo_pago)-(year(now())*12+month(now()))) " +
+            query = "update alumnos as a join planes as b on a.idplanes=b.idplanes set a.pagos_realizados=mod(a.mes_ini - b.mes_inicio + 12, 12),a.pagos_pendientes=a.pagos_totales-mod(a.mes_ini - b.mes_inicio + 12, 12), a.adeudos=((a.anio_ultimo_pago*12+a.mes_ultimo_pago)-(year(now())*12+month(now()))) " +
                     "where a.clave='" + Escapa(this.txtClave.Text) + "';";
             
             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
