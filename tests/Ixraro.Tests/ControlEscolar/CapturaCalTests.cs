@@ -87,9 +87,13 @@ namespace Ixraro.Tests.ControlEscolar
             string frente = Entorno.Vista();
             Entorno.Clic(forma, "btnImpresion_atras");
             string reverso = Entorno.Vista();
+            string observacion = Entorno.UI(() => Entorno.Campo<System.Windows.Forms.TextBox>(forma, "txtObservacion").Text);
+            Entorno.Clic(forma, "btnGuardar");   // a later save keeps the folio and the observation
             Entorno.Clic(forma, "btnSalir");
 
+            Assert.Equal("BUEN CICLO", observacion.ToUpper());
             Assert.Equal("A123", Entorno.Valor("select folio_entregado from observaciones where clave = 'E170901' and idciclo_escolar = 2"));
+            Assert.Equal("BUEN CICLO", Entorno.Valor("select upper(observacion) from observaciones where clave = 'E170901' and idciclo_escolar = 2"));
             Assert.Contains("ROSA", frente);
             Assert.Contains("CURPE17", frente);
             Assert.Matches(@"7\.00\s+9\s+8\.0", frente);

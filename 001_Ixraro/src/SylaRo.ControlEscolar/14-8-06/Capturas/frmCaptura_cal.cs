@@ -171,6 +171,12 @@ namespace Ixraro.ControlEscolar
                             break;
 
                     }
+                    query = "select observacion,folio_entregado from observaciones where clave='" + escapar(txtClave.Text) + "' and idciclo_escolar=" + MyCiclo_esc.Table.Rows[cmbCiclo_Escolar.SelectedIndex]["idciclo_escolar"] + " and idtbCentros=" + objFrmmain.nidtbCentros;
+                    MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
+                    if (Checar.Error_Query(MySelect))
+                        return;
+                    txtObservacion.Text = MySelect.Table.Rows.Count > 0 ? MySelect.Table.Rows[0]["observacion"].ToString() : "";
+                    folio_entregado = MySelect.Table.Rows.Count > 0 ? MySelect.Table.Rows[0]["folio_entregado"].ToString() : "";
 
                     switch (idgrupos) 
                     {
@@ -1153,6 +1159,7 @@ namespace Ixraro.ControlEscolar
                     MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                     if (Checar.Error_Query(MySelect))
                         return;
+                    folio_entregado = txtFolio.Text;
 
                     PanelFolios.Visible = false;
 
