@@ -110,9 +110,9 @@ ALTER TABLE cajas
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS maquina varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT 'A',
-  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS serieNofact varchar(10) NOT NULL DEFAULT 'B',
-  ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
 -- Payment plans: idtipo is the plan's kind (funcAdeudosAc: 13 = ...), pagos_totales months in the plan.

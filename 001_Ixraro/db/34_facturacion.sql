@@ -23,8 +23,10 @@ ALTER TABLE tbCentros
   ADD COLUMN IF NOT EXISTS folio_notas int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 UPDATE tbCentros SET empresa = 'COLEGIO IXRARO SC', rfc_empresa = 'CIX150101AB1', domicilio_empresa = 'AV. CONSTITUCION',
-  numeroexterior = '100', telefono_empresa = '8180000000', serie_fac = 'FE', serie_notas = 'NC'
+  numeroexterior = '100', telefono_empresa = '8180000000'
   WHERE idtbCentros = 1 AND empresa = '';
+UPDATE tbCentros SET serie_fac = 'FE' WHERE idtbCentros = 1 AND serie_fac = '';
+UPDATE tbCentros SET serie_notas = 'NC' WHERE idtbCentros = 1 AND serie_notas = '';
 
 -- The fiscal regime of each centro (SAT catalogue c_RegimenFiscal, e.g. 603 = personas morales con fines no lucrativos).
 CREATE TABLE IF NOT EXISTS nom_catalogos (idtbcentros int NOT NULL PRIMARY KEY);
@@ -38,9 +40,9 @@ ALTER TABLE cajas
   ADD COLUMN IF NOT EXISTS idtbcentros int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS maquina varchar(60) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS serie varchar(10) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS folio int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS serieNofact varchar(10) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS folioNofact int NOT NULL DEFAULT 1,
   ADD COLUMN IF NOT EXISTS serie_cie varchar(10) NOT NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS folio_cie int NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
