@@ -7,7 +7,7 @@ using Xunit;
 namespace Ixraro.Tests.ControlEscolar
 {
     // The bimonthly report cards print only for the Anglo (2) and Internacional (3) centros, whose ids the code
-    // fixes: the tests run the menu as centro 2 (a centro row 'E17 ANGLO' of their own) in bimester 2.
+    // fixes: the tests run the menu as centro 2 (the seed's, with its directors set) in bimester 2.
     // Preescolar group 17101 (KINDER 2°A): E171001 with English-program subject 17101 and Spanish-program 17102.
     // Secundaria group 17111: E171101 with subject 17111 of centro 2; subject 17112 belongs to centro 1's plan.
     public class CalificacionesBimTests : IDisposable
@@ -23,8 +23,7 @@ namespace Ixraro.Tests.ControlEscolar
             menu.nidtbCentros = "2";
             menu.nBimestre = "2";
             Entorno.Ejecuta(
-                "delete from tbCentros where idtbCentros = 2 and Centro = 'E17 ANGLO'",
-                "insert into tbCentros (idtbCentros, Centro, director_primaria, director_secundaria) values (2, 'E17 ANGLO', 'DIRECTORA E17', 'DIRECTOR SEC E17')",
+                "update tbCentros set director_primaria = 'DIRECTORA E17', director_secundaria = 'DIRECTOR SEC E17' where idtbCentros = 2",
                 "insert into grupos (idgrupos, grupo, descripcion, idtipo, grado, vigente) values (17101, 'E17K', 'KINDER 2°A E17', 6, 2, 1), (17111, 'E17S', 'SECUNDARIA 1°B E17', 67, 1, 1)",
                 "insert into centros_grupos (idtbCentros, idgrupos) values (2, 17101), (2, 17111)",
                 "insert into alumnos (clave, nombre, apaterno, amaterno, STATUS, idtbcentros, idgrupos, idcarreras, idciclo_escolar) values " +
@@ -48,7 +47,7 @@ namespace Ixraro.Tests.ControlEscolar
         {
             menu.nidtbCentros = centro;
             menu.nBimestre = bimestre;
-            Entorno.Ejecuta("delete from tbCentros where idtbCentros = 2 and Centro = 'E17 ANGLO'");
+            Entorno.Ejecuta("update tbCentros set director_primaria = '', director_secundaria = '' where idtbCentros = 2");
         }
 
         // Picks the group and the student and prints; returns the previews shown.
