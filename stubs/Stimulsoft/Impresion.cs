@@ -1,5 +1,6 @@
 // Stand-in for Stimulsoft Reports' printing and export (Stimulsoft.Base.Drawing, Stimulsoft.Report.Export):
 // the rendered text goes to the printer page by page through System.Drawing.Printing, or to a file.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -18,16 +19,25 @@ namespace Stimulsoft.Base.Drawing
             this.lineas = lineas;
         }
 
+        // In points, as the DevExpress stand-in prints: a character takes 6 pt (10 pt Courier), or less so that
+        // the longest line fits the printable width whole; the font is measured to that width whatever the
+        // graphics does with font sizes, and lines are laid out and drawn 2 characters apart.
         public void ImprimirPagina(object sender, PrintPageEventArgs e)
         {
-            using (var letra = new Font(FontFamily.GenericMonospace, 10f))
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            int largo = 1;
+            foreach (string linea in lineas)
+                largo = Math.Max(largo, linea.Length);
+            float ancho = Math.Min(6f, e.MarginBounds.Width * 0.72f / largo), medido;
+            using (var prueba = new Font(FontFamily.GenericMonospace, 10f))
+                medido = e.Graphics.MeasureString(new string('M', 100), prueba, 100000, StringFormat.GenericTypographic).Width;
+            using (var letra = new Font(FontFamily.GenericMonospace, medido > 0 ? 1000f * ancho / medido : 10f))
             {
-                float alto = letra.GetHeight(e.Graphics);
-                float y = e.MarginBounds.Top;
-                while (siguiente < lineas.Count && y + alto <= e.MarginBounds.Bottom)
+                float y = e.MarginBounds.Top * 0.72f;
+                while (siguiente < lineas.Count && y + 2 * ancho <= e.MarginBounds.Bottom * 0.72f)
                 {
-                    e.Graphics.DrawString(lineas[siguiente], letra, Brushes.Black, e.MarginBounds.Left, y);
-                    y += alto;
+                    e.Graphics.DrawString(lineas[siguiente], letra, Brushes.Black, e.MarginBounds.Left * 0.72f, y, StringFormat.GenericTypographic);
+                    y += 2 * ancho;
                     siguiente++;
                 }
             }

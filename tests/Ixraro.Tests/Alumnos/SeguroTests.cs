@@ -1,9 +1,13 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Ixraro.Movimientos;
+using Ixraro.Tests.Caja;
 using Ixraro.Tests.Pantallas;
 using Xunit;
 
@@ -89,12 +93,26 @@ namespace Ixraro.Tests.Alumnos
         public void El_cintillo_lista_solo_a_quien_no_ha_pagado_el_seguro()
         {
             var forma = Abre();
+            for (int i = 1; i < 10; i++)
+                Datos.Alumno("C1222" + i, "AAAASEGURO", "DEBE" + i);
             Entorno.Llama(forma, "btncintillo_Click");
             string archivo = Path.GetTempFileName();
             frmMtoseguro.repo.ExportDocument(Stimulsoft.Report.StiExportFormat.Text, archivo);
             string texto = File.ReadAllText(archivo);
             Assert.Contains("ALUMNO: AAAASEGURO PRUEBA DEBE, PRIMARIA 1 A", texto);
             Assert.DoesNotContain("PAGADO", texto);
+
+            // printed from its viewer to the TICKETS queue: every student, every line whole
+            DateTime marca = Impresora.Marca();
+            var vista = Entorno.UI(() => Application.OpenForms.OfType<Stimulsoft.Report.Render.StiPreviewForm>().Last());
+            Entorno.UI(() => vista.ViewerControl.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(b => b.Text == "Imprimir").PerformClick());
+            string pdf = Impresora.Recibido(marca, "AAAASEGURO PRUEBA DEBE,");
+            Entorno.Cierra(vista);
+            for (int i = 1; i < 10; i++)
+                Assert.Contains("ALUMNO: AAAASEGURO PRUEBA DEBE" + i + ", PRIMARIA 1 A", pdf);
+            int alumnos = Regex.Matches(texto, "ALUMNO:").Count;
+            Assert.Equal(alumnos, Regex.Matches(pdf, "le recordamos que el pago del seguro escolar").Count);
+            Assert.Equal(alumnos, Regex.Matches(pdf, "Favor de cubrirlo en la caja del plantel\\.").Count);
             Datos.Cierra(forma, "m_frmMtoseguro");
         }
     }
