@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Ixraro.Controladmon;
@@ -54,17 +55,27 @@ namespace Ixraro.Tests.Personal
             Horario(15021, "00:01:00", "23:59:00", "00:00:00", "00:00:00");
             Empleado(15021, "MARTA", "CHECADOR", 15021, ",huella=unhex('0F15')");
             Entorno.Ejecuta("update tbCentros set lector=1 where idtbCentros=1");
+            // the finger, by hand: a file dropped in the reader's folder (setting DPFP_CARPETA)
+            string carpeta = Path.Combine(Path.GetTempPath(), "huella15021"), dedo = Path.Combine(carpeta, "dedo");
+            Environment.SetEnvironmentVariable("DPFP_CARPETA", carpeta);
             try
             {
                 var forma = Abre();
-                Entorno.UI(() => DPFP.Capture.Capture.EntregarMuestra(new DPFP.Sample(new byte[] { 0x0F, 0x15 })));
+                Directory.CreateDirectory(carpeta);
+                File.WriteAllBytes(dedo, new byte[] { 0x0F, 0x15 });
+                for (int i = 0; i < 100 && Texto(forma, "lblNombre_emp") == ""; i++)
+                    Thread.Sleep(100);
                 Assert.Equal("MARTA CHECADOR PERSONAL", Texto(forma, "lblNombre_emp"));
+                Assert.False(File.Exists(dedo));
                 Entorno.Clic(forma, "btnAceptar");
                 Assert.NotEqual("00:00:00", Entorno.Valor("select cast(ent_mat as char) from emp_checar where idempleados=15021 and fecha=curdate()"));
                 Entorno.Cierra(forma);
             }
             finally
             {
+                Environment.SetEnvironmentVariable("DPFP_CARPETA", null);
+                if (Directory.Exists(carpeta))
+                    Directory.Delete(carpeta, true);
                 Entorno.Ejecuta("update tbCentros set lector=0 where idtbCentros=1");
             }
         }
