@@ -32,7 +32,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Tabla = new DataGridView
+            Tabla = new Celdas
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, BackgroundColor = SystemColors.Window,
@@ -94,6 +94,17 @@ namespace DevExpress.XtraGrid
         {
             public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
         }
+
+        // Enter in a cell editor posts its value and the focus stays on the row, as in DevExpress (Mono's DataGridView goes down
+        // a row first, so a CellValueChanged handler that reads the focused row would read the next one).
+        class Celdas : DataGridView
+        {
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if (keyData == Keys.Enter && IsCurrentCellInEditMode) { EndEdit(); return true; }
+                return base.ProcessDialogKey(keyData);
+            }
+        }
     }
 
     public class ControlNavigator
@@ -119,12 +130,15 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
+        bool allowEdit = true, readOnly;
+        internal Action Cambio;
+        /// <summary>Applied to the shown column whenever it is set, as DevExpress does (not only when the grid binds).</summary>
+        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Cambio?.Invoke(); } }
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowSize { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Cambio?.Invoke(); } }
     }
     public class OptionsColumnFilter
     {
@@ -138,6 +152,7 @@ namespace DevExpress.XtraGrid.Columns
         int visibleIndex = -1, width = 75;
         internal ColumnView view;
         void Cambio() { view?.ColumnasCambiaron(); }
+        public GridColumn() { OptionsColumn.Cambio = () => view?.EdicionCambio(this); }
 
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Cambio(); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; Cambio(); } }
@@ -289,6 +304,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual void AplicarOpciones(DataGridView t) { }
 
+        /// <summary>A column's AllowEdit or ReadOnly changed: its shown column takes it at once, without binding again.</summary>
+        internal void EdicionCambio(GridColumn c)
+        {
+            var dc = grid?.Tabla.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == c);
+            if (dc != null) dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+        }
+
         void Poblar(IList lista)
         {
             PropertyDescriptorCollection props = lista is ITypedList tl ? tl.GetItemProperties(null) : lista.Count > 0 ? TypeDescriptor.GetProperties(lista[0]) : null;
@@ -388,7 +410,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (enlazando || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var t = grid.Tabla;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, t.Columns[e.ColumnIndex].Tag as GridColumn, t.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+            var args = new CellValueChangedEventArgs(e.RowIndex, t.Columns[e.ColumnIndex].Tag as GridColumn, t.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+            // DevExpress raises it once the editor's value is posted. Mono's DataGridView commits the value while it is still handling
+            // the key (Enter, Tab) that ended the edit, and a handler that binds the grid again would pull the rows from under it:
+            // the event waits until the grid has finished (the edits' events keep their order).
+            if (t.IsHandleCreated) t.BeginInvoke(new MethodInvoker(() => { if (!t.IsDisposed) CellValueChanged?.Invoke(this, args); }));
+            else CellValueChanged?.Invoke(this, args);
         }
         void Enlazado(object sender, DataGridViewBindingCompleteEventArgs e)
         {

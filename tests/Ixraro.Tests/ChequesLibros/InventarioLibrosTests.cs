@@ -1,5 +1,7 @@
 using System;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Ixraro.Movimientos;
 using Ixraro.Tests.Pantallas;
@@ -50,11 +52,20 @@ namespace Ixraro.Tests.ChequesLibros
             Entorno.Clic(forma, "cmdpro");
         }
 
-        // Types a counted quantity in the grid, as the user does on the focused row.
+        // Types a counted quantity in the Inventario cell of the book's row and ends it with Enter, as the user does.
         void Cuenta(int idlibro, int inventario)
         {
             Libros.Enfoca(Vista, "idlib", idlibro);
-            Entorno.UI(() => Vista.SetRowCellValue(Vista.FocusedRowHandle, "inv", inventario));
+            var celdas = (DataGridView)Entorno.Campo<GridControl>(forma, "grdinvlibs").Controls[0];
+            Entorno.UI(() =>
+            {
+                celdas.CurrentCell = celdas.Rows[Vista.FocusedRowHandle].Cells["col_inv"];
+                celdas.BeginEdit(true);
+                celdas.EditingControl.Text = inventario.ToString();
+                var m = Message.Create(celdas.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                celdas.EditingControl.PreProcessMessage(ref m);
+                Application.DoEvents();
+            });
         }
 
         [Fact]
@@ -64,8 +75,8 @@ namespace Ixraro.Tests.ChequesLibros
             Libros.Inventario(16012, mes.AddMonths(-1), 4, 4, Centro);
             Procesa(mes);
             Assert.Equal(2, Vista.RowCount);
-            Cuenta(16011, 8);
             Cuenta(16012, 4);
+            Cuenta(16011, 8); // a row with one below it: the screen saves the focused row's count
             Entorno.Clic(forma, "cmdgua");
 
             Assert.Contains(Entorno.Mensajes, x => x.Contains("se ha realizado con exito"));
