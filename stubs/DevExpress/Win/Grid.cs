@@ -139,6 +139,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowMove { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; Cambio?.Invoke(); } }
+        internal bool SoloLectura => !allowEdit || readOnly;
     }
     public class OptionsColumnFilter
     {
@@ -281,7 +282,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     dc.DataPropertyName = c.FieldName;
                     dc.HeaderText = c.Caption != "" ? c.Caption : c.FieldName;
                     dc.FillWeight = Math.Max(1, c.Width);
-                    dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                    dc.ReadOnly = c.OptionsColumn.SoloLectura;
                     dc.SortMode = c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     dc.Resizable = c.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
                     string formato = c.DisplayFormat.FormatString;
@@ -308,7 +309,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void EdicionCambio(GridColumn c)
         {
             var dc = grid?.Tabla.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == c);
-            if (dc != null) dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+            if (dc != null) dc.ReadOnly = c.OptionsColumn.SoloLectura;
         }
 
         void Poblar(IList lista)
