@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Ixraro.Catalogos;
 using Ixraro.Tests.Pantallas;
@@ -38,18 +37,9 @@ namespace Ixraro.Tests.Alumnos
             Assert.Equal("", Entorno.Valor("select tel_msg from tutores where clave='C12101' and parentesco='MADRE'"));
 
             // Typed in the cell editor and ended with Enter or Tab, as the user does: each is saved, the screen reloads its tutors.
-            var celdas = (DataGridView)Entorno.Campo<GridControl>(forma, "grdTutotes").Controls[0];
             foreach (var (tutor, tel, tecla) in new[] { (0, "8111112222", Keys.Enter), (1, "8113334444", Keys.Enter), (0, "8115556666", Keys.Tab) })
             {
-                Entorno.UI(() =>
-                {
-                    celdas.CurrentCell = celdas.Rows[tutor].Cells["gridColumn12"];
-                    celdas.BeginEdit(true);
-                    celdas.EditingControl.Text = tel;
-                    var m = Message.Create(celdas.EditingControl.Handle, 0x100, (IntPtr)tecla, IntPtr.Zero);
-                    celdas.EditingControl.PreProcessMessage(ref m);
-                    Application.DoEvents();
-                });
+                Entorno.Teclea(forma, "grdTutotes", tutor, "gridColumn12", tel, tecla);
                 Assert.Equal(tel, Entorno.Valor("select tel_msg from tutores where clave='C12101' and parentesco='" + (tutor == 0 ? "MADRE" : "PADRE") + "'"));
             }
             Datos.Cierra(forma, "m_nfrmTelefono_msg");

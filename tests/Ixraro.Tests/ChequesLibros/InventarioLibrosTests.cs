@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Ixraro.Movimientos;
 using Ixraro.Tests.Pantallas;
@@ -56,16 +55,7 @@ namespace Ixraro.Tests.ChequesLibros
         void Cuenta(int idlibro, int inventario)
         {
             Libros.Enfoca(Vista, "idlib", idlibro);
-            var celdas = (DataGridView)Entorno.Campo<GridControl>(forma, "grdinvlibs").Controls[0];
-            Entorno.UI(() =>
-            {
-                celdas.CurrentCell = celdas.Rows[Vista.FocusedRowHandle].Cells["col_inv"];
-                celdas.BeginEdit(true);
-                celdas.EditingControl.Text = inventario.ToString();
-                var m = Message.Create(celdas.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
-                celdas.EditingControl.PreProcessMessage(ref m);
-                Application.DoEvents();
-            });
+            Entorno.Teclea(forma, "grdinvlibs", Entorno.UI(() => Vista.FocusedRowHandle), "col_inv", inventario.ToString(), Keys.Enter);
         }
 
         [Fact]

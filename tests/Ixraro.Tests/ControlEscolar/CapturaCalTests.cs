@@ -111,14 +111,7 @@ namespace Ixraro.Tests.ControlEscolar
             var celdas = (DataGridView)Entorno.Campo<DevExpress.XtraGrid.GridControl>(forma, "grdCalificaciones").Controls[0];
             Entorno.UI(() => celdas.Focus());
             var tabla = Tabla(forma);
-            Entorno.UI(() =>
-            {
-                celdas.CurrentCell = celdas.Rows[1].Cells["col_bim2"];
-                celdas.BeginEdit(true);
-                celdas.EditingControl.Text = "9";
-                var m = Message.Create(celdas.EditingControl.Handle, 0x100, (IntPtr)tecla, IntPtr.Zero);
-                celdas.EditingControl.PreProcessMessage(ref m);
-            });
+            Entorno.Teclea(forma, "grdCalificaciones", 1, "col_bim2", "9", tecla);
             Entorno.Clic(forma, "btnSalir");
 
             Assert.Equal("9", tabla.Rows[1]["bim2"]);

@@ -178,6 +178,21 @@ namespace Ixraro.Tests.Pantallas
             });
         }
 
+        // Types a value in a grid cell's editor and ends it with a key, as the user does (the key reaches the editor as a typed one).
+        public static void Teclea(object forma, string grid, int renglon, string columna, string texto, Keys tecla)
+        {
+            var celdas = (DataGridView)Campo<Control>(forma, grid).Controls[0];
+            UI(() =>
+            {
+                celdas.CurrentCell = celdas.Rows[renglon].Cells[columna];
+                celdas.BeginEdit(true);
+                celdas.EditingControl.Text = texto;
+                var m = Message.Create(celdas.EditingControl.Handle, 0x100, (IntPtr)tecla, IntPtr.Zero);
+                celdas.EditingControl.PreProcessMessage(ref m);
+                Application.DoEvents();
+            });
+        }
+
         // The text of the report preview window that is open (the reports stand-in's "Vista previa"), which it then closes.
         public static string Vista()
         {
