@@ -191,8 +191,8 @@ ALTER TABLE tbCentros
   ADD COLUMN IF NOT EXISTS director_secundaria varchar(100) NOT NULL DEFAULT '';
 -- Centro 2: frmrepCalificaciones_bim prints report cards only for centros 2 and 3, as its code fixes;
 -- ADMIN may use it (idCentro=2 in Centinela's centinela.conf).
-INSERT IGNORE INTO tbCentros (idtbCentros, Centro, nombre_escuela, franquicia, letra, idlocalidades)
-  VALUES (2, 'PLANTEL NORTE', 'COLEGIO IXRARO', 'IXRARO', 'N', 1);
+INSERT IGNORE INTO tbCentros (idtbCentros, Centro, nombre_escuela, franquicia, letra, idlocalidades, ultima_actualizacion)
+  VALUES (2, 'PLANTEL NORTE', 'COLEGIO IXRARO', 'IXRARO', 'N', 1, NOW());
 INSERT IGNORE INTO usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) VALUES (1, 2, 1);
 
 ALTER TABLE horarios

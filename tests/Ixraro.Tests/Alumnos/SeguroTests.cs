@@ -50,6 +50,7 @@ namespace Ixraro.Tests.Alumnos
                 "insert into seguro_escolar_detalle set clave='C12211', idciclo_escolar=2, idtbcentros=1, movimiento='ALTA', status=1, idenvio=12001",
                 "insert into seguro_escolar_detalle set clave='C12212', idciclo_escolar=2, idtbcentros=1, movimiento='ALTA', status=1, idenvio=12001",
                 "insert into pagos set clave='C12211', idciclo_escolar=2, descripcion='SEGURO ESCOLAR', fecha=now(), importe_total=350, cancelado=''");
+            Entorno.InstalaMrt("seguro00.mrt");
             Datos.Alumno("C12211", "AAAASEGURO", "PAGADO");
             Datos.Alumno("C12212", "AAAASEGURO", "DEBE");
             var forma = Entorno.Abre(() => frmMtoseguro.GetChildInstance());

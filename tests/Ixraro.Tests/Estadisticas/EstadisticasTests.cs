@@ -61,14 +61,6 @@ namespace Ixraro.Tests.Estadisticas
             Entorno.UI(() => combo.SelectedIndex = combo.Properties.Items.IndexOf(texto));
         }
 
-        // The program loads its .mrt files from Application.StartupPath: the build puts them beside the tests,
-        // and under the test host StartupPath is the host's folder, so they are copied there as an install would.
-        private static void InstalaMrt(string archivo)
-        {
-            string origen = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(typeof(EstadisticasTests).Assembly.CodeBase).LocalPath), archivo);
-            System.IO.File.Copy(origen, System.IO.Path.Combine(Application.StartupPath, archivo), true);
-        }
-
         // The text of the open Stimulsoft preview (titled as the screen sets it), which it then closes.
         private static string VistaStimulsoft()
         {
@@ -114,6 +106,12 @@ namespace Ixraro.Tests.Estadisticas
             Entorno.Clic(forma, "btnImprimir");
             Assert.Null(Entorno.Vista());
             Assert.Contains(Entorno.Mensajes, m => m.Contains("No existen registros"));
+
+            // the seeded centro 2: its last update shows, and it has no requests
+            Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL NORTE");
+            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), Entorno.UI(() => Entorno.Campo<Label>(forma, "lblfact2").Text.Substring(0, 10)));
+            Entorno.Clic(forma, "btnImprimir");
+            Assert.Null(Entorno.Vista());
             Entorno.Cierra(forma);
         }
 
@@ -195,7 +193,7 @@ namespace Ixraro.Tests.Estadisticas
             Alumno("E19031", "CONSEGURO", 19001, "FEMENINO", 8, centro: 19000);
             Alumno("E19032", "SINSEGURO", 19001, "MASCULINO", 8, centro: 19000);
             Entorno.Ejecuta("insert into pagos (clave, idciclo_escolar, descripcion, cancelado, fecha, importe_total) values ('E19031', " + Ciclo + ", 'SEGURO ESCOLAR', 'N', now(), 350)");
-            InstalaMrt("seguro00.mrt");
+            Entorno.InstalaMrt("seguro00.mrt");
             var forma = Entorno.Abre(() => formularioCintilloSeguro.GetChildInstance());
             Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtcen"), "PLANTEL E19");
             Entorno.Clic(forma, "btnImprimir");
@@ -221,8 +219,8 @@ namespace Ixraro.Tests.Estadisticas
                 "insert into academias_alumnos (idacademias, idtbcentros, clave, idciclo_escolar, status, adeudos, mes_ultimo_pago, anio_ultimo_pago) values " +
                 "(19002, 19000, 'E19041', " + Ciclo + ", 1, -1, " + mes + ", " + anio + "), (19002, 19000, 'E19042', " + Ciclo + ", 1, 0, " + mes + ", " + anio + ")");
 
-            InstalaMrt("academia00.mrt");
-            InstalaMrt("cintillas03.mrt");
+            Entorno.InstalaMrt("academia00.mrt");
+            Entorno.InstalaMrt("cintillas03.mrt");
             var academia = Entorno.Abre(() => formularioCintilloAcademia.GetChildInstance());
             Elige(Entorno.Campo<ComboBoxEdit>(academia, "txtcen"), "PLANTEL E19");
             Entorno.Clic(academia, "btnImprimir");

@@ -139,6 +139,14 @@ namespace Ixraro.Tests.Pantallas
             });
         }
 
+        // The program loads its .mrt files from Application.StartupPath: the build puts them beside the tests,
+        // and under the test host StartupPath is the host's folder, so they are copied there as an install would.
+        public static void InstalaMrt(string archivo)
+        {
+            string origen = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(typeof(Entorno).Assembly.CodeBase).LocalPath), archivo);
+            System.IO.File.Copy(origen, System.IO.Path.Combine(Application.StartupPath, archivo), true);
+        }
+
         // A control or field of a screen by its name (private ones too).
         public static T Campo<T>(object forma, string nombre)
         {
