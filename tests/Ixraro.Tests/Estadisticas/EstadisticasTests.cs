@@ -109,7 +109,7 @@ namespace Ixraro.Tests.Estadisticas
 
             // the seeded centro 2: its last update shows, and it has no requests
             Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL NORTE");
-            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), Entorno.UI(() => Entorno.Campo<Label>(forma, "lblfact2").Text.Substring(0, 10)));
+            Assert.Equal(DateTime.Today, Entorno.UI(() => DateTime.Parse(Entorno.Campo<Label>(forma, "lblfact2").Text).Date));
             Entorno.Clic(forma, "btnImprimir");
             Assert.Null(Entorno.Vista());
             Entorno.Cierra(forma);
