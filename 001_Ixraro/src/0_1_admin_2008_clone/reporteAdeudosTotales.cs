@@ -47,13 +47,13 @@ namespace Ixraro.Reportes
 			//CREAR TABLA TEMPORAL DE PAGOS Y SOLO INSERTAR SI TIENEN INSCIPCION LOS ALUMNOS
 			
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			query = "CREATE TABLE IF NOT EXISTS `pag_temp` (`idpagos` int(11) NOT NULL default '0',`clave` varchar(7) NOT NULL default '',`descripcion` varchar(50) NOT NULL default '',`fecha` date NOT NULL default '0000-00-00',`importe` decimal(8,2) NOT NULL default '0.00',PRIMARY KEY  (`idpagos`)) ENGINE=MyISAM DEFAULT CHARSET=latin1";
+			query = "CREATE TEMPORARY TABLE IF NOT EXISTS `pag_temp` (`idpagos` int(11) NOT NULL default '0',`clave` varchar(7) NOT NULL default '',`descripcion` varchar(50) NOT NULL default '',`fecha` date NOT NULL default '0000-00-00',`importe` decimal(8,2) NOT NULL default '0.00',PRIMARY KEY  (`idpagos`)) ENGINE=MyISAM DEFAULT CHARSET=latin1";
 			herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion); 
 			//ACTUALIZAR lA TABLA TEMPORAL
 			query = "insert into pag_temp select b.idpagos,b.clave,b.descripcion,b.fecha,b.importe_total from alumnos a join pagos b on a.clave=b.clave where b.descripcion like '%INSCRIPCION%' and a.idtbcentros="+ MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and a.adeudos<0 and a.status=1 and b.idciclo_escolar="+ herpad.nidCiclo_esc;
 			herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion); 
 
-			query = "CREATE TABLE IF NOT EXISTS `adeudos_temp` (`clave` varchar(7) NOT NULL default '',`nombre` varchar(50) NOT NULL default '',`adeudos` int(3) NOT NULL default 0 ,`adeudos2` int(3) NOT NULL default 0,`telefono` varchar(20) NOT NULL default '',`semini_inianio` varchar(10) NOT NULL default '', `ultimo_pago` varchar(10) NOT NULL default '',`idciclo_escolar` int(11) NOT NULL default '0', `idtipo_alumno` int(11) NOT NULL default '0' , `grupo` varchar(30) NOT NULL default '',`inscripcion` varchar(15) NOT NULL default '', `descu` decimal(12,2) NOT NULL default '0.00',`importe` decimal(12,2) NOT NULL default '0.00',PRIMARY KEY  (`clave`)) ENGINE=MyISAM DEFAULT CHARSET=latin1";
+			query = "CREATE TEMPORARY TABLE IF NOT EXISTS `adeudos_temp` (`clave` varchar(7) NOT NULL default '',`nombre` varchar(50) NOT NULL default '',`adeudos` int(3) NOT NULL default 0 ,`adeudos2` int(3) NOT NULL default 0,`telefono` varchar(20) NOT NULL default '',`semini_inianio` varchar(10) NOT NULL default '', `ultimo_pago` varchar(10) NOT NULL default '',`idciclo_escolar` int(11) NOT NULL default '0', `idtipo_alumno` int(11) NOT NULL default '0' , `grupo` varchar(30) NOT NULL default '',`inscripcion` varchar(15) NOT NULL default '', `descu` decimal(12,2) NOT NULL default '0.00',`importe` decimal(12,2) NOT NULL default '0.00',PRIMARY KEY  (`clave`)) ENGINE=MyISAM DEFAULT CHARSET=latin1";
 			herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion); 
 
 			query = "insert adeudos_temp (select a.clave,concat(a.apaterno,' ',a.amaterno,' ',a.nombre) nombre,if(a.adeudos>0,concat('+',a.adeudos),a.adeudos) adeudos,if(count(f.clave)>0,a.adeudos + count(f.clave),0)as adeudos2,a.madre_telefono_casa telefono,concat(a.mes_ini,'/',anio_ini) semini_inianio,concat(a.mes_ultimo_pago,'/',a.anio_ultimo_pago)ultimo_pago,a.idciclo_escolar,a.idtipo, b.descripcion grupo,ifnull(e.fecha,'') inscripcion,0.0000,ifnull(e.importe,0)importe from alumnos a join grupos b on a.idgrupos=b.idgrupos left join pag_temp e on a.clave=e.clave left join pagos_incompletos f on a.clave=f.clave and f.serie='' join planes as g on a.idplanes=g.idplanes where a.idtbcentros="+ MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and a.adeudos<0 and a.status=1 and g.idtipo= " + MyFormapago.Table.Rows[cmbFormapago.SelectedIndex]["idtipo"].ToString()  + " group by a.clave )";
@@ -153,9 +153,9 @@ namespace Ixraro.Reportes
 				MessageBox.Show("No Existen alumnos que adeuden colegiaturas","Adeudos Totales",MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
 
-			query = "drop table pag_temp"; 
+			query = "drop temporary table if exists pag_temp"; 
 			herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
-			query = "drop table adeudos_temp"; 
+			query = "drop temporary table if exists adeudos_temp"; 
 			herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
 
 			System.Windows.Forms.Cursor.Current = Cursors.Default;
