@@ -53,6 +53,9 @@ namespace Ixraro.Movimientos
               {
                   if (nTipopago == "I" || nTipopago == "AI")
                   { 
+                      query = "select des_col, des_ins, importe_col,importe_ins, status from descuentos where idciclo_escolar=if("
+                          + ciclo_esc_alumno + "=0," + objFrmmain.nidCiclo_esc + "," + ciclo_esc_alumno + ") and clave='"
+                          + MySqlHelper.EscapeString(Convert.ToString(txtClave.Text) ?? "") + "' and status <> 2";
                   }
                   else
                   {
@@ -170,6 +173,10 @@ namespace Ixraro.Movimientos
                 query = "select importe from alumnos where clave='" + MySqlHelper.EscapeString(cmbClave.Text ?? "") + "'";
                     MySel = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySel))
+                {
+                    return;
+                }
+                if (MySel.Table.Rows.Count == 0)
                 {
                     return;
                 }
