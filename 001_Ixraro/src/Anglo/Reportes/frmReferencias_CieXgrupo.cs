@@ -313,7 +313,7 @@ namespace Ixraro.Reportes
 					}
 				}
 
-				query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + herpad.nidtbCentros;
+				query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbCentros"].ToString();
 				this.MySelect = this.herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
 				if(this.MySelect.errors.Length != 0) 
 				{
@@ -329,7 +329,7 @@ namespace Ixraro.Reportes
 
                 rptRCie.lblAdministrador.Text = "LIC. " + MySelect.Table.Rows[0]["admon_escuela"].ToString();
 
-				Franki = "firma" + herpad.nidtbCentros.ToString() + ".png";
+				Franki = "firma" + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbCentros"].ToString() + ".png";
 				rptRCie.picFirma.ImageUrl = Franki;
 
 				rptRCie.DataSource = x;
@@ -490,6 +490,13 @@ namespace Ixraro.Reportes
 							"b.idciclo_escolar=" + herpad.nidCiclo_esc  + " and a.clave= '" + MySqlHelper.EscapeString(clave)  + "' and b.idagenda > " + myidagenda + " order by a.apaterno, a.amaterno, a.nombre, b.idagenda";
 					this.MyDetalle = this.herpad.varEntorno.SelectRQ(query, this.herpad.varEntorno.conexion);
 					
+					if(this.MyDetalle.Table.Rows.Count == 0)
+					{
+						progressBarControl1.PerformStep();
+						progressBarControl1.Update();
+						continue;
+					}
+
 					x.Clear();
 
 					frmReferencias_CieXgrupo_ rptRCie = new frmReferencias_CieXgrupo_();
@@ -526,7 +533,7 @@ namespace Ixraro.Reportes
 						}
 					}
 
-					query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + herpad.nidtbCentros;
+					query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbCentros"].ToString();
 					this.MySelect = this.herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
 					if(this.MySelect.errors.Length != 0) 
 					{
@@ -549,7 +556,17 @@ namespace Ixraro.Reportes
 					Attachment att = new Attachment(ms,"REFERENCIAS_"+clave+".pdf","application/pdf"); 
 
 					System.Net.Mail.MailMessage mail = new MailMessage();
-					mail.To.Add(email);
+					try
+					{
+						mail.To.Add(email);
+					}
+					catch (FormatException ex)
+					{
+						MessageBox.Show("Correo no valido (" + email + "): " + ex.Message, "Error de envio de correo electronico", MessageBoxButtons.OK,MessageBoxIcon.Hand);
+						progressBarControl1.PerformStep();
+						progressBarControl1.Update();
+						continue;
+					}
 					mail.Subject = "Envio de Referencias de Pago";
 					mail.SubjectEncoding = System.Text.Encoding.UTF8;
 					mail.Body = "<h1>Este es un correo Automatizado del Sistema del Colegio</h1>"+
