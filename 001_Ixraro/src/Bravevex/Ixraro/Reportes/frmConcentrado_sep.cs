@@ -155,8 +155,9 @@ namespace Ixraro.Reportes
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             nBimestre = cmbBimestre.SelectedItem.ToString();
+            string nCentro = MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString();
 
-            query = "select procesada from calificaciones where idtbcentros=" + herpad.nidtbCentros + " and idciclo_escolar=" + herpad.nidCiclo_esc + " and bimestre=" + nBimestre + " and idgrupos = " + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " limit 1";
+            query = "select procesada from calificaciones where idtbcentros=" + nCentro + " and idciclo_escolar=" + herpad.nidCiclo_esc + " and bimestre=" + nBimestre + " and idgrupos = " + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " limit 1";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
 
             if (Checar.Error_Query(MySelect))
@@ -230,7 +231,7 @@ namespace Ixraro.Reportes
 
                 //'materias
 
-                query = "select b.idmaterias,b.materia,b.nombre, b.nombre2 from materias_int_ofic a join materias_internas b on a.idmaterias_int=b.idmaterias where a.idcarreras=" + carrera + " and a.grado=" + grado + " and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + herpad.nidtbCentros + " and b.STATUS=3 order by a.orden_ofic";
+                query = "select b.idmaterias,b.materia,b.nombre, b.nombre2 from materias_int_ofic a join materias_internas b on a.idmaterias_int=b.idmaterias where a.idcarreras=" + carrera + " and a.grado=" + grado + " and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + nCentro + " and b.STATUS=3 order by a.orden_ofic";
                 clsGlobal.SelectRM MyMaterias = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
 
                 if (Checar.Error_Query(MyMaterias))
@@ -315,7 +316,7 @@ namespace Ixraro.Reportes
 
                 //'consulta de la calificacion
                 query = "select a.clave, concat_ws(' ',b.apaterno,b.amaterno,b.nombre)as alumno,a.idgrupos, a.bimestre, a.idmaterias,a.calificacion, c.orden_ofic " +
-                " from calificaciones as a join alumnos as b on a.clave=b.clave join materias_int_ofic as c on (a.idmaterias=c.idmaterias_int and c.idciclo_escolar=" + herpad.nidCiclo_esc + " and c.idcarreras=" + carrera + " and grado=" + grado + " and c.idtbcentros=" + herpad.nidtbCentros + s_fac + ") " +
+                " from calificaciones as a join alumnos as b on a.clave=b.clave join materias_int_ofic as c on (a.idmaterias=c.idmaterias_int and c.idciclo_escolar=" + herpad.nidCiclo_esc + " and c.idcarreras=" + carrera + " and grado=" + grado + " and c.idtbcentros=" + nCentro + s_fac + ") " +
                 "join materias_internas as d on a.idmaterias=d.idmaterias where a.idgrupos=" + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " and a.idciclo_escolar=" + herpad.nidCiclo_esc +
                 " and a.bimestre=" + nBimestre + s_and_i_status + " order by alumno, c.orden_ofic";
                 clsGlobal.SelectRM MyCalif = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -331,13 +332,13 @@ namespace Ixraro.Reportes
                 }
                 else
                 {
-                    query = "insert into calificaciones_conc values(" + herpad.nidtbCentros + "," + herpad.nidCiclo_esc + "," + nBimestre + "," + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + ", 'E', now())";
+                    query = "insert into calificaciones_conc values(" + nCentro + "," + herpad.nidCiclo_esc + "," + nBimestre + "," + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + ", 'E', now())";
                     MyInsert = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                     if (Checar.Error_Query(MyInsert))
                     {
                         return;
                     }
-                    query = "select count(*) impre from calificaciones_conc where idtbcentros=" + herpad.nidtbCentros + " and idciclo_escolar=" + herpad.nidCiclo_esc + " and bimestre=" + nBimestre + " and idgrupos=" + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " and tipo='E'";
+                    query = "select count(*) impre from calificaciones_conc where idtbcentros=" + nCentro + " and idciclo_escolar=" + herpad.nidCiclo_esc + " and bimestre=" + nBimestre + " and idgrupos=" + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " and tipo='E'";
                     MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                     if (Checar.Error_Query(MySelect))
                     {
