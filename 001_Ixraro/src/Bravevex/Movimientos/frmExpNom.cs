@@ -371,7 +371,7 @@ namespace Ixraro.Movimientos
                 server = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion_local);
                 
                 //Borrar todo antes de copiar los datos nuevos
-                query = "delete from nom_adtiva;delete from nom_hon_adtiva";
+                query = "delete from temp_nom_adtiva;delete from temp_nom_hon_adtiva";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion_local);
                 
                 while (Reader.Read())
