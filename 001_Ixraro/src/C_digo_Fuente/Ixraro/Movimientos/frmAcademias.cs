@@ -1384,6 +1384,8 @@ MyAlumno = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion)
                         for (int k=0;k<FilasEliminadas.Rows.Count;k++)
                         {
                                 DataRow FilaTemporal  = FilasEliminadas.Rows[k];
+                                if (MyTemporal.Rows.Find(FilaTemporal[0]) != null)
+                                        continue;
                                 query = "update academias_alumnos set status = 2 where idacademias=" + FilaTemporal[0] + " and idtbcentros=" + objFrmmain.nidtbCentros + " and clave='" + MySqlHelper.EscapeString(txtClave.Text) + "' and idciclo_escolar=" + objFrmmain.nidCiclo_esc;
                                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                                 if (Checar.Error_Query(MySelect))
