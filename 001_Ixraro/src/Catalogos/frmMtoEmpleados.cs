@@ -119,11 +119,10 @@ namespace Ixraro.Catalogos
 
         public void car_pro()
         {
-            do
-            {
-                cad = "select idprofesiones idpro,descripcion des from profesiones";
-                tbpro = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
-            } while (tbpro.errors.Length != 0);
+            cad = "select idprofesiones idpro,descripcion des from profesiones";
+            tbpro = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
+            if (Checar.Error_Query(tbpro))
+                return;
             for (i = 0; i < tbpro.Table.Rows.Count; i++)
             {
                 txtpro.Properties.Items.Add(tbpro.Table.Rows[i]["des"]);
@@ -336,6 +335,12 @@ namespace Ixraro.Catalogos
                 MessageBox.Show("Por favor, Seleccione la Profesion del Empleado.\nDato requerido.", "Empleados", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 valida = false;
                 txtpro.Focus();
+            }
+            else if (cmbHorarios.SelectedIndex == -1)
+            {
+                MessageBox.Show("Por favor, Seleccione el Horario del Empleado.\nDato requerido.", "Empleados", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                valida = false;
+                cmbHorarios.Focus();
             }
             else if (tbempexis.Table.Rows.Count > 0 && nModificar == false)//si es agregar revisa si ya hay otro empleado con el mismo RFC
             {
