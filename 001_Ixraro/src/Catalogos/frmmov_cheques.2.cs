@@ -363,6 +363,7 @@ namespace Ixraro.Catalogos
 
         private void cmbcon_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cmbcon.SelectedItem == null) return;
             query = "select idconcepto from conceptos_cheques where descripcion = '" + MySqlHelper.EscapeString(cmbcon.SelectedItem.ToString()) + "'";
             MyMovimientos = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
             iconcepto = MyMovimientos.Table.Rows[0]["idconcepto"].ToString();
@@ -555,6 +556,7 @@ namespace Ixraro.Catalogos
 
         private void cmbcontpositivo_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cmbcontpositivo.SelectedItem == null) return;
             query = "select idconcepto from conceptos_cheques where descripcion = '" + MySqlHelper.EscapeString(cmbcontpositivo.SelectedItem.ToString()) + "'";
             MyMovimientos = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
             iconcepto = MyMovimientos.Table.Rows[0]["idconcepto"].ToString();
