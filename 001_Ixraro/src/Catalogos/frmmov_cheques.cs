@@ -42,6 +42,8 @@ namespace Ixraro.Catalogos
             wSi = Si;
             _nomost = nomost;
             InitializeComponent();
+            WTbl.Columns.Add("concepto");
+            WTbl.Columns.Add("proveedor");
 
         }
         #endregion
@@ -437,7 +439,7 @@ namespace Ixraro.Catalogos
             switch (cmbtipomov.EditValue.ToString())
             {
                 case "1":
-                    if (cmbcon.EditValue.ToString() != "0" && lblprov.Text != "" && Convert.ToDateTime(datefeccapch.EditValue).ToString("dd-MM-yyyy") != "" && Convert.ToDouble(spnimporte.EditValue.ToString()) > 0.0)
+                    if (cmbcon.EditValue.ToString() != "0" && lblprov.Text != "" && datefeccapch.EditValue != null && datefeccapch.EditValue.ToString() != "" && Convert.ToDouble(spnimporte.EditValue.ToString()) > 0.0)
                     {
                         guardar_captura_cheques(_tipomov, cmbcon.EditValue.ToString(), cmbplantel.EditValue.ToString(), "", lblprov.Text, spnimporte.EditValue.ToString(), Convert.ToDateTime(datefeccapch.EditValue).ToString("yyyy-MM-dd"), ctobs.Text.ToString(), "");
                     }
@@ -681,7 +683,8 @@ namespace Ixraro.Catalogos
 
         private void cmbcondep_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cmbcondep.EditValue = 0;
+            if (cmbcondep.SelectedIndex < 0)
+                cmbcondep.EditValue = 0;
         }
 
         private void btncancelardepacta_Click(object sender, EventArgs e)
