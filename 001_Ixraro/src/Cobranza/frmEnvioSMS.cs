@@ -104,8 +104,8 @@ namespace Ixraro.Uteleria
 
                 mensaje = nplantel + ", debido a la contingencia de salud, para apoyarle puede pagar con DESCUENTO FEBRERO Y MARZO hasta el lunes 30, pagando directamente en CAJA";
 
-                enviarmsg(mnombre, mtelefono, mensaje, msmsvalor);
-                mcont = mcont + 1;
+                if (enviarmsg(mnombre, mtelefono, mensaje, msmsvalor))
+                    mcont = mcont + 1;
 
                 progressBarControl1.PerformStep();
                 progressBarControl1.Update();
@@ -139,6 +139,11 @@ namespace Ixraro.Uteleria
             query = "select * from agenda where idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and numero=" + objFrmmain.nSemana + " and tipo_agenda='m'";
             MyAgenda = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
             if (Checar.Error_Query(MyAgenda)) return;
+            if (MyAgenda.Table.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe agenda para el ciclo y periodo actual...", "Imposible obtener datos de la agenda...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             nfecha_descuento = Convert.ToDateTime(MyAgenda.Table.Rows[0]["pago_descuento"].ToString());
             nfecha_mes = Convert.ToDateTime(MyAgenda.Table.Rows[0]["fecha_final"].ToString());
 
@@ -191,8 +196,8 @@ namespace Ixraro.Uteleria
                     nimporte = MyRefencias.Table.Rows[0]["importe"].ToString();
 
                     mensaje = nplantel + ", pague colegiatura " + msdescuento + ": " + malumno + " al " + nfechalimite + " CONV: " + nconvenio + " REF: " + nreferencia + " IMPORTE $" + nimporte;
-                    enviarmsg(clavecli, ntelefono, mensaje, msmsvalor);
-                    mcont = mcont + 1;
+                    if (enviarmsg(clavecli, ntelefono, mensaje, msmsvalor))
+                        mcont = mcont + 1;
                 }
                 progressBarControl1.PerformStep();
                 progressBarControl1.Update();
@@ -246,6 +251,11 @@ namespace Ixraro.Uteleria
             query = "select * from sms_plantillas where idtbcentros=" + objFrmmain.nidtbCentros;
             MyMensaje = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
             if (Checar.Error_Query(MyMensaje)) return;
+            if (MyMensaje.Table.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe plantilla de mensaje para el plantel...", "Imposible obtener el mensaje...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             this.progressBarControl1.Properties.Step = 1;
             this.progressBarControl1.Properties.PercentView = true;
@@ -278,18 +288,26 @@ namespace Ixraro.Uteleria
             //LABS MOBILE
             Ixraro.LabsMobileAPI.LabsMobileWsdl obj = new LabsMobileAPI.LabsMobileWsdl();
             String jsonStr = "<sms><recipient><msisdn> 52" + ntelefono + "</msisdn></recipient><message>" + nmensaje + "</message></sms> ";
-            string seedString = obj.SendSMS("CLIENT_ID", "usuario@correo.example", "PASSWORD", jsonStr ?? "");
+            string codemssg, mssgreg;
+            try
+            {
+                string seedString = obj.SendSMS("CLIENT_ID", "usuario@correo.example", "PASSWORD", jsonStr ?? "");
 
-            XmlDocument xml = new XmlDocument();
-            xml.XmlResolver = null;
-            xml.LoadXml(seedString);
+                XmlDocument xml = new XmlDocument();
+                xml.XmlResolver = null;
+                xml.LoadXml(seedString);
 
-            XmlNodeList xnList = xml.GetElementsByTagName("response");
-            XmlNodeList clientcode = ((XmlElement)xnList[0]).GetElementsByTagName("code");
-            XmlNodeList clientmessage = ((XmlElement)xnList[0]).GetElementsByTagName("message");
+                XmlNodeList xnList = xml.GetElementsByTagName("response");
+                XmlNodeList clientcode = ((XmlElement)xnList[0]).GetElementsByTagName("code");
+                XmlNodeList clientmessage = ((XmlElement)xnList[0]).GetElementsByTagName("message");
 
-            string codemssg = clientcode[0].InnerText;
-            string mssgreg = clientmessage[0].InnerText;
+                codemssg = clientcode[0].InnerText;
+                mssgreg = clientmessage[0].InnerText;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
 
             query = "insert into  sms_historial set fecha= now() , idtbcentros='" + objFrmmain.nidtbCentros + "',clave='" + MySqlHelper.EscapeString(nclave) + "',tipo='" + MySqlHelper.EscapeString(cmbTipomsg.SelectedItem.ToString()) + "',parentesco='" + MySqlHelper.EscapeString(nparentesco) + "', mensaje='" + MySqlHelper.EscapeString(nmensaje) + "', tel_cel= '" + MySqlHelper.EscapeString(ntelefono) + "', valor='" + MySqlHelper.EscapeString(codemssg) + "',regreso='" + MySqlHelper.EscapeString(mssgreg) + "',last_update=now()";
             Myinsert = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
