@@ -201,8 +201,8 @@ namespace Ixraro.Reportes
                                 Malandrin["fecha"] = "----";
                                 Malandrin["dia"] = "----";
                                 Malandrin["edad"] = "000";
-                                Malandrin["foto"] = (byte[])MySelect.Table.Rows[0]["huella_imagen"];
-                                Malandrin["huella"] = (byte[])MySelect.Table.Rows[0]["huella_imagen"];
+                                Malandrin["foto"] = MySelect.Table.Rows[0]["huella_imagen"];
+                                Malandrin["huella"] = MySelect.Table.Rows[0]["huella_imagen"];
                                 Malandrin["puesto"] = "----";
                                 MySelect.Table.Rows.Add(Malandrin);
                             }
@@ -262,7 +262,7 @@ namespace Ixraro.Reportes
                             Malandro["edad"] = MySelect.Table.Rows[i]["edad"].ToString();
                             Malandro["puesto"] = MySelect.Table.Rows[i]["puesto"].ToString();
 
-                            Malandro["foto"] = (byte[])MySelect.Table.Rows[i]["foto"];
+                            Malandro["foto"] = MySelect.Table.Rows[i]["foto"];
                             if (MySelect.Table.Rows[i]["huella_imagen"].ToString() != "")//huella
                                 Malandro["huella"] = (byte[])MySelect.Table.Rows[i]["huella_imagen"];
                            
