@@ -448,7 +448,7 @@ namespace Ixraro.Movimientos
                         if (nTipopago == "I")
                         {
                             query = "Insert into pagos set " +
-                                                        "clave='" + cmbClave.Text + "',idtbcentros=" + objFrmmain.nidtbCentros + "," +
+                                                        "clave='" + MySqlHelper.EscapeString(cmbClave.Text) + "',idtbcentros=" + objFrmmain.nidtbCentros + "," +
                                                         "serie='" + nSerie + "',folio=" + nFolio + ",idciclo_escolar=" + cmbCiclo_esc.SelectedValue + ",fecha=now()," +
                                                         "fecha_deposito='" + Fecha_deposito + "'," +
                                                         "descripcion='" + nombre_concepto_bd + "'," +
