@@ -947,6 +947,9 @@ namespace Ixraro.ControlEscolar
 					nIndex=i;
 				}
 			}
+			if(MyCentros.Table.Rows.Count == 0){
+				return;
+			}
 			cmbCentros.SelectedIndex=nIndex;
 			iniGrdalumnos(0);
 		}
