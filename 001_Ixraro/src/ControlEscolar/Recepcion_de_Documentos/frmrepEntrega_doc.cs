@@ -239,10 +239,28 @@ namespace Ixraro.ControlEscolar
             {
                 cmbGrupos.SelectedIndex = 0;
             }
+            cmbCentros.SelectedIndexChanged += new System.EventHandler(this.cmbCentros_SelectedIndexChanged);
             Cursor.Current = Cursors.Default;
+        }
+        private void cmbCentros_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cmbGrupos.Properties.Items.Clear();
+            cmbGrupos.SelectedIndex = -1;
+            query = "select a.idgrupos,a.grupo,a.descripcion from grupos a join centros_grupos b on a.idgrupos=b.idgrupos where b.idtbcentros=" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " order by a.idtipo,a.grupo";
+            MyGrupos = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
+            for (int i = 0; i < MyGrupos.Table.Rows.Count; i++)
+            {
+                cmbGrupos.Properties.Items.Add(MyGrupos.Table.Rows[i]["descripcion"].ToString());
+            }
+            if (cmbGrupos.Properties.Items.Count > 0)
+            {
+                cmbGrupos.SelectedIndex = 0;
+            }
         }
         private void btnImprimir_Click(object sender, EventArgs e)
         {
+            if (cmbGrupos.SelectedIndex < 0)
+                return;
             Cursor.Current = Cursors.WaitCursor;
 
             query = "select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre)nombre,if(b.entrego='true','SI','')entrego,ifnull(c.descripcion,'no presento') as documento from alumnos a " +
