@@ -318,6 +318,7 @@ namespace Ixraro.ControlEscolar
 				}
 				cmbCentros.SelectedIndex=nIndex;
 				this.car_hor_gru_del_cen();
+				cmbCentros.SelectedIndexChanged += new System.EventHandler(this.cmbCentros_SelectedIndexChanged);
 				Cursor.Current = Cursors.Default;
 			}
 		}
@@ -330,9 +331,9 @@ namespace Ixraro.ControlEscolar
 			{
 				return;
 			}
-			query="drop table if exists ww";
+			query="drop temporary table if exists ww";
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
-			query="CREATE TABLE `ww` (`clave` varchar(7) NOT NULL default '',`idhorarios` int(11) NOT NULL default '0',`idgrupos` int(11) NOT NULL default '0',`iddocto` int(11) NOT NULL default '0',`entrego` enum('true','false') NOT NULL default 'false',`idtbcentros` int(11) NOT NULL default '0',PRIMARY KEY  (`clave`,`idhorarios`,`idgrupos`,`iddocto`)) ENGINE=MyISAM";            
+			query="CREATE TEMPORARY TABLE `ww` (`clave` varchar(7) NOT NULL default '',`idhorarios` int(11) NOT NULL default '0',`idgrupos` int(11) NOT NULL default '0',`iddocto` int(11) NOT NULL default '0',`entrego` enum('true','false') NOT NULL default 'false',`idtbcentros` int(11) NOT NULL default '0',PRIMARY KEY  (`clave`,`idhorarios`,`idgrupos`,`iddocto`)) ENGINE=MyISAM";            
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
 			query="insert into ww select a.clave,a.idhorarios,a.idgrupos,b.iddocto,'false',"+MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString()+" from alumnos a join doctos_paquetes b on a.idgrupos=b.idgrupos where a.idhorarios="+tbhor.Table.Rows[txthor.SelectedIndex]["idhorarios"].ToString()+" and a.idgrupos="+tbgru.Table.Rows[txtgru.SelectedIndex]["idgrupos"].ToString()+" and a.idtbcentros=b.idtbcentros order by a.clave,b.iddocto";
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
@@ -366,7 +367,7 @@ namespace Ixraro.ControlEscolar
 			rep.DataSource = dtcintillo;
 			rep.ShowPreview();
 			dtcintillo=null;
-			query="drop table if exists ww";
+			query="drop temporary table if exists ww";
 			MySelect=herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
 			Cursor.Current = Cursors.Default;
 		}
@@ -377,6 +378,13 @@ namespace Ixraro.ControlEscolar
 			Cursor.Current = Cursors.WaitCursor;
 			this.Close();
 			Cursor.Current = Cursors.Default;
+		}
+
+		private void cmbCentros_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			this.car_hor_gru_del_cen();
+			txtgru.EditValue="";
+			txthor.EditValue="";
 		}
 
 		private void frmrepCintillas_doc_falt_Closed(object sender, System.EventArgs e)
