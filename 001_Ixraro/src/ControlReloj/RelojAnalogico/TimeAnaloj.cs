@@ -87,6 +87,11 @@ namespace RelojAn
         }
         private void Draw()
         {
+            Bitmap oldImage = image;
+            if (graficoBuffer != null)
+            {
+                graficoBuffer.Dispose();
+            }
             image = new Bitmap(200, 200);
             graficoBuffer = Graphics.FromImage(image);
             System.Drawing.SolidBrush brush = new SolidBrush(this.NumbersHoursColor);
@@ -126,6 +131,10 @@ namespace RelojAn
             graficoBuffer.DrawLine(new Pen(this.ArrowHoursColor, 3), 100, 100, Hora_x, Hora_y);
             graficoBuffer.DrawLine(new Pen(this.ArrowSecondsColor, 1), 100, 100, Sec_x, Sec_y);
             PictureBox1.Image = this.image;
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
             PictureBox1.Refresh();
         }
         [Description("Valor para la hora")]
@@ -191,8 +200,8 @@ namespace RelojAn
                 string H = val[0];
                 string M = val[1];
                 string S = val[2];
-                this.Hours = Single.Parse(H);
                 this.Minutes = Single.Parse(M);
+                this.Hours = Single.Parse(H);
                 this.Seconds = Single.Parse(S);
                 this.Draw();
             }
