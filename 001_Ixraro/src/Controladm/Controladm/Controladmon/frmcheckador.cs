@@ -79,7 +79,7 @@ namespace Ixraro.Controladmon
                 ret_sal_ves = ret_ent_ves = ret_sal_mat = ret_ent_mat = sal_ves = ent_ves = sal_mat = ent_mat = "00:00";
                 btnAceptar.Visible = true;
                 lblNombre_emp.Text = MyEmpleado.Table.Rows[0]["nombre"].ToString();
-                byte[] MyData = (byte[])MyEmpleado.Table.Rows[0]["foto"];
+                byte[] MyData = MyEmpleado.Table.Rows[0]["foto"] as byte[] ?? new byte[0];
                 if (MyData.Length != 0)
                 {
                     MemoryStream streamBLOBData = new MemoryStream(MyData);
@@ -475,7 +475,7 @@ namespace Ixraro.Controladmon
             if (huella.verificado)
             {
                 idempleados = int.Parse(huella.idempleados);
-                Checar_empleado();
+                this.BeginInvoke(new MethodInvoker(Checar_empleado));
                 Sample = null;
             }
             else
