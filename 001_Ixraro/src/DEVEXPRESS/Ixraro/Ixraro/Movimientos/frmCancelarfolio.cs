@@ -814,7 +814,7 @@ namespace Ixraro.Movimientos {
                 MessageBox.Show("Es necesario ingresar un motivo para continuar...", "Datos incompletos", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 txtMotivo.Focus();
             }else {
-                query = "select * from facturas where serie = '"+ nSerie +"' and folio = " + txtFolio.Text + " and idtbCentros = "+ objFrmmain.nidtbCentros + " and cancelado != 'C' ";
+                query = "select * from facturas where serie = '"+ lblSerie.Text +"' and folio = " + txtFolio.Text + " and idtbCentros = "+ objFrmmain.nidtbCentros + " and cancelado != 'C' ";
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) {return;}
                 if (MySelect.Table.Rows.Count > 0) {
