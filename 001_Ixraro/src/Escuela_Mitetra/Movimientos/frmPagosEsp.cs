@@ -547,7 +547,7 @@ namespace Ixraro.Movimientos
 
             if (nTipopago == "C" && MyConceptos.Table.Rows[cmbConceptos.SelectedIndex]["idtipo"].ToString() == "21")
             {
-                query = "select * from " +temporal;
+                query = "select * from " +temporal+ " where idtipo=21 and idcentros=" + objFrmmain.nidtbCentros;
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect))
                 {
