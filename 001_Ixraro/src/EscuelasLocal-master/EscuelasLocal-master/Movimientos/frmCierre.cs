@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 using DevExpress.XtraPrinting;
 using LibExpress.clsElectronica;
 
@@ -56,13 +57,13 @@ namespace Ixraro.Movimientos
         {/* funcion para sacar dos decimales */
             int nPos1 = nom1.IndexOf(".") + 1; /* capturo el numero inicial */
 
-            if ((nom1.Length - nPos1) == 1 && nom1 != "0")
+            if ((nom1.Length - nPos1) == 1 && nPos1 != 0)
             {
                 nom1 += "0";
             }
             else if ((nom1.Length - nPos1) > 2 && nPos1 != 0)
             {
-                nom1 = nom1.Substring(0, nPos1 + 2);
+                nom1 = Math.Round(decimal.Parse(nom1, CultureInfo.InvariantCulture), 2, MidpointRounding.AwayFromZero).ToString("0.00", CultureInfo.InvariantCulture);
             }
             else if (nPos1 == 0 && nom1 != "0")
             {
