@@ -300,7 +300,7 @@ namespace Ixraro.Movimientos
             cmbMes_inicio.Items.Clear();
             cmbAnio_inicio.Items.Clear();
 
-            while (Convert.ToInt32(anio_ini + mes_ini) <= Convert.ToInt32(anio_fin + mes_fin))
+            while (Convert.ToInt32(anio_ini + mes_ini.PadLeft(2, '0')) <= Convert.ToInt32(anio_fin + mes_fin))
             {
                 cmbMes_inicio.Items.Add(Mes_a_string(Convert.ToInt16(mes_ini)));
                 cmbAnio_inicio.Items.Add(anio_ini);
