@@ -416,6 +416,7 @@ namespace Ixraro
     
         private void archivoBinario(ref WebResponse WRRespuesta)
         {
+            FileStream fsAux = null;
             try
             {
                 long contLength = WRRespuesta.ContentLength;
@@ -424,7 +425,7 @@ namespace Ixraro
                 this._bitesRecibidos = 0;
                 Stream strmStream = WRRespuesta.GetResponseStream();
                 BinaryReader brAux = new BinaryReader(strmStream);
-                FileStream fsAux = new FileStream(nFile, FileMode.Create, FileAccess.Write, FileShare.None);
+                fsAux = new FileStream(nFile, FileMode.Create, FileAccess.Write, FileShare.None);
                 BinaryWriter bwAux = new BinaryWriter(fsAux);
 
                 recibo = brAux.Read(bytes, 0, 1024);
@@ -441,6 +442,13 @@ namespace Ixraro
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message, "Error : " + ex.Source);
+                throw;
+            }
+            finally
+            {
+                if (fsAux != null)
+                    fsAux.Close();
+                WRRespuesta.Close();
             }
         }
         private void objDescarga_Progreso(object sender, ProgresoEventArgs e)
