@@ -537,6 +537,7 @@ namespace Ixraro.Reportes
             decimal tot0=0.0M;
             decimal tot11=0.00M;
             decimal tot13 = 0.00M;
+            decimal totIns = 0.00M;
             
             int v_ini=0;
             int v_fin=0;
@@ -557,6 +558,9 @@ namespace Ixraro.Reportes
             fec1 = this.txtfecfin.DateTime.Year.ToString()+"-"+
                 this.txtfecfin.DateTime.Month.ToString().PadLeft(2,'0')+"-"+
                 this.txtfecfin.DateTime.Day.ToString().PadLeft(2,'0');
+            if (tbcaja == null || txtCaja.SelectedIndex < 0){
+                return;
+            }
             query ="select ifnull(folio,0) as folio,serie,ifnull(folioNofact,0) as folioNofact,serieNofact, ifnull(folio_cie,0) as folio_cie,serie_cie  from cajas where idtbcentros = " + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + 
                 " and idcajas = " + tbcaja.Table.Rows[txtCaja.SelectedIndex]["idcajas"].ToString();
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -669,7 +673,8 @@ namespace Ixraro.Reportes
                         tot11=tot11 + Convert.ToDecimal(tbc.Table.Rows[i]["tot0"].ToString());
                     }
                     if ((tbc.Table.Rows[i]["id"].ToString() == "20") || (tbc.Table.Rows[i]["id"].ToString() == "58")){
-                        MySReport.lbltotins.Text =string.Format("{0:n}",decimal.Parse(tbc.Table.Rows[i]["tot0"].ToString()));
+                        totIns = totIns + Convert.ToDecimal(tbc.Table.Rows[i]["tot0"].ToString());
+                        MySReport.lbltotins.Text =string.Format("{0:n}",totIns);
                         tot11 =  tot11 + Convert.ToDecimal(tbc.Table.Rows[i]["tot0"].ToString());
                     }
                     if (tbc.Table.Rows[i]["id"].ToString() == "23"){
@@ -730,7 +735,7 @@ namespace Ixraro.Reportes
             MyTemp = this.herpad.varEntorno.SelectMQ(query,this.herpad.varEntorno.conexion);
             lblfact2.Text = MyTemp.Table.Rows[0]["fact"].ToString();
             lblfact2.Visible = true;
-            if (lblfact2.Text.Substring(0,10).ToString() == this.herpad.nFecha){
+            if (lblfact2.Text.Length >= 10 && lblfact2.Text.Substring(0,10).ToString() == this.herpad.nFecha){
                 lblfact2.ForeColor = Color.Green;
             }else{
                 lblfact2.ForeColor = Color.Tomato;
