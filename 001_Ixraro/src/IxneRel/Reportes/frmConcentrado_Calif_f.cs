@@ -148,8 +148,9 @@ namespace Ixraro.Reportes
         {
             Cursor.Current = Cursors.WaitCursor;
             nBimestre = cmbBimestre.SelectedItem.ToString();
+            string idCentro = MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString();
 
-            query = "select procesada from calificaciones where idtbcentros=" + herpad.nidtbCentros + " and idciclo_escolar=" + herpad.nidCiclo_esc +
+            query = "select procesada from calificaciones where idtbcentros=" + idCentro + " and idciclo_escolar=" + herpad.nidCiclo_esc +
             " and bimestre=" + nBimestre + " and idgrupos = " + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " limit 1";
 
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -241,7 +242,7 @@ namespace Ixraro.Reportes
 
                 query = "select b.idmaterias,b.materia,b.nombre, b.nombre2 from materias_int_ofic a join materias_internas " +
                         "b on a.idmaterias_int=b.idmaterias where a.idcarreras=" + idcarrera + " and a.grado=" + grado + " and " +
-                        "a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + herpad.nidtbCentros + strcond2 +
+                        "a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + idCentro + strcond2 +
                         " and b.STATUS=1 order by a.orden_ofic";
 
                 clsGlobal.SelectRM MyMaterias = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -322,7 +323,7 @@ namespace Ixraro.Reportes
                 query = "select a.clave, concat_ws(' ',b.apaterno,b.amaterno,b.nombre)as alumno,a.idgrupos, a.bimestre, a.idmaterias," +
                         "a.calificacion, c.orden_ofic  from calificaciones as a join alumnos as b on a.clave=b.clave join materias_int_ofic as " +
                         "c on (a.idmaterias=c.idmaterias_int and c.idciclo_escolar=" + herpad.nidCiclo_esc + 
-                        " and c.idcarreras=" + idcarrera + " and grado=" + grado + " and c.idtbcentros=" + herpad.nidtbCentros + strcond7 +
+                        " and c.idcarreras=" + idcarrera + " and grado=" + grado + " and c.idtbcentros=" + idCentro + strcond7 +
                         ") join materias_internas as d on a.idmaterias=d.idmaterias where a.idgrupos=" + 
                         MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + 
                         " and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.bimestre=" + nBimestre + strcond6 +
@@ -336,12 +337,12 @@ namespace Ixraro.Reportes
                     return;
                 }
 
-                query = "insert into calificaciones_conc values(" + herpad.nidtbCentros + "," + herpad.nidCiclo_esc + "," +
+                query = "insert into calificaciones_conc values(" + idCentro + "," + herpad.nidCiclo_esc + "," +
                 nBimestre + "," + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + ", 'E', now())";
                 MyInsert = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 if (Checar.Error_Query(MyInsert)) return;
 
-                query = "select count(*) impre from calificaciones_conc where idtbcentros=" + herpad.nidtbCentros + " and " +
+                query = "select count(*) impre from calificaciones_conc where idtbcentros=" + idCentro + " and " +
                         "idciclo_escolar=" + herpad.nidCiclo_esc + " and bimestre=" + nBimestre +
                         " and idgrupos=" + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " and tipo='E'";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -400,7 +401,7 @@ namespace Ixraro.Reportes
 
                 query = "select b.idmaterias,b.materia,b.nombre, b.nombre2 from materias_int_ofic a join materias_internas " +
                         "b on a.idmaterias_int=b.idmaterias where a.idcarreras=" + idcarrera + " and a.grado=" + grado + " and " +
-                        "a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + herpad.nidtbCentros + strcond2 +
+                        "a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + idCentro + strcond2 +
                         " and b.STATUS=1 order by a.orden_ofic";
 
                 clsGlobal.SelectRM MyMaterias = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -480,7 +481,7 @@ namespace Ixraro.Reportes
 
                 query = "select a.clave, concat_ws(' ',b.apaterno,b.amaterno,b.nombre)as alumno,a.idgrupos, a.bimestre, a.idmaterias," +
                         "a.calificacion, c.orden_ofic  from calificaciones as a join alumnos as b on a.clave=b.clave join materias_int_ofic as " +
-                        "c on (a.idmaterias=c.idmaterias_int and c.idciclo_escolar=" + herpad.nidCiclo_esc + " and c.idcarreras=" + idcarrera + " and grado=" + grado + " and c.idtbcentros=" + herpad.nidtbCentros + strcond7 +
+                        "c on (a.idmaterias=c.idmaterias_int and c.idciclo_escolar=" + herpad.nidCiclo_esc + " and c.idcarreras=" + idcarrera + " and grado=" + grado + " and c.idtbcentros=" + idCentro + strcond7 +
                         ") join materias_internas as d on a.idmaterias=d.idmaterias where a.idgrupos=" + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + 
                         " and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.bimestre=" + nBimestre + strcond6 +
                         " order by alumno, c.orden_ofic";
@@ -493,12 +494,12 @@ namespace Ixraro.Reportes
                     return;
                 }
 
-                query = "insert into calificaciones_conc values(" + herpad.nidtbCentros + "," + herpad.nidCiclo_esc + "," +
+                query = "insert into calificaciones_conc values(" + idCentro + "," + herpad.nidCiclo_esc + "," +
                 nBimestre + "," + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + ", 'I', now())";
                 MyInsert = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 if (Checar.Error_Query(MyInsert)) return;
 
-                query = "select count(*) impre from calificaciones_conc where idtbcentros=" + herpad.nidtbCentros + " and " +
+                query = "select count(*) impre from calificaciones_conc where idtbcentros=" + idCentro + " and " +
                         "idciclo_escolar=" + herpad.nidCiclo_esc + " and bimestre=" + nBimestre +
                         " and idgrupos=" + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() + " and tipo='I'";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -573,8 +574,13 @@ namespace Ixraro.Reportes
                 }
                 else //buscar en las materias
                 {
+                    int nIni = nMat;
                     do
                     {
+                        if (nMat > MyMaterias.Table.Rows.Count)
+                        {
+                            break;
+                        }
                         if (MyCalif.Table.Rows[iMy]["idmaterias"].ToString() != MyMaterias.Table.Rows[nMat - 1]["idmaterias"].ToString())
                         {
                             nMat++;
@@ -586,7 +592,15 @@ namespace Ixraro.Reportes
                     }
                     while (true);
 
-                    dt1.Rows[ic]["mat" + nMat.ToString()] = MyCalif.Table.Rows[iMy]["calificacion"].ToString();
+                    if (nMat > MyMaterias.Table.Rows.Count)
+                    {
+                        nMat = nIni;
+                        continue;
+                    }
+                    if (dt1.Columns.Contains("mat" + nMat.ToString()))
+                    {
+                        dt1.Rows[ic]["mat" + nMat.ToString()] = MyCalif.Table.Rows[iMy]["calificacion"].ToString();
+                    }
                     nMat++;
                 }
             }//fin primer for
