@@ -390,6 +390,10 @@ namespace Ixraro.Reportes
             {
                 nCol = new string[tbtot.Table.Rows.Count + 3];
             }
+            else
+            {
+                nCol = new string[3];
+            }
             nCol[0] = "deshora";
             int j = 1;
             for (int t = 0; t < tbtot.Table.Rows.Count; t++)
@@ -481,7 +485,7 @@ namespace Ixraro.Reportes
             {
                 s = tb.NewRow();
                 s["deshora"] = tbhor.Table.Rows[i]["hor"].ToString();
-                if (tbhor.Table.Rows[i]["idhor"].ToString() == tbgruhor.Table.Rows[j2]["idhor"].ToString())
+                if (tbgruhor.Table.Rows.Count > 0 && tbhor.Table.Rows[i]["idhor"].ToString() == tbgruhor.Table.Rows[j2]["idhor"].ToString())
                 {
                     Int32 result = 0;
                     decimal val = 0, val1 = 0, val2 = 0, val3 = 0;
