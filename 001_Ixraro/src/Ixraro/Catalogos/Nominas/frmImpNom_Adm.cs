@@ -191,6 +191,7 @@ namespace Ixraro.Catalogos.Nominas
                         "INNER JOIN nom_puesto as c USING(idpuesto) where a.idtbcentros=" + idtbcentros +
                         " and periodo=" + periodo + " and ejercicio=" + anio + " and a.idempleados=" + id + " order by idconcepto";
                     MyDetalle = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_inter);
+                    int r = dtConductas.Rows.Count;
 
                  
                     for (int ff = 0; ff < MyDetalle.Table.Rows.Count; ff++)
@@ -222,16 +223,23 @@ namespace Ixraro.Catalogos.Nominas
                         }
                         else
                         {
-                            dtConductas.Rows[i]["con" + (ff+1)] = MyDetalle.Table.Rows[ff]["idconcepto"].ToString() + " " + MyDetalle.Table.Rows[ff]["concepto"].ToString();
-                            dtConductas.Rows[i]["per" + (ff + 1)] = verifi_cero(MyDetalle.Table.Rows[ff]["percepcion"].ToString());
-                            dtConductas.Rows[i]["ded" + (ff + 1)] = verifi_cero(MyDetalle.Table.Rows[ff]["deduccion"].ToString());
-                            dtConductas.Rows[i]["totper"] = string.Format("{0:n}", Convert.ToDecimal(dtConductas.Rows[i]["totper"]) + Convert.ToDecimal(MyDetalle.Table.Rows[ff]["percepcion"].ToString()));
-                            dtConductas.Rows[i]["totded"] = string.Format("{0:n}", Convert.ToDecimal(dtConductas.Rows[i]["totded"]) + Convert.ToDecimal(MyDetalle.Table.Rows[ff]["deduccion"].ToString()));
-                            dtConductas.Rows[i]["total2"] = string.Format("{0:n}", Convert.ToDecimal(dtConductas.Rows[i]["totper"]) - Convert.ToDecimal(dtConductas.Rows[i]["totded"]));
+                            if (!dtConductas.Columns.Contains("con" + (ff + 1)))
+                            {
+                                dtConductas.Columns.Add("con" + (ff + 1));
+                                dtConductas.Columns.Add("per" + (ff + 1));
+                                dtConductas.Columns.Add("ded" + (ff + 1));
+                            }
+                            dtConductas.Rows[r]["con" + (ff+1)] = MyDetalle.Table.Rows[ff]["idconcepto"].ToString() + " " + MyDetalle.Table.Rows[ff]["concepto"].ToString();
+                            dtConductas.Rows[r]["per" + (ff + 1)] = verifi_cero(MyDetalle.Table.Rows[ff]["percepcion"].ToString());
+                            dtConductas.Rows[r]["ded" + (ff + 1)] = verifi_cero(MyDetalle.Table.Rows[ff]["deduccion"].ToString());
+                            dtConductas.Rows[r]["totper"] = string.Format("{0:n}", Convert.ToDecimal(dtConductas.Rows[r]["totper"]) + Convert.ToDecimal(MyDetalle.Table.Rows[ff]["percepcion"].ToString()));
+                            dtConductas.Rows[r]["totded"] = string.Format("{0:n}", Convert.ToDecimal(dtConductas.Rows[r]["totded"]) + Convert.ToDecimal(MyDetalle.Table.Rows[ff]["deduccion"].ToString()));
+                            dtConductas.Rows[r]["total2"] = string.Format("{0:n}", Convert.ToDecimal(dtConductas.Rows[r]["totper"]) - Convert.ToDecimal(dtConductas.Rows[r]["totded"]));
                         }
 
                     }
-                    dtConductas.Rows[i]["total1"] = string.Format("{0:n}", Math.Round(Convert.ToDecimal(dtConductas.Rows[i]["total2"]), 0));
+                    if (MyDetalle.Table.Rows.Count > 0)
+                        dtConductas.Rows[r]["total1"] = string.Format("{0:n}", Math.Round(Convert.ToDecimal(dtConductas.Rows[r]["total2"]), 0));
                 
 
                 
@@ -308,6 +316,11 @@ namespace Ixraro.Catalogos.Nominas
                     val = Convert.ToDecimal(MyDetalle.Table.Rows[d]["percepcion"].ToString());
                     if (val > 0)
                     {
+                        if (!dtResumen.Columns.Contains("con" + pc))
+                        {
+                            dtResumen.Columns.Add("con" + pc);
+                            dtResumen.Columns.Add("per" + pc);
+                        }
                         dtResumen .Rows[0]["con" + pc] =MyDetalle.Table.Rows[d]["idconcepto"].ToString() + "    " +MyDetalle.Table.Rows[d]["concepto"].ToString();
             dtResumen.Rows[0]["per" + pc] = string.Format("{0:n}", Convert.ToDecimal(MyDetalle.Table.Rows[d]["percepcion"].ToString()));
               dtResumen .Rows[0]["totper"] = string.Format("{0:n}", Convert.ToDecimal(dtResumen .Rows[0]["totper"]) + Convert.ToDecimal(MyDetalle.Table.Rows[d]["percepcion"].ToString()));
@@ -315,6 +328,11 @@ namespace Ixraro.Catalogos.Nominas
                     }
                     else
                     {
+                        if (!dtResumen.Columns.Contains("con_d" + dc))
+                        {
+                            dtResumen.Columns.Add("con_d" + dc);
+                            dtResumen.Columns.Add("ded" + dc);
+                        }
                         dtResumen .Rows[0]["con_d" + dc] = MyDetalle.Table.Rows[d]["idconcepto"].ToString() + "    " +MyDetalle.Table.Rows[d]["concepto"].ToString();
             dtResumen.Rows[0]["ded"+dc] = string.Format("{0:n}", Convert.ToDecimal(MyDetalle.Table.Rows[d]["deduccion"].ToString()));
           dtResumen .Rows[0]["totded"] = string.Format("{0:n}", Convert.ToDecimal(dtResumen .Rows[0]["totded"]) + Convert.ToDecimal(MyDetalle.Table.Rows[d]["deduccion"].ToString()));
