@@ -69,7 +69,7 @@ namespace Ixraro.Tests.Personal
             Entorno.Clic(forma, "btn_imprimir");
             string texto = Entorno.Vista();
             Assert.Contains("R.F.C Patron :", texto);
-            Assert.Matches(@"15041\s+OCHOA PERSONAL FIDEL[\s\S]*4,000.00\s+400.00\s+3,600.00\s+FIRMA", texto);
+            Assert.Matches(@"15041\s+OCHOA PERSONAL FIDEL[\s\S]*4,000.00\s+400.00\s+3,600.00\s+1 SUELDO\s+15\s+4000.00\s+FIRMA", texto);
             Entorno.Cierra(forma);
         }
 

@@ -264,7 +264,7 @@ namespace Ixraro.Catalogos.Nominas
             // 
             // xrLabel14
             // 
-            this.xrLabel14.LocationFloat = new DevExpress.Utils.PointFloat(600F, 12F);
+            this.xrLabel14.LocationFloat = new DevExpress.Utils.PointFloat(600F, 24F);
             this.xrLabel14.Name = "xrLabel14";
             this.xrLabel14.SizeF = new System.Drawing.SizeF(140F, 12F);
             this.xrLabel14.Text = "FIRMA: ______________";
