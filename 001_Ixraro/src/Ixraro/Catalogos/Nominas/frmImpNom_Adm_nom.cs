@@ -586,7 +586,7 @@ namespace Ixraro.Catalogos.Nominas
             this.xrLabel45,
             this.xrLabel46,
             this.xrLabel47});
-            this.Detail.HeightF = 36F;
+            this.Detail.HeightF = 144F;
             this.Detail.Name = "Detail";
             // 
             // frmImpNom_Adm_nom
