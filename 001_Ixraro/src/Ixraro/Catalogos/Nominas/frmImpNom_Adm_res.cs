@@ -607,7 +607,7 @@ namespace Ixraro.Catalogos.Nominas
             this.xrLabel47,
             this.xrLabel48,
             this.xrLabel49});
-            this.Detail.HeightF = 24F;
+            this.Detail.HeightF = 132F;
             this.Detail.Name = "Detail";
             // 
             // frmImpNom_Adm_res
