@@ -214,6 +214,8 @@ namespace Ixraro.Controladmon
 
         private void cmdmod_Click(object sender, EventArgs e)
         {
+            if (grdVHorarios.GetRowCellValue(grdVHorarios.FocusedRowHandle, "idhorarios") == null)
+                return;
             new_horario = false;
             pnlNewHorario.Enabled = true;
             llena_modificacion_horario();
