@@ -111,12 +111,12 @@ namespace Ixraro.Movimientos
                 MyInsert = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if(Checar.Error_Query(MyInsert)){return;}
                 // SELECCIONAR ID ENVIO
-                query = "select idenvio, nombre_archivo from seguro_escolar_envios where nombre_archivo='" + MySqlHelper.EscapeString(vArchivoAlta) + "'";
+                query = "select idenvio, nombre_archivo from seguro_escolar_envios where nombre_archivo='" + MySqlHelper.EscapeString(vArchivoAlta) + "' order by idenvio desc limit 1";
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) { return; }
                 vIdEnvio = MySelect.Table.Rows[0]["idenvio"].ToString();
                 // ACTUALIZAR CON ID ENVIO
-                query = "Update seguro_escolar_detalle set idenvio=" + vIdEnvio + " where idenvio = 0";
+                query = "Update seguro_escolar_detalle set idenvio=" + vIdEnvio + " where idenvio = 0 and movimiento='ALTA' and idtbcentros=" + objFrmmain.nidtbCentros + " and idciclo_escolar=" + objFrmmain.nidCiclo_esc;
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) { return; }
             }
@@ -170,12 +170,12 @@ namespace Ixraro.Movimientos
                 query = "insert seguro_escolar_envios set idciclo_escolar=" + objFrmmain.nidCiclo_esc + ", fecha_envio = left(now(),10), idtbcentros=" + objFrmmain.nidtbCentros + ", nombre_archivo='" + MySqlHelper.EscapeString(vArchivoBaja) + "', movimiento='BAJA', alumnos =" + jb.ToString() + ", enviado_mail='" + vCorreo + "', last_update=now()";
                 MyInsert = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 // SELECCIONAR ID ENVIO DE BAJA
-                query = "select idenvio, nombre_archivo from seguro_escolar_envios where nombre_archivo='" + MySqlHelper.EscapeString(vArchivoBaja) + "'";
+                query = "select idenvio, nombre_archivo from seguro_escolar_envios where nombre_archivo='" + MySqlHelper.EscapeString(vArchivoBaja) + "' order by idenvio desc limit 1";
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if(Checar.Error_Query(MySelect)){return;}
                 vIdEnvioBaja = MySelect.Table.Rows[0]["idenvio"].ToString();
                 // ACTUALIZAR CON ID ENVIO
-                query = "Update seguro_escolar_detalle set idenvio=" + vIdEnvioBaja + " where idenvio = 0";
+                query = "Update seguro_escolar_detalle set idenvio=" + vIdEnvioBaja + " where idenvio = 0 and movimiento='BAJA' and idtbcentros=" + objFrmmain.nidtbCentros + " and idciclo_escolar=" + objFrmmain.nidCiclo_esc;
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)){return;}
             }
