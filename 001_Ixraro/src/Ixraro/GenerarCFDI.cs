@@ -93,7 +93,7 @@ namespace Ixraro
                 //Añadimos SERIE y FOLIO para el Comprobante
                 MyComprobante.Serie = serie.Trim();
                 MyComprobante.Folio = folio.ToString().Trim();
-                MyComprobante.Fecha = DateTime.Parse(string.Format("{0:dd/MM/yyyy HH:mm:ss}", fecha));
+                MyComprobante.Fecha = DateTime.ParseExact(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:dd/MM/yyyy HH:mm:ss}", fecha), "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
       
                 c_FormaPago e_MyFormaPago = (c_FormaPago)Enum.Parse(typeof(c_FormaPago), "Item" + CodigoformaDePago);
                 MyComprobante.FormaPagoSpecified = true;
