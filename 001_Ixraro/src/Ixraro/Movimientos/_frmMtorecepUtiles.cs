@@ -297,6 +297,11 @@ namespace Ixraro.Movimientos
 
             string nIdrecepcion = "";
 
+            if (cmbGrupo.SelectedIndex == -1 || cmbCiclo_Escolar.SelectedIndex == -1 || ckUtil == null)
+            {
+                return;
+            }
+
             if (!modificacion)
             {
 
