@@ -89,10 +89,15 @@ namespace Ixraro.Movimientos
             {
                 return;
             }
+            if (MyAgenda.Table.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe la agenda del mes anterior... Verifique", "Proceso de Adeudos Diarios", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             fechaFinal = MyAgenda.Table.Rows[0]["fecha_final"].ToString();
 
             query = "select * from adeudos_diarios where left(fecha,10) = '"
-                        + fechaFinal + "' and proceso=2";
+                        + fechaFinal + "' and proceso=2 and idtbcentros=" + objFrmmain.nidtbCentros;
             MyMes = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
             if (Checar.Error_Query(MyMes))
             {
@@ -144,7 +149,7 @@ namespace Ixraro.Movimientos
             else
             {
                 //Realizo los prpcesos por meses 
-                query = "select * from procesos_centros where tipo_proceso='D' and date_format(fecha,'%Y-%m-%d')=date_format(now(),'%Y-%m-%d')";
+                query = "select * from procesos_centros where tipo_proceso='D' and idtbcentros=" + objFrmmain.nidtbCentros + " and date_format(fecha,'%Y-%m-%d')=date_format(now(),'%Y-%m-%d')";
                 MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                 if (MySelect.Table.Rows.Count == 0)
                 {
