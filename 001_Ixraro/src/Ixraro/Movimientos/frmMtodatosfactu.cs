@@ -35,6 +35,7 @@ namespace Ixraro.Movimientos
 
         private void frmMtodatosfactu_Load(object sender, EventArgs e)
         {
+            btnGuardar.Enabled = false;
             query = "select idlocalidades, concat(colonia,', ',municipio,', ',estado,' C.P. ',codigo_postal) as localidad from localidades order by estado, municipio, colonia";
             MyLocalidades = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MyLocalidades))
@@ -55,6 +56,7 @@ namespace Ixraro.Movimientos
                 return;
             }
 
+            btnGuardar.Enabled = true;
             lblAlumno.Text = clave + "  " + MySelect.Table.Rows[0]["alumno"].ToString();
             chkFacturar.Checked = MySelect.Table.Rows[0]["facturar"].ToString() == "S";
             txtEmpresa.Text = MySelect.Table.Rows[0]["empresa"].ToString();
