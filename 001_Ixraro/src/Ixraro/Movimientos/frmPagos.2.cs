@@ -505,11 +505,11 @@ namespace Ixraro.Movimientos
                 if (Convert.ToInt32(mes_ini) == 12)
                 {
                     anio_ini = Convert.ToString(Convert.ToInt32(anio_ini) + 1);
-                    mes_ini = "1";
+                    mes_ini = "01";
                 }
                 else
                 {
-                    mes_ini = Convert.ToString(Convert.ToInt32(mes_ini) + 1);
+                    mes_ini = Convert.ToString(Convert.ToInt32(mes_ini) + 1).PadLeft(2, '0');
                 }
             }
             cmbMes_inicio.SelectedIndex = 0;
