@@ -415,14 +415,14 @@ namespace Ixraro.Movimientos
 					bool flag3 = this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "21";
 					if (flag3)
 					{
-						this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = 21 order by cantidad desc,anio limit 0,1";
+						this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = 21 order by anio desc,cantidad desc limit 0,1";
 					}
 					else
 					{
 						bool flag4 = this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "57";
 						if (flag4)
 						{
-							this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = 57 order by cantidad desc,anio limit 0,1";
+							this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = 57 order by anio desc,cantidad desc limit 0,1";
 						}
 					}
 					this.MySelect = this.objFrmmain.varEntorno.SelectRQ(this.query, this.objFrmmain.varEntorno.conexion);
@@ -434,7 +434,7 @@ namespace Ixraro.Movimientos
 					bool flag6 = this.MySelect.Table.Rows.Count != 0;
 					if (flag6)
 					{
-						bool flag7 = this.gvFactura.GetRowCellValue(num, "cantidad").ToString() != this.MySelect.Table.Rows[0]["cantidad"].ToString() && this.gvFactura.GetRowCellValue(num, "anio").ToString() == this.MySelect.Table.Rows[0]["anio"].ToString();
+						bool flag7 = this.gvFactura.GetRowCellValue(num, "cantidad").ToString() != this.MySelect.Table.Rows[0]["cantidad"].ToString() || this.gvFactura.GetRowCellValue(num, "anio").ToString() != this.MySelect.Table.Rows[0]["anio"].ToString();
 						if (flag7)
 						{
 							MessageBox.Show("Necesitas elimintar la semana posterior...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
