@@ -155,7 +155,7 @@ namespace Ixraro.Movimientos
                 if (Checar.Error_Query(MySelect)) return;
                 nFoliomovi = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folio_movimiento"].ToString());
                 lblFecha.Text = MySelect.Table.Rows[0]["fecha"].ToString();
-                query = "select ifnull(folio,0) as folio,serie,FolioNofact,SerieNofact from cajas where idtbcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas;
+                query = "select ifnull(folio,0) as folio,serie,ifnull(FolioNofact,0) as FolioNofact,SerieNofact from cajas where idtbcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas;
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) return;
                 else
