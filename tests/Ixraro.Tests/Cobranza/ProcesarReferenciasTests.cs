@@ -22,7 +22,7 @@ namespace Ixraro.Tests.Cobranza
                 "insert into alumnos (clave, nombre, apaterno, status, idtbcentros, idciclo_escolar, idgrupos, idtipo, idplanes, mes_ultimo_pago, pagos_pendientes, importe, importe_recargo, importe_atrazo, adeudos) " +
                 "values ('C13010', 'ANA', 'REFERENCIA', 1, 13000, 2, 13001, 3, 13001, 7, 10, 1000, 1100, 1200, " + adeudos + ")");
             foreach (char p in procesos)
-                Entorno.Ejecuta("insert into procesos_centros (idtbcentros, fecha, procesado, semana, anio, tipo_proceso) values (1, now(), 'S', month(now()), year(now()), '" + p + "')");
+                Entorno.Ejecuta("insert into procesos_centros (idtbcentros, fecha, procesado, semana, anio, tipo_proceso) values (13000, now(), 'S', month(now()), year(now()), '" + p + "')");
         }
 
         private static void Procesa()

@@ -78,7 +78,7 @@ namespace Ixraro.Movimientos
             string NUMERO;
             Boolean lover = false;
 
-            query = "select * from procesos_centros where tipo_proceso='X' and month(fecha)=month(now()) and anio=year(now())";
+            query = "select * from procesos_centros where tipo_proceso='X' and idtbcentros = " + objFrmmain.nidtbCentros + " and month(fecha)=month(now()) and anio=year(now())";
             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { return; }
                     if (MySelect.Table.Rows.Count == 0)
