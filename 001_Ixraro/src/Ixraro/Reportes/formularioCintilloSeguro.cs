@@ -32,7 +32,7 @@ namespace Ixraro.Reportes
         public static formularioCintilloSeguro GetChildInstance()
         {
             //Pregunta por la instancia única del formulario
-            if (m_frmRepCintillas == null)
+            if (m_frmRepCintillas == null || m_frmRepCintillas.IsDisposed)
                 m_frmRepCintillas = new formularioCintilloSeguro();
             else
                 m_frmRepCintillas.Focus();
