@@ -318,7 +318,7 @@ namespace Ixraro.Reportes
                 return;
             }
             int medio=int.Parse(herpad.nidCiclo_esc)-1;
-            query="drop table if exists temp_inscritos;create table temp_inscritos (clave varchar(7) not null,"+
+            query="drop temporary table if exists temp_inscritos;create temporary table temp_inscritos (clave varchar(7) not null,"+
                 "nombre varchar(80) not null,"+
                 "apaterno varchar(80) not null,"+
                 "amaterno varchar(80) not null,"+
@@ -515,7 +515,7 @@ namespace Ixraro.Reportes
                 }
                 //MANDA A MOSTRAR EL REPORTE
                 xrt.ShowPreview(); //con esto se muestra el reporte
-                query="drop table temp_inscritos";
+                query="drop temporary table temp_inscritos";
                 herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 Cursor.Current = Cursors.Default;
             }
