@@ -246,6 +246,11 @@ namespace Ixraro.Reportes
         private void cmdimp_Click(object sender, System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
+            if (cmbAcademias.SelectedIndex < 0 || cmbCentros.SelectedIndex < 0)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
             query = "select b.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre)as nombre from academias_alumnos a join alumnos b on a.clave=b.clave where a.idacademias=" + MyAcademias.Table.Rows[cmbAcademias.SelectedIndex]["idacademias"].ToString() + " and a.status=1 and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and a.idtbcentros=" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " order by b.apaterno,b.amaterno,b.nombre";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { return; }
