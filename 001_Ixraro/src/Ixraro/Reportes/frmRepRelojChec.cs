@@ -624,6 +624,7 @@ namespace Ixraro.Reportes
                         filas["retardos"] = Retardos;
                         filas["edad"] = MySelect.Table.Rows[i]["edad"].ToString();
                         filas["puesto"] = MySelect.Table.Rows[i]["puesto"].ToString();
+                        if (MySelect.Table.Rows[i]["foto"] != DBNull.Value)
                         filas["foto"] = (byte[])MySelect.Table.Rows[i]["foto"];
                         if (MySelect.Table.Rows[i]["huella_imagen"].ToString() != "")
                         filas["huella"] = (byte[])MySelect.Table.Rows[i]["huella_imagen"];
