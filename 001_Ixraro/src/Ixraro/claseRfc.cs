@@ -139,7 +139,7 @@ namespace Ixraro
 				catch
 				{
 				}
-				desde = n * 2 - 1;
+				desde = n * 2;
 				try
 				{
 					anex32[n] = valores.Substring(desde, 2);
@@ -147,7 +147,7 @@ namespace Ixraro
 				catch
 				{
 				}
-				n += 2;
+				n++;
 			}
 			fecha = fecha_nac.Substring(0, 4) + fecha_nac.Substring(5, 2) + fecha_nac.Substring(8, 2);
 			paterno = apepat;
@@ -159,7 +159,7 @@ namespace Ixraro
 				wrfc = result = "Error en la fecha";
 				return result;
 			}
-			else if (paterno.Trim() == string.Empty && materno.Trim() == string.Empty && nombres.Trim() == string.Empty)
+			else if (nombres.Trim() == string.Empty)
 			{
 				wrfc = result = "Se tienen que ingresar el nombre y al menos un apellido";
 				return result;
@@ -168,18 +168,18 @@ namespace Ixraro
 			{
 				for (int p = 0; p < particulas.Length; p++)
 				{
-					paterno = paterno.Replace(particulas[p].ToString(), "");
-					materno = materno.Replace(particulas[p].ToString(), "");
-					nombres = nombres.Replace(particulas[p].ToString(), "");
+					paterno = (" " + paterno).Replace(" " + particulas[p].ToString(), " ").Trim();
+					materno = (" " + materno).Replace(" " + particulas[p].ToString(), " ").Trim();
+					nombres = (" " + nombres).Replace(" " + particulas[p].ToString(), " ").Trim();
 				}
 				espacio = nombres.IndexOf(' ', 0);
 				if (espacio > 0)
 				{
 					for (int q = 0; q < nombresComunes.Length; q++)
 					{
-						if (nombresComunes[q] == nombre)
+						if (nombres.StartsWith(nombresComunes[q], StringComparison.Ordinal))
 						{
-							nombres = nombres.Replace(' ', System.Convert.ToChar(nombresComunes[q].ToString()));
+							nombre = nombres = nombres.Substring(nombresComunes[q].Length);
 						}
 					}
 				}
@@ -432,6 +432,7 @@ namespace Ixraro
 					caracter = "*";
 				}
 				q = 0;
+				indice = 0;
 				for (; q < anex31.Length; q++)
 				{
 					if (anex31[q] == caracter.ToUpper())
@@ -454,9 +455,10 @@ namespace Ixraro
 			int posicion = 1;
 			while (!(posicion > 12))
 			{
+				valor = 0;
 				try
 				{
-					valor = System.Convert.ToInt32(cadena.Substring(posicion * 2 - 1, 2));
+					valor = System.Convert.ToInt32(cadena.Substring(posicion * 2 - 2, 2));
 				}
 				catch
 				{
@@ -467,7 +469,7 @@ namespace Ixraro
 				posicion++;
 			}
 			cociente = suma / 11;
-			residuo = (decimal)((suma - cociente) * 11);
+			residuo = (decimal)(suma - cociente * 11);
 			if (residuo == decimal.Zero)
 			{
 				digito = "0";
