@@ -78,7 +78,7 @@ namespace Ixraro.Movimientos
 
         void iniGrdfact()
         {
-            query = "select * from " + temporal + " where idcentros = " + objFrmmain.nidtbCentros + " order by anio,cantidad";
+            query = "select * from " + temporal + " where idcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas + " order by anio,cantidad";
             MyFactura = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
             if (Checar.Error_Query(MyFactura)) return;
             grdFactura.DataSource = MyFactura.Table;
@@ -147,7 +147,7 @@ namespace Ixraro.Movimientos
                 grdProductos.DataSource = null;
                 cmbConceptos.SelectedIndex = -1;
                 /*Eliminar de la base los pagos anteriores almacenados con el anterior alumno*/
-                query = "delete from " + temporal;
+                query = "delete from " + temporal + " where idcajas=" + idcajas;
                 MyDelete = objFrmmain.varEntorno.DeleteRQ(query, objFrmmain.varEntorno.conexion, objFrmmain.varEntorno.MyTrans);
                 if (Checar.Error_Query(MyDelete)) return;
                 query = "select * from descuentos where idciclo_escolar=if(" + ciclo_esc_alumno + "=0," + objFrmmain.nidCiclo_esc + "," + ciclo_esc_alumno + ") and clave='" + MySqlHelper.EscapeString(txtClave.Text) + "' and (idtipo=55 or idtipo=56 or idtipo=69) and status <> 2";
@@ -181,7 +181,7 @@ namespace Ixraro.Movimientos
                 if (Checar.Error_Query(MySelect)) return;
                 nFoliomovi = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folio_movimiento"].ToString());
                 lblFecha.Text = MySelect.Table.Rows[0]["fecha"].ToString();
-                query = "select ifnull(folio,0) as folio,serie,FolioNofact,SerieNofact from cajas where idtbcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas;
+                query = "select ifnull(folio,0) as folio,serie,ifnull(FolioNofact,0) as FolioNofact,SerieNofact from cajas where idtbcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas;
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) return;
                 else
@@ -415,7 +415,7 @@ namespace Ixraro.Movimientos
                     else
                         ciclo_esc_alumno = cmbCiclo_esc.SelectedValue.ToString();
                 }
-                if (MyConceptos.Table.Rows[cmbConceptos.SelectedIndex]["idtipo"].ToString() == "24")
+                if (MyConceptos != null && cmbConceptos.SelectedIndex >= 0 && MyConceptos.Table.Rows[cmbConceptos.SelectedIndex]["idtipo"].ToString() == "24")
                 {
                     if (cmbCiclo_esc.SelectedValue == null) ciclo_esc_alumno = objFrmmain.nidCiclo_esc;
                     else ciclo_esc_alumno = cmbCiclo_esc.SelectedValue.ToString();
