@@ -153,7 +153,7 @@ namespace Ixraro.Reportes
             {
                 return;
             }
-            query = "insert seguro_escolar (select a.clave, b.idciclo_escolar, concat(a.apaterno,' ',a.amaterno,' ',a.nombre), b.descripcion as pago, b.fecha, b.importe_total from alumnos as a join pagos as b on a.clave=b.clave where a.status=1 and a.idtbcentros=" + herpad.nidtbCentros + " and b.idciclo_escolar = " + herpad.nidCiclo_esc + " and b.descripcion like('%SEGURO%') and b.cancelado <> 'C')";
+            query = "insert seguro_escolar (select a.clave, b.idciclo_escolar, concat(a.apaterno,' ',a.amaterno,' ',a.nombre), b.descripcion as pago, b.fecha, b.importe_total from alumnos as a join pagos as b on a.clave=b.clave where a.status=1 and a.idtbcentros=" + int.Parse(MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString()) + " and b.idciclo_escolar = " + herpad.nidCiclo_esc + " and b.descripcion like('%SEGURO%') and b.cancelado <> 'C')";
             MySelect = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect))
             {
@@ -275,6 +275,15 @@ namespace Ixraro.Reportes
             //tomo la agenda de pagos dependiendo del ciclo y mes en que estamos
             query = "select * from agenda where idciclo_escolar=" + herpad.nidCiclo_esc + " and numero= month(now()) and tipo_agenda='m'";
             MyAgenda = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion_local);
+            if (Checar.Error_Query(MyAgenda))
+            {
+                return;
+            }
+            if (MyAgenda.Table.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe agenda de pagos para el mes actual", "Agenda", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             string nClave, nTipo, nGrupo, nvig;
             decimal nMon;
             int nAgenda = Convert.ToInt32(MyAgenda.Table.Rows[0]["idagenda"].ToString());
@@ -488,7 +497,7 @@ namespace Ixraro.Reportes
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            query = "select * from procesos_centros where tipo_proceso='Z' and month(fecha)=month(now()) and anio=year(now())";
+            query = "select * from procesos_centros where tipo_proceso='Z' and month(fecha)=month(now()) and anio=year(now()) and idtbcentros=" + herpad.nidtbCentros;
             MyProceso = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MyProceso))
             {
