@@ -1145,7 +1145,7 @@ namespace Ixraro.Catalogos
 				frm.ims = grdaspirantes_.GetRowCellValue(fila,"ims").ToString();
 				frm.rfc = grdaspirantes_.GetRowCellValue(fila,"rfc").ToString();
 				frm.cur = grdaspirantes_.GetRowCellValue(fila,"cur").ToString();
-				frm.nivesc = grdaspirantes_.GetRowCellValue(fila,"esc").ToString();
+				frm.nivesc = grdaspirantes_.GetRowCellValue(fila,"esco").ToString();
 				frm.fecnac = grdaspirantes_.GetRowCellValue(fila,"fecnac").ToString();
 				frm.sex = grdaspirantes_.GetRowCellValue(fila,"sex").ToString();
 				frm.lugnac = grdaspirantes_.GetRowCellValue(fila,"lugnac").ToString();
