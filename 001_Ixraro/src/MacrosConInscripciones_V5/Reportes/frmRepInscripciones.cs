@@ -272,6 +272,7 @@ namespace Ixraro.Reportes
 			this.query = "select b.idgrupos,b.grupo,b.descripcion from centros_grupos as a join grupos as b where idtbCentros= " + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and a.idgrupos=b.idgrupos and b.vigente = 1 order by b.idtipo,b.grupo";
 			this.MyGrupos = this.herpad.varEntorno.SelectRQ(this.query, this.herpad.varEntorno.conexion);
 			this.txtgru.Properties.Items.Clear();
+			this.txtgru.EditValue = "";
 			for (int i = 0; i < this.MyGrupos.Table.Rows.Count; i++)
 			{
 				this.txtgru.Properties.Items.Add(this.MyGrupos.Table.Rows[i]["descripcion"].ToString());
