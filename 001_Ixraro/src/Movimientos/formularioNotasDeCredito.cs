@@ -78,6 +78,7 @@ namespace Ixraro.Movimientos
             {
                 MessageBox.Show("Imposible obtener la serie y el folio de la factura actual.\nFavor de comunicarse con su Administrador.",
                                 "Serie y Folio no encontrados", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
             }
             else
             {
