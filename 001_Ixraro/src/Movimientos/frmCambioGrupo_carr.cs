@@ -1080,6 +1080,11 @@ namespace Ixraro.Movimientos
         
         private void btnGuardar_Click(object sender, EventArgs e)
         {
+            if (MyGrupos == null || cmbCurso.SelectedIndex < 0 || cmbGrupo.SelectedIndex < 0)
+            {
+                MessageBox.Show("Selecciona el curso y el grupo", "Alumnos", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             query = "select (select count(b.clave)inscritos from alumnos a " +
                 " join inscripciones b on a.clave=b.clave and a.idciclo_escolar=b.idciclo_escolar where a.idciclo_escolar=" +  objFrmmain.nidCiclo_esc +
                 " and idgrupos=" + MyGrupos.Table.Rows[cmbGrupo.SelectedIndex]["idgrupos"].ToString() +
@@ -1553,6 +1558,11 @@ namespace Ixraro.Movimientos
                             MyAlumnos = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                             if (Checar.Error_Query(MyAlumnos))
                             { return false; }
+                            if (MyAlumnos.Table.Rows.Count == 0)
+                            {
+                                MessageBox.Show("No existe cambio de ciclo para el curso y grupo seleccionados", "Cambio de ciclo escolar");
+                                return false;
+                            }
                             nidCarreraActual = MyAlumnos.Table.Rows[0]["idcarreras_nvo"].ToString();
                             nGrupo = MyAlumnos.Table.Rows[0]["idgrupos_nvo"].ToString();
                             nTipoPlan = MyAlumnos.Table.Rows[0]["idtipo_nvo"].ToString();
@@ -1569,6 +1579,8 @@ namespace Ixraro.Movimientos
                             nPriMesPago = MyAlumnos.Table.Rows[0]["mes_inicio"].ToString();
                             query="update alumnos set idtipo=" + nTipoPlan + ",idcarreras=" + nidCarreraActual + ", idgrupos=" + nGrupo + ", idciclo_escolar=" + nCiclo_nuevo + ",idplanes=" + Horario + ",importe=" + nCarrera + ",importe_recargo=" + nPlan + ",importe_atrazo=" + Tipo + " ,mes_ultimo_pago=" + nPriMesPago + "-1" + " ,anio_ultimo_pago='" + nCicloactual + "' " + ", pagos_realizados=0,pagos_totales=" + nTotalPagos_calendar + ",pagos_pendientes=" + nTotalPagos_calendar+",last_update=now()" + " where clave='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(MyAlumnoTmp.Table.Rows[n]["clave"].ToString()) + "'";
                             MyAlumnos = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
+                            if (Checar.Error_Query(MyAlumnos))
+                            { return false; }
 
                             query = "select a.mes_ultimo_pago,a.anio_ultimo_pago, c.idtipo from alumnos as a join planes as c on a.idplanes=c.idplanes where a.clave='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(MyAlumnoTmp.Table.Rows[n]["clave"].ToString()) + "'";
                             clsGlobal.SelectRM MyExec = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
