@@ -282,14 +282,14 @@ namespace Ixraro.Movimientos  {
 			if (nRow >= 0 && gvFactura.RowCount > 0) {
 				if (gvFactura.GetRowCellValue(nRow,"idtipo").ToString()=="21" || gvFactura.GetRowCellValue(nRow,"idtipo").ToString()=="57") {
 					if (gvFactura.GetRowCellValue(nRow,"idtipo").ToString()=="21") {
-						query = "select cantidad,anio from "+temporal+" where idcentros = "+objFrmmain.nidtbCentros+" and idtipo = 21 order by cantidad desc,anio limit 0,1";
+						query = "select cantidad,anio from "+temporal+" where idcentros = "+objFrmmain.nidtbCentros+" and idtipo = 21 order by anio desc,cantidad desc limit 0,1";
 					} else if(gvFactura.GetRowCellValue(nRow,"idtipo").ToString()=="57") {
-						query = "select cantidad,anio from "+temporal+" where idcentros = "+objFrmmain.nidtbCentros+" and idtipo = 57 order by cantidad desc,anio limit 0,1";
+						query = "select cantidad,anio from "+temporal+" where idcentros = "+objFrmmain.nidtbCentros+" and idtipo = 57 order by anio desc,cantidad desc limit 0,1";
 					}
 					MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
 					if (Checar.Error_Query(MySelect)) { return; }
 					if (MySelect.Table.Rows.Count!=0) {
-						if (gvFactura.GetRowCellValue(nRow,"cantidad").ToString()!=MySelect.Table.Rows[0]["cantidad"].ToString() && gvFactura.GetRowCellValue(nRow,"anio").ToString()==MySelect.Table.Rows[0]["anio"].ToString()) {
+						if (gvFactura.GetRowCellValue(nRow,"cantidad").ToString()!=MySelect.Table.Rows[0]["cantidad"].ToString() || gvFactura.GetRowCellValue(nRow,"anio").ToString()!=MySelect.Table.Rows[0]["anio"].ToString()) {
 							MessageBox.Show("Necesitas elimintar la semana posterior...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 							return;
 						}	
