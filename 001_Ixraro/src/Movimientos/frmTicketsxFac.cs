@@ -187,7 +187,7 @@ namespace Ixraro.Movimientos
             Cursor.Current = Cursors.WaitCursor;
             Boolean vbusqueda = false;
 
-            if (cmbAnio.SelectedIndex != -1)
+            if (cmbAnio.SelectedIndex != -1 && cmbMes.SelectedIndex != -1)
             {
                 vbusqueda = true;
             }
