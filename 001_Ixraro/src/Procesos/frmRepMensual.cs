@@ -335,6 +335,11 @@ namespace Ixraro.Procesos
 
         private void btnProcesar_Click(object sender, EventArgs e)
         {
+            if (this.cmbCentro.SelectedIndex < 0)
+            {
+                MessageBox.Show("Seleccione un centro", "Reporte mensual", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             progresoReporte.Visible = true;
             lblProgreso.Visible = true;
             Cursor.Current = Cursors.WaitCursor;
