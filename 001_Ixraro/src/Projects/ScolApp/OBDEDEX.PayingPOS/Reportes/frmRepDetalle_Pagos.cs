@@ -359,6 +359,7 @@ namespace Ixraro.Reportes
         public void grupo_horario()
         {
             cmbGrupo.Properties.Items.Clear();
+            btnImprimir.Enabled = false;
             string fecha = Convert.ToDateTime(herpad.nFecha).Year.ToString() + "-" + Convert.ToDateTime(herpad.nFecha).Month.ToString() + "-" + Convert.ToDateTime(herpad.nFecha).Day.ToString();
             cad = "select b.idgrupos,b.descripcion as grupo from centros_grupos as a join grupos as b where idtbCentros= " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and a.idgrupos=b.idgrupos and if(b.tipo_grupo = 'E',b.fecha_egreso>'" + fecha + "',b.vigente = 1) order by b.idtipo,b.grupo";
             MyGrupo = herpad.varEntorno.SelectMQ(cad, herpad.varEntorno.conexion);
@@ -491,7 +492,7 @@ namespace Ixraro.Reportes
 
         private void cmbGrupo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmbGrupo.SelectedIndex > -1) btnImprimir.Enabled = true;
+            btnImprimir.Enabled = cmbGrupo.SelectedIndex > -1;
         }
     }
 }
