@@ -102,6 +102,11 @@ namespace Ixraro.Reportes
 
         private void btnImprimir_Click(object sender, EventArgs e)
         {
+            if (cmbTipos.SelectedIndex < 0)
+            {
+                MessageBox.Show("Selecciona un tipo de descuento", "Tipo de descuento", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
 
             DataTable dt = new DataTable();
             DataRow row = null;
