@@ -76,6 +76,8 @@ namespace Ixraro.Reportes
         }
         private void cmdimp_Click(object sender, EventArgs e)
         {
+            if (cmbCarreras.SelectedIndex < 0)
+                return;
             Cursor.Current = Cursors.WaitCursor;
              query =
                "SELECT * from(SELECT CONCAT(c.apaterno,' ',c.amaterno,' ',c.nombre) as nombre,b.descripcion as gradoGrupo, CASE a.titular WHEN 'S' THEN 'SI' ELSE 'NO'END as titular,a.idgrupos,a.idempleados as claveMaestro FROM `asignaciones` as a LEFT JOIN grupos as b ON a.idgrupos=b.idgrupos LEFT JOIN empleados as c on(a.idempleados=c.idempleados and a.idtbcentros=c.idtbCentros) WHERE a.idtbcentros="+tbpla.Table.Rows[cmbCentros.SelectedIndex]["idtbcentros"].ToString()+" and b.idtipo= "+MySelectCarreras.Table.Rows[cmbCarreras.SelectedIndex]["idtipo"].ToString()+" GROUP BY idgrupos,claveMaestro ) as x ORDER BY gradoGrupo,nombre,titular";
