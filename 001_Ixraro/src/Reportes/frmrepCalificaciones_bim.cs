@@ -1190,7 +1190,7 @@ namespace Ixraro.Reportes
 
         private void frmEstadisticas_Closed(object sender, EventArgs e)
         {
-            query = "drop table if exists temp_alum";
+            query = "drop temporary table if exists temp_alum";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { }
             else
@@ -1199,7 +1199,7 @@ namespace Ixraro.Reportes
 
         private void txtgru_SelectedIndexChanged(object sender, EventArgs e)
         {
-            query = "drop table if exists temp_alum;create table if not exists temp_alum (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idhorarios int(11) not null, primary key (clave));truncate temp_alum;";
+            query = "drop temporary table if exists temp_alum;create temporary table if not exists temp_alum (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idhorarios int(11) not null, primary key (clave));truncate temp_alum;";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MySelect)) { }
             else
