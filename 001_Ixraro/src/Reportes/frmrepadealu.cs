@@ -254,6 +254,8 @@ namespace Ixraro.Reportes {
         public void car_hor_gru_del_cen() {
             txthor.Properties.Items.Clear();
             txtgru.Properties.Items.Clear();
+            txthor.EditValue = "";
+            txtgru.EditValue = "";
             nFec = Convert.ToDateTime(herpad.nFecha).Year.ToString() + "-" + Convert.ToDateTime(herpad.nFecha).Month.ToString() + "-" + Convert.ToDateTime(herpad.nFecha).Day.ToString();
             //SE CARGAN LOS HORARIOS
             cad = "select b.idhorarios as idhor,b.descripcion as des " +
