@@ -417,7 +417,7 @@ namespace Ixraro.Reportes
 					repadmins.lblEmpresa.Text = tbpla.Table.Rows[txtcen.SelectedIndex]["nombre_escuela"].ToString();
 					cad = "select c.idtipo as id,c.descripcion as des,sum(b.importe) as tot0,sum(b.facturado) as tot1 from pagos as a "
 						+ "join detalle_pagos as b on a.idpagos = b.idpagos and a.idtbCentros = b.idtbCentros "
-						+ "join tipo as c on  b.idtipo=c.idtipo where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha_deposito,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha_deposito,'%Y-%m-%d')<='" + fec1 + "' group by b.idtipo order by b.idtipo";
+						+ "join tipo as c on  b.idtipo=c.idtipo where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and " + croster.Replace("x.fecha_dep", "if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y'))") + " group by b.idtipo order by b.idtipo";
 					tbc = herpad.varEntorno.SelectMQ(cad,herpad.varEntorno.conexion);
 					for(i = 0;i < tbc.Table.Rows.Count;i++)
 					{
@@ -457,7 +457,7 @@ namespace Ixraro.Reportes
 					sumcol = sumcol + sumdesc;
 					repadmins.lblotring.Text = string.Format("{0:n}",sumdesc);
 					repadmins.lblsubtot.Text = string.Format("{0:n}",sumcol);
-                    query = "select format(sum(importe_total),2) importe from pagos a where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and a.cancelado = 'C' and date_format(a.fecha_deposito,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha_deposito,'%Y-%m-%d')<='" + fec1 + "' group by cancelado";
+                    query = "select format(sum(importe_total),2) importe from pagos a where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and a.cancelado = 'C' and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and " + croster.Replace("x.fecha_dep", "if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y'))") + " group by cancelado";
 					MySelect = herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
 					if(MySelect.Table.Rows.Count > 0)
 					{
