@@ -72,6 +72,7 @@ namespace Ixraro
 
             foreach (IPAddress a in ipHost.AddressList)
             {
+                if (a.AddressFamily != AddressFamily.InterNetwork) continue;
                 PPPP = a.ToString();
 
                 return PPPP;
