@@ -434,8 +434,10 @@ namespace Ixraro.ControlEscolar
                     for (int j = 1; j < 6; j++)
                     {
                         if (Convert.ToString(grdVCalificaciones.GetRowCellValue(i, "bim" + j)) == "") continue;
-                        query = "replace calificaciones set clave='" + escapar(txtClave.Text) + "',idtbcentros='" + objFrmmain.nidtbCentros + "',idciclo_escolar='" + idciclo_escolar + "',bimestre='" + j + "',idcarreras=" + idcarreras + ",idgrupos=" + idgrupos + ",idmaterias='" + grdVCalificaciones.GetRowCellValue(i, "idmaterias") + "',calificacion='" + grdVCalificaciones.GetRowCellValue(i, "bim" + j) + "',fecha=now(),last_update=now()";
+                        query = "replace calificaciones set clave='" + escapar(txtClave.Text) + "',idtbcentros='" + objFrmmain.nidtbCentros + "',idciclo_escolar='" + idciclo_escolar + "',bimestre='" + j + "',idcarreras=" + idcarreras + ",idgrupos=" + idgrupos + ",idmaterias='" + grdVCalificaciones.GetRowCellValue(i, "idmaterias") + "',calificacion='" + escapar(Convert.ToString(grdVCalificaciones.GetRowCellValue(i, "bim" + j))) + "',fecha=now(),last_update=now()";
                         MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
+                        if (Checar.Error_Query(MySelect))
+                            return;
                     }
                 }
                 query = "replace observaciones set clave='" + escapar(txtClave.Text) + "',idciclo_escolar=" + idciclo_escolar + ",idtbcentros=" + objFrmmain.nidtbCentros + ",observacion='"+escapar(txtObservacion.Text)+"',folio_entregado='"+escapar(folio_entregado)+"',last_update=now()";
@@ -1155,7 +1157,7 @@ namespace Ixraro.ControlEscolar
                 }
                 else
                 {
-                    query = "update observaciones set folio_entregado='"+escapar(txtFolio.Text)+"',last_update=now() where clave='" + escapar(txtClave.Text) + "' and idciclo_escolar="+MyCiclo_esc.Table.Rows[cmbCiclo_Escolar.SelectedIndex]["idciclo_escolar"]+"";
+                    query = "update observaciones set folio_entregado='"+escapar(txtFolio.Text)+"',last_update=now() where clave='" + escapar(txtClave.Text) + "' and idciclo_escolar="+MyCiclo_esc.Table.Rows[cmbCiclo_Escolar.SelectedIndex]["idciclo_escolar"]+" and idtbCentros=" + objFrmmain.nidtbCentros;
                     MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                     if (Checar.Error_Query(MySelect))
                         return;
@@ -1379,7 +1381,7 @@ namespace Ixraro.ControlEscolar
                     case "109":
                         break;
                     default:
-                        if (decimal.Parse(r["promedio"].ToString()) < limite)
+                        if (decimal.Parse(un_decimal(r["promedio"].ToString())) < limite)
                         {
                             promedioAprobatorio = false;
                         }
