@@ -82,8 +82,11 @@ namespace Ixraro.Reportes
                 MessageBox.Show("Haz perdido tu conexion comunicate con tu administrador...", "Error de conexion....");
                 return;
             }
-            cmbCiclo.Properties.Items.Add(MyCiclo.Table.Rows[0]["ciclo_escolar"].ToString());
-            cmbCiclo.SelectedIndex = 0;
+            if (MyCiclo.Table.Rows.Count > 0)
+            {
+                cmbCiclo.Properties.Items.Add(MyCiclo.Table.Rows[0]["ciclo_escolar"].ToString());
+                cmbCiclo.SelectedIndex = 0;
+            }
             Cursor.Current = Cursors.Default;
         }
         #endregion
@@ -121,6 +124,7 @@ namespace Ixraro.Reportes
 
         private void txtgru_SelectedIndexChanged(object sender, EventArgs e)
         {
+            nfecha_vig = null;
             query = "select * from cambio_ciclo where idgrupos_act=" + tbgru.Table.Rows[txtgru.SelectedIndex]["idgru"].ToString();
             MyQuery = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
             if (Checar.Error_Query(MyQuery))
@@ -135,7 +139,7 @@ namespace Ixraro.Reportes
                 query = "select * from centros_tipos where idciclo_escolar = " + nidciclo_escolar
                     + " and idtipo = 20 and idgrupos = " + nidgrupo;
                 MyAgenda = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
-                if (Checar.Error_Query(MyAgenda))
+                if (Checar.Error_Query(MyAgenda) || MyAgenda.Table.Rows.Count == 0)
                     return;
                 nfecha_vig = Convert.ToDateTime(MyAgenda.Table.Rows[0]["fecha_fin"].ToString()).ToString("yyyy-MM-dd");
                 nimporte = Convert.ToDecimal(MyAgenda.Table.Rows[0]["reinscripcion"].ToString());
@@ -155,7 +159,14 @@ namespace Ixraro.Reportes
             else
             {
                 if(MyProceso.Table.Rows.Count == 0)
+                {
+                    if (string.IsNullOrEmpty(nfecha_vig))
+                    {
+                        MessageBox.Show("No existen Datos de este Grupo para el siguiente Ciclo Escolar", "Reinscripciones", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     Proceso_Reinscripcion();
+                }
                 imp_ref_ins();
                 Cursor.Current = Cursors.Default;
             }
