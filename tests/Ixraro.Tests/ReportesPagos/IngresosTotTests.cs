@@ -42,8 +42,8 @@ namespace Ixraro.Tests.ReportesPagos
             Assert.Contains("REPORTE DE MOVIMIENTOS DE INGRESOS TOTALES (COBRANZA EN CAJA)", texto);
             Assert.Contains("DEL  01/06/2001   AL   30/06/2001", texto);
             Assert.Matches(@"04-06-2001 +1,000\.00 +800\.00 +0\.00 +1,800\.00 +0\.00 +0\.00 +1,800\.00", texto);
-            Assert.Matches(@"05-06-2001 +0\.00 +800\.00 +200\.00 +800\.00 +150\.00 +50\.00 +1,000\.00", texto);
-            Assert.Matches(@"TOTALES +1,000\.00 +1,600\.00 +200\.00 +2,600\.00 +150\.00 +50\.00 +2,800\.00", texto);
+            Assert.Matches(@"05-06-2001 +0\.00 +800\.00 +200\.00 +1,000\.00 +150\.00 +50\.00 +1,200\.00", texto);
+            Assert.Matches(@"TOTALES +1,000\.00 +1,600\.00 +200\.00 +2,800\.00 +150\.00 +50\.00 +3,000\.00", texto);
         }
 
         [Fact]

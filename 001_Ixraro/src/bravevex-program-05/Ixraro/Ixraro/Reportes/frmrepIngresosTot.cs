@@ -653,8 +653,8 @@ namespace Ixraro.Reportes
               if (MySelect.Table.Rows[k]["fecha"].ToString() == dti.Rows[l]["fecha"].ToString())
               {
                 dti.Rows[l]["col_incompleta"] = string.Format("{0:n}",Convert.ToDecimal(MySelect.Table.Rows[k]["importe"].ToString()));
-                dti.Rows[l]["subtotal"] = string.Format("{0:n}", Convert.ToDecimal(dti.Rows[l]["subtotal"]));
-                dti.Rows[l]["total"] = string.Format("{0:n}", Convert.ToDecimal(dti.Rows[l]["total"]));
+                dti.Rows[l]["subtotal"] = string.Format("{0:n}", Convert.ToDecimal(dti.Rows[l]["subtotal"]) + Convert.ToDecimal(MySelect.Table.Rows[k]["importe"].ToString()));
+                dti.Rows[l]["total"] = string.Format("{0:n}", Convert.ToDecimal(dti.Rows[l]["total"]) + Convert.ToDecimal(MySelect.Table.Rows[k]["importe"].ToString()));
                 break;
               }
               else if(l == dti.Rows.Count - 1)
@@ -666,8 +666,8 @@ namespace Ixraro.Reportes
                 nRow["col_incompleta"] = string.Format("{0:n}", Convert.ToDecimal(MySelect.Table.Rows[k]["importe"].ToString()));
                 nRow["productos"] = string.Format("{0:n}", Decimal.Parse("0.0"));
                 nRow["otros"] = string.Format("{0:n}", Decimal.Parse("0.0"));
-                nRow["subtotal"] = string.Format("{0:n}", Decimal.Parse("0.0"));
-                nRow["total"] = string.Format("{0:n}", Decimal.Parse("0.0"));
+                nRow["subtotal"] = string.Format("{0:n}", Convert.ToDecimal(MySelect.Table.Rows[k]["importe"].ToString()));
+                nRow["total"] = string.Format("{0:n}", Convert.ToDecimal(MySelect.Table.Rows[k]["importe"].ToString()));
                 nRow["fecha"] = MySelect.Table.Rows[k]["fecha"].ToString();
                 dti.Rows.Add(nRow);
                 break;
