@@ -871,6 +871,8 @@ namespace Ixraro.Movimientos
             {
               if (che_inv_mes_ant("ENTRADA DE PRODUCTOS") == false)
                 return;
+              if (grdlibros_.GetRowCellValue(grdlibros_.FocusedRowHandle, "idlib") == null)
+                return;
               habilita_entrada();
               gpo_entrada.Text = "Movimiento [" + txtmov.Text + "]";
               lblnomlib.Text = grdlibros_.GetRowCellValue(grdlibros_.FocusedRowHandle, "nomlib").ToString();
@@ -917,7 +919,7 @@ namespace Ixraro.Movimientos
             idlib = int.Parse(grdlibros_.GetRowCellValue(grdlibros_.FocusedRowHandle, "idlib").ToString());
           
 
-            cad = "update libros_centros set existencia=" + total + ",last_update = now() where idtbCentros=" +
+            cad = "update libros_centros set existencia=existencia+" + int.Parse(cantidad2) + ",last_update = now() where idtbCentros=" +
                    herpad.nidtbCentros + " and idlibros=" + idlib;
             herpad.varEntorno.UpdateRQ(cad, herpad.varEntorno.conexion, herpad.varEntorno.MyTrans);
             total = int.Parse(cantidad2);
