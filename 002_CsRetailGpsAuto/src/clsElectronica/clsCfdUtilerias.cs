@@ -21,7 +21,7 @@ namespace LibExpress.clsElectronica
             try
             {
                 string pathRaiz = rutaDir_;
-                string clave = pathRaiz + "aaa010101aaa_csd_01.key";
+                string clave = string.IsNullOrEmpty(rutaArchivo) ? pathRaiz + "\\aaa010101aaa_csd_01.key" : rutaArchivo;
                 string pswd = password;
                 string SelloSat = "";
                 string CadRoriginal = CadenaOgidinal;
@@ -33,18 +33,19 @@ namespace LibExpress.clsElectronica
                 procesoOpenAsc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Minimized;
                 procesoOpenAsc.StartInfo.FileName = @"C:\Program Files (x86)\GnuWin32\bin\openssl.exe";
                 procesoOpenAsc.StartInfo.EnvironmentVariables["CSD_PASSWORD"] = pswd;
-                string argsopenasc = "pkcs8 -inform DET -in " + clave + " -passin env:CSD_PASSWORD -out " + pathRaiz + "\\aaa010101aaa_csd_01.key.pem";
+                string argsopenasc = "pkcs8 -inform DET -in \"" + clave + "\" -passin env:CSD_PASSWORD -out \"" + pathRaiz + "\\aaa010101aaa_csd_01.key.pem\"";
                 procesoOpenAsc.StartInfo.Arguments = argsopenasc;
                 procesoOpenAsc.StartInfo.WorkingDirectory = pathRaiz;
                 procesoOpenAsc.StartInfo.UseShellExecute = false;
                 procesoOpenAsc.StartInfo.RedirectStandardOutput = true;
                 procesoOpenAsc.Start();
                 procesoOpenAsc.WaitForExit();
+                if (procesoOpenAsc.ExitCode != 0) throw new Exception("No se pudo leer la llave privada");
 
                 var procesoOpenssl = new System.Diagnostics.Process();
                 procesoOpenssl.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Minimized;
                 procesoOpenssl.StartInfo.FileName = @"C:\Program Files (x86)\GnuWin32\bin\openssl.exe";
-                string argsopenssl = "dgst -sha1 -out " + pathRaiz + "\\sign.bin -sign " + pathRaiz + "\\aaa010101aaa_csd_01.key.pem " + pathRaiz + "\\cadena.txt";
+                string argsopenssl = "dgst -sha1 -out \"" + pathRaiz + "\\sign.bin\" -sign \"" + pathRaiz + "\\aaa010101aaa_csd_01.key.pem\" \"" + pathRaiz + "\\cadena.txt\"";
                 procesoOpenssl.StartInfo.Arguments = argsopenssl;
                 procesoOpenssl.StartInfo.WorkingDirectory = pathRaiz;
                 procesoOpenssl.StartInfo.UseShellExecute = false;
@@ -52,17 +53,20 @@ namespace LibExpress.clsElectronica
                 procesoOpenssl.Start();
 
                 procesoOpenssl.WaitForExit();
+                if (procesoOpenssl.ExitCode != 0) throw new Exception("No se pudo firmar la cadena");
 
                 var procesoSello = new System.Diagnostics.Process();
                 procesoSello.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Minimized;
                 procesoSello.StartInfo.FileName = @"C:\Program Files (x86)\GnuWin32\bin\openssl.exe";
-                string argsSello = @"enc -in " + pathRaiz + "\\sign.bin -a -A ";
+                string argsSello = @"enc -in """ + pathRaiz + "\\sign.bin\" -a -A ";
                 procesoSello.StartInfo.Arguments = argsSello;
                 procesoSello.StartInfo.WorkingDirectory = pathRaiz;
                 procesoSello.StartInfo.UseShellExecute = false;
                 procesoSello.StartInfo.RedirectStandardOutput = true;
                 procesoSello.Start();
                 SelloSat = procesoSello.StandardOutput.ReadToEnd();
+                procesoSello.WaitForExit();
+                if (procesoSello.ExitCode != 0 || SelloSat == "") throw new Exception("No se pudo obtener el sello");
                 nResult.nResult = SelloSat;
 
                 return nResult;
@@ -72,6 +76,10 @@ namespace LibExpress.clsElectronica
                 nResult.nFail = true;
                 nResult.nResult = "Error : " + ex.Message;
                 return nResult;
+            }
+            finally
+            {
+                try { File.Delete(rutaDir_ + "\\aaa010101aaa_csd_01.key.pem"); } catch { }
             }
         }
         private static string GenerarCadena(string archivo)
