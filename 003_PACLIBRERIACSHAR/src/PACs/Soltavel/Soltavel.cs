@@ -70,7 +70,7 @@ namespace LibPAC
 
         private bool ValidateGuid(string cadena, out Guid guid)
         {
-            var r = new Regex(@"^[{(]?[0-9A-F]{8}[-]?([0-9A-F]{4}[-]?){3}[0-9A-F]{12}[)}]?$", RegexOptions.Compiled);
+            var r = new Regex(@"^[{(]?[0-9A-F]{8}[-]?([0-9A-F]{4}[-]?){3}[0-9A-F]{12}[)}]?$", RegexOptions.Compiled | RegexOptions.IgnoreCase);
             if (string.IsNullOrEmpty(cadena) == false)
             {
                 if (r.IsMatch(cadena) == true)
