@@ -320,6 +320,21 @@ namespace Ixraro.Tests.Caja
         }
 
         [Fact]
+        public void Diciembre_no_se_quita_mientras_queda_enero()
+        {
+            int nov = meses.Select().ToList().FindIndex(r => r["numero"].ToString() == "11");
+            Entorno.Ejecuta("update alumnos set mes_ultimo_pago = 11, anio_ultimo_pago = " + meses.Rows[nov]["anio"] + " where clave = '0011200'");
+            Busca("11200");
+            Concepto(21);
+            Agrega(0);   // diciembre
+            Agrega(1);   // enero del año siguiente
+            Entorno.UI(() => Entorno.Campo<GridView>(forma, "gvFactura").FocusedRowHandle = 0);
+            Entorno.Clic(forma, "simpleButton1");
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("Necesitas elimintar la semana posterior"));
+            Assert.Equal(2, Convert.ToInt32(Entorno.Valor("select count(*) from temporal_pagos2 where idcajas = 11200")));
+        }
+
+        [Fact]
         public void En_efectivo_usa_la_serie_y_el_folio_sin_factura()
         {
             Busca("11200");
