@@ -277,6 +277,24 @@ namespace Ixraro.Tests.Caja
         }
 
         [Fact]
+        public void Los_meses_de_inicio_de_la_inscripcion_terminan_con_el_ciclo()
+        {
+            Entorno.Ejecuta("insert into alumnos (idalumnos, clave, nombre, apaterno, amaterno, idtbcentros, idciclo_escolar, idplanes, idgrupos, idhorarios, idcarreras, STATUS, " +
+                "importe, importe_recargo, importe_atrazo, idlocalidades, pagos_totales) values (11201, '0011201', 'NUEVO11201', 'RUIZ', 'PAZ', 1, 0, 11200, 11200, 11200, 11200, 9, 2000, 2200, 2100, 1, 12)");
+            Pulsa("btnBuscar");
+            Entorno.UI(() => Entorno.Campo<System.Windows.Forms.TextBox>(forma, "txtNombre").Text = "NUEVO11201");
+            Pulsa("btnProcesar");
+            Entorno.UI(() => Entorno.Campo<DevExpress.XtraGrid.GridControl>(forma, "grdAlumnos").Focus());
+            Entorno.Llama(forma, "gvAlumnos_DoubleClick");
+            Concepto(20);
+            var mesesInicio = Entorno.UI(() => Entorno.Campo<System.Windows.Forms.ComboBox>(forma, "cmbMes_inicio").Items.Cast<object>().Select(m => m.ToString()).ToList());
+            var aniosInicio = Entorno.UI(() => Entorno.Campo<System.Windows.Forms.ComboBox>(forma, "cmbAnio_inicio").Items.Cast<object>().Select(a => a.ToString()).ToList());
+            DataRow fin = meses.Rows[meses.Rows.Count - 1];
+            Assert.Equal(meses.Rows.Count - actual, mesesInicio.Count);
+            Assert.Equal(fin["anio"].ToString(), aniosInicio.Last());
+        }
+
+        [Fact]
         public void Abono_a_inscripcion_baja_lo_que_resta()
         {
             Entorno.Ejecuta("insert into inscripciones (idtbcentros, clave, idciclo_escolar, importe, abono, restante) values (1, '0011200', " + menu.nidCiclo_esc + ", 3000, 1000, 2000)",
