@@ -52,7 +52,7 @@ namespace Ixraro.Movimientos
 
         void iniGrdfact()
         {
-            query = "select * from " + temporal + " where idcentros = " + objFrmmain.nidtbCentros + " order by anio,cantidad";
+            query = "select * from " + temporal + " where idcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas + " order by anio,cantidad";
             MyFactura = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
             if (Checar.Error_Query(MyFactura)) return;
             grdFactura.DataSource = MyFactura.Table;
@@ -121,7 +121,7 @@ namespace Ixraro.Movimientos
                 grdProductos.DataSource = null;
                 cmbConceptos.SelectedIndex = -1;
                 /*Eliminar de la base los pagos anteriores almacenados con el anterior alumno*/
-                query = "delete from " + temporal;
+                query = "delete from " + temporal + " where idcajas=" + idcajas;
                 MyDelete = objFrmmain.varEntorno.DeleteRQ(query, objFrmmain.varEntorno.conexion, objFrmmain.varEntorno.MyTrans);
                 if (Checar.Error_Query(MyDelete)) return;
                 query = "select * from descuentos where idciclo_escolar=if(" + ciclo_esc_alumno + "=0," + objFrmmain.nidCiclo_esc + "," + ciclo_esc_alumno + ") and clave='" + MySqlHelper.EscapeString(txtClave.Text) + "' and (idtipo=55 or idtipo=56 or idtipo=69) and status <> 2";
