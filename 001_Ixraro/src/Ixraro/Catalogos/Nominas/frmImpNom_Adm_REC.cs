@@ -556,7 +556,7 @@ namespace Ixraro.Catalogos.Nominas
             this.xrLabel42,
             this.xrLabel43,
             this.xrLabel44});
-            this.Detail.HeightF = 48F;
+            this.Detail.HeightF = 144F;
             this.Detail.Name = "Detail";
             // 
             // frmImpNom_Adm_REC
