@@ -74,6 +74,23 @@ namespace Ixraro.Tests.Personal
         }
 
         [Fact]
+        public void Nomina_con_empleado_sin_puesto_deja_a_cada_quien_su_renglon()
+        {
+            string periodo, anio;
+            var forma = Abre(out periodo, out anio);
+            Nomina(periodo, anio);
+            // LUNA comes first by name and has no row in nom_plantilla_adm, so no detail of her own
+            Empleado(15043, "ALBA", "LUNA", 0);
+            Entorno.Ejecuta("insert into ixraro_central.nomi_adtiva (idempleados,idtbCentros,periodo,ejercicio,idconcepto,concepto,diastraba,percepcion,deduccion,sdiario,sdiaint,emp_feimss,emp_regfed,emp_numims,emp_debit1) values " +
+                "(15043,1," + periodo + "," + anio + ",1,'SUELDO',15,3000,0,200.00,210.00,'2019-02-01','LUAL900101','11111111111','')");
+            Entorno.Clic(forma, "btn_imprimir");
+            string texto = Entorno.Vista();
+            Assert.Matches(@"333.33\s+350.00\s+NAEL800101\s+12345678901\s+5,500.00\s+600.00\s+4,900.00", texto);
+            Assert.Matches(@"266.67\s+280.00\s+OOFI850505\s+98765432109\s+4,000.00\s+400.00\s+3,600.00", texto);
+            Entorno.Cierra(forma);
+        }
+
+        [Fact]
         public void Nomina_sin_informacion_del_periodo()
         {
             string periodo, anio;
