@@ -105,6 +105,27 @@ namespace Ixraro.Tests.Personal
         }
 
         [Fact]
+        public void Modificar_empleado_sin_horario_del_centro_pide_el_horario()
+        {
+            Horario(15001, "08:00:00", "14:00:00", "00:00:00", "00:00:00");
+            Empleado(15004, "EVA", "PRUEBA15", 0);
+            var lista = Entorno.Abre(() => frmEmpleados.GetChildInstance());
+            var vista = Entorno.Campo<GridView>(lista, "grdaspirantes_");
+            Entorno.UI(() =>
+            {
+                for (int i = 0; i < vista.RowCount; i++)
+                    if (vista.GetRowCellValue(i, "idempleados").ToString() == "15004") vista.FocusedRowHandle = i;
+            });
+            var mto = Captura(lista, "cmdmod");
+            Entorno.Llama(mto, "cmdagre_Click");
+            Assert.Contains("Seleccione el Horario", Mensajes());
+            Entorno.UI(() => Entorno.Campo<ComboBoxEdit>(mto, "cmbHorarios").SelectedItem = "15001");
+            Entorno.Llama(mto, "cmdagre_Click");
+            Assert.Equal(15001, Convert.ToInt32(Entorno.Valor("select idhorarios from empleados where idempleados=15004")));
+            Cierra(lista, mto);
+        }
+
+        [Fact]
         public void Agregar_pide_los_datos_y_rechaza_rfc_repetido()
         {
             Horario(15001, "08:00:00", "14:00:00", "00:00:00", "00:00:00");
