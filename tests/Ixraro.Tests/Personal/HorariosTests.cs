@@ -60,5 +60,24 @@ namespace Ixraro.Tests.Personal
                 menu.nidtbCentros = centro;
             }
         }
+
+        [Fact]
+        public void Modificar_sin_horarios_en_la_lista_no_abre_la_captura()
+        {
+            var menu = Entorno.Menu();
+            string centro = menu.nidtbCentros;
+            menu.nidtbCentros = "15999"; // a centro with no schedules
+            try
+            {
+                var forma = Entorno.Abre(() => frmEmp_horarios.GetChildInstance());
+                Entorno.Clic(forma, "cmdmod");
+                Assert.False(Entorno.UI(() => Entorno.Campo<Control>(forma, "pnlNewHorario").Visible));
+                Entorno.Cierra(forma);
+            }
+            finally
+            {
+                menu.nidtbCentros = centro;
+            }
+        }
     }
 }
