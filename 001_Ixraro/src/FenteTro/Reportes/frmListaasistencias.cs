@@ -67,7 +67,7 @@ namespace Ixraro.Reportes
             this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
             this.lblfact2.Text = this.MySelect.Table.Rows[0]["fact"].ToString();
             this.lblfact2.Visible = true;
-            if (this.lblfact2.Text.Substring(0, 10).ToString() == this.herpad.nFecha)
+            if (this.lblfact2.Text.Length >= 10 && this.lblfact2.Text.Substring(0, 10).ToString() == this.herpad.nFecha)
             {
                 this.lblfact2.ForeColor = Color.Green;
             }
