@@ -233,7 +233,7 @@ namespace Ixraro.Reportes
 			}
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 			int nCicloAnterior = int.Parse(this.herpad.nidCiclo_esc) - 1;
-			this.query = "drop table if exists temp_inscritos;create table temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idgrupos int(11) not null,idhorarios int(11) not null, primary key (clave));truncate temp_inscritos;";
+			this.query = "drop temporary table if exists temp_inscritos;create temporary table temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idgrupos int(11) not null,idhorarios int(11) not null, primary key (clave));truncate temp_inscritos;";
 			this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
 			if (!Checar.Error_Query(this.MySelect))
 			{
@@ -563,7 +563,7 @@ namespace Ixraro.Reportes
 									reporte.lblNivel.Text = this.cmbNivel.Text;
 									reporte.DataSource = tabla;
 									reporte.ShowPreview();
-									this.query = "drop table temp_inscritos";
+									this.query = "drop temporary table temp_inscritos";
 									this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
 									System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 								}
