@@ -136,7 +136,7 @@ namespace Ixraro.Reportes
 			Cursor.Current = Cursors.WaitCursor;
 			if (this.val_hor_gru())
 			{
-				this.query = "drop table if exists temp_inscritos;create table temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null, grupo varchar(10) not null, primary key (clave));";
+				this.query = "drop temporary table if exists temp_inscritos;create temporary table temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null, grupo varchar(10) not null, primary key (clave));";
 				this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
 				if (Checar.Error_Query(this.MySelect))
 				{
@@ -205,7 +205,7 @@ namespace Ixraro.Reportes
 				}
 				else
 				{
-					this.query = "drop table temp_inscritos";
+					this.query = "drop temporary table temp_inscritos";
 					this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
 					DataTable dataTable = new DataTable();
 					dataTable.Columns.Add("clave");
