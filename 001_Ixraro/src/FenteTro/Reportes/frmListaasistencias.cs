@@ -82,7 +82,7 @@ namespace Ixraro.Reportes
             Cursor.Current = Cursors.WaitCursor;
             if (this.val_hor_gru())
             {
-                this.query = "drop table if exists temp_inscritos;create table if not exists temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idhorarios int(11) not null, primary key (clave));truncate temp_inscritos;";
+                this.query = "drop temporary table if exists temp_inscritos;create temporary table if not exists temp_inscritos (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idhorarios int(11) not null, primary key (clave));truncate temp_inscritos;";
                 this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
                 if (Checar.Error_Query(this.MySelect))
                 {
@@ -141,7 +141,7 @@ namespace Ixraro.Reportes
                     }
                     else
                     {
-                        this.query = "drop table temp_inscritos";
+                        this.query = "drop temporary table temp_inscritos";
                         this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
                         DataTable table = new DataTable();
                         table.Columns.Add("numero");
