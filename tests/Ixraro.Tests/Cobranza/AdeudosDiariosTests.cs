@@ -53,6 +53,23 @@ namespace Ixraro.Tests.Cobranza
         }
 
         [Fact]
+        public void ElProcesoDelDiaDeOtroCentroNoDetieneElDeEste()
+        {
+            Datos13.Limpia();
+            string fin = FinMesAnterior();
+            Entorno.Ejecuta(
+                "delete from procesos_centros where tipo_proceso='D' and date(fecha)=curdate()",
+                "insert into procesos_centros (idtbcentros, fecha, procesado, tipo_proceso) values (13000, now(), 'S', 'D')",
+                "insert into adeudos_diarios (fecha, proceso, idgrupos, idtbCentros) values ('" + fin + "', 2, 13001, 1)",
+                "insert into alumnos (clave, nombre, status, idtbcentros, idgrupos, idhorarios, adeudos) values ('C13001', 'A', 1, 1, 13001, 13001, 0)");
+
+            Procesa();
+            Entorno.Ejecuta("delete from procesos_centros where idtbcentros=13000");
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("Proceso Realizado Correctamente"));
+            Assert.Equal(1, Datos13.Numero("select count(*) from adeudos_diarios where idgrupos=13001 and proceso=1 and date(fecha)=curdate()"));
+        }
+
+        [Fact]
         public void CierraElMesAnteriorConLosPagosHechosDespuesDelCierre()
         {
             Datos13.Limpia();

@@ -56,6 +56,19 @@ namespace Ixraro.Tests.ReportesPagos
         }
 
         [Fact]
+        public void InscripcionesSumaTambienLosAbonosDeInscripcion()
+        {
+            var forma = Abre(false);
+            Entorno.Ejecuta("insert into detalle_pagos (idpagos, idtbCentros, idtipo, importe) values (18062, 1, 58, 400)");
+            Entorno.Clic(forma, "cmdimp");
+            string texto = Entorno.Vista();
+            Entorno.Cierra(forma);
+
+            Assert.Matches(@"INSCRIPCIONES: +\$ +1,400\.00", texto);
+            Assert.Matches(@"SUBTOTAL: +\$ +3,650\.00", texto);
+        }
+
+        [Fact]
         public void DetalladoTraeTodoYLosPagosIncompletosYAvisaSiNoHayPagos()
         {
             var forma = Abre(true);

@@ -47,6 +47,17 @@ namespace Ixraro.Tests.ReportesPagos
         }
 
         [Fact]
+        public void SoloVentasPorFechaSumaTambienLosAbonos()
+        {
+            var forma = Abre("Solo Ventas", 1, "2001-03-01", "2001-03-31");
+            Entorno.Clic(forma, "btnImprimir");
+            string texto = Entorno.Vista();
+            Entorno.Cierra(forma);
+
+            Assert.Matches(@"R18C01 +ALTA CON PAGOS .*3C18 +05/03/2001 +2 +1500\.00 +500\.00", texto);
+        }
+
+        [Fact]
         public void TotalDeAltasTraeTambienALosQueNoPagaronYAvisaSiNoHayAltas()
         {
             var forma = Abre("Total de Altas", 1, "2001-03-01", "2001-03-31");
