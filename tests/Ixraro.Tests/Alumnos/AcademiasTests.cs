@@ -67,6 +67,27 @@ namespace Ixraro.Tests.Alumnos
         }
 
         [Fact]
+        public void Quitar_y_volver_a_asignar_antes_de_guardar_la_deja_inscrita()
+        {
+            Datos.Alumno("0C12401", "ACADEMIA", "REGRESA");
+            var forma = Entorno.Abre(() => frmAcademias.GetChildInstance());
+            Alumno(forma, "0C12401");
+            Enfoca(forma, "grdVAcademias_disp", "1");
+            Entorno.Llama(forma, "btnDerecha_Click");
+            Entorno.Llama(forma, "btnGuardar_Click");
+
+            Alumno(forma, "0C12401");
+            Enfoca(forma, "grdVAcademias_asig", "1");
+            Entorno.Llama(forma, "btnIzquierda_Click");
+            Enfoca(forma, "grdVAcademias_disp", "1");
+            Entorno.Llama(forma, "btnDerecha_Click");
+            Entorno.Llama(forma, "btnGuardar_Click");
+            Assert.Equal(1, Convert.ToInt32(Entorno.Valor("select status from academias_alumnos where clave='0C12401' and idacademias=1")));
+            Assert.Equal(new[] { 1 }, Movimientos().Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])).ToArray());
+            Datos.Cierra(forma, "m_frmAcademias");
+        }
+
+        [Fact]
         public void Un_alumno_que_no_esta_activo_no_se_encuentra()
         {
             Datos.Alumno("0C12402", "ACADEMIA", "BAJA", status: 2);
