@@ -83,5 +83,15 @@ namespace Ixraro.Tests.Cobranza
             Assert.Null(Imprime(0, 0));      // nothing paid today
             Assert.Contains(Entorno.Mensajes, m => m.Contains("No se obtuvo informacion para el reporte"));
         }
+
+        [Fact]
+        public void ConTarjetaLosTotalesSonLosDeLosPagosSinFicha()
+        {
+            Pagos();
+            string texto = Imprime(1, 3);
+            Assert.Matches("COLEGIATURAS : +800.00", texto);
+            Assert.Matches(@"CANCELADOS : +0\.00", texto);
+            Assert.Matches("TOTAL A DEPOSITAR : +800.00", texto);
+        }
     }
 }
