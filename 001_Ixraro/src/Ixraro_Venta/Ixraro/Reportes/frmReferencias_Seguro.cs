@@ -203,7 +203,7 @@ namespace Ixraro.Reportes
 
                 }
 
-                query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + herpad.nidtbCentros;
+                query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + int.Parse(MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString());
                 MySelect = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
                 if (MySelect.errors.Length != 0)
                 {
