@@ -394,7 +394,7 @@ namespace Ixraro.Reportes
                     dtaltemp.Rows.Add(dr);
                 }
 
-                query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + herpad.nidtbCentros;
+                query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString();
                 MySelect = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
                 if (MySelect.errors.Length != 0)
                 {
@@ -410,7 +410,7 @@ namespace Ixraro.Reportes
                     " realizar un esfuerzo por mantener nuevamente como cada año LA REINSCRIPCIÓN CON EL 25% DE DESCUENTO para el próximo ciclo escolar " + 
                     MyAlumnos.Table.Rows[0]["ciclo_escolar"].ToString() + " únicamente para el siguiente periodo del " + nDel + " al " + nAl + " del presente año; para todas las secciones.";
                 frmR.lblAdministrador.Text = "LIC. " + MySelect.Table.Rows[0]["admon_escuela"].ToString();
-                nguarda = "firma" + herpad.nidtbCentros.ToString() + ".png";
+                nguarda = "firma" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + ".png";
                 frmR.picFirma.ImageUrl = nguarda;
                 frmR.DataSource = dtaltemp;
 
