@@ -60,6 +60,28 @@ namespace Ixraro.Tests.Cobranza
             Assert.DoesNotContain("C13051", texto);   // up to date: not with the ones owing
         }
 
+        // The program runs in centro 1 and the user picks the tests' centro in the screen: the slip carries that centro's data.
+        [Fact]
+        public void ImprimeConLosDatosDelCentroElegido()
+        {
+            string texto = null;
+            Datos13.EnCentroPropio(() =>
+            {
+                Entorno.Menu().nidtbCentros = "1";
+                var forma = Abre();
+                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 13");
+                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CIE");
+                Entorno.Clic(forma, "cmdimp");
+                texto = Entorno.Vista();
+                Entorno.Cierra(forma);
+            });
+
+            Assert.Contains("MATRICULA INTERNA : C13050", texto);
+            Assert.Contains("COLEGIO IXRARO 13", texto);
+            Assert.Contains("CONVENIO CIE : 1313131", texto);
+            Assert.Contains("LIC. ADMINISTRADOR 13", texto);
+        }
+
         [Fact]
         public void AvisaSiElGrupoNoTieneReferencias()
         {
