@@ -63,6 +63,20 @@ namespace Ixraro.Tests.ControlEscolar
         }
 
         [Fact]
+        public void Una_materia_dada_de_baja_con_calificacion_no_detiene_el_concentrado()
+        {
+            Entorno.Ejecuta(
+                "insert into materias_internas (idmaterias, materia, nombre, nombre2, idtipo, STATUS) values (17073, 'CIVISMO', 'CIV', 'E17', 45, 0)",
+                "insert into materias_int_ofic (idtbcentros, idciclo_escolar, idcarreras, grado, idmaterias_int, orden_ofic) values (1, 2, 17071, 1, 17073, 4)",
+                "insert into calificaciones (clave, idtbcentros, idciclo_escolar, bimestre, idmaterias, idgrupos, calificacion, procesada) values ('E17071', 1, 2, 1, 17073, 17071, 5, 'S')");
+
+            string vista = Imprime(() => frmConcentrado_Calif_f.GetChildInstance(), "E17 1A CONC", "1", null);
+
+            Assert.Matches(@"E17071\s+AAA E17 ROSA\s+9\.00\s+8\.00\s+2\r?\n", vista);
+            Assert.Matches(@"E17072\s+AAB E17 JUAN\s+10\.00\s+7\.50\s+0?\r?\n", vista);
+        }
+
+        [Fact]
         public void Concentrado_SEP_lista_los_campos_formativos_en_proceso()
         {
             string vista = Imprime(() => frmConcentrado_sep.GetChildInstance(), "E17 2B SEP", "1", null);
