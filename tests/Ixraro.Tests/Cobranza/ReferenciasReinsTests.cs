@@ -20,7 +20,12 @@ namespace Ixraro.Tests.Cobranza
                 "insert into centros_tipos (idtbcentros, idciclo_escolar, idtipo, idgrupos, fecha_inicio, fecha_fin, reinscripcion) values (1, 3, 20, 13061, curdate() + interval 20 day, curdate() + interval 50 day, 2400)",
                 "insert into alumnos (clave, nombre, apaterno, amaterno, curp, status, idtbcentros, idciclo_escolar, idgrupos, idcarreras, idtipo) values " +
                 "('C13060', 'ANA', 'REINS', 'UNO', 'REUA100101MNLPRN01', 1, 1, 2, 13060, 13059, 3), ('C13061', 'BETO', 'REINS', 'DOS', 'REDB100101HNLPRN02', 1, 1, 2, 13060, 13059, 3)",
-                "insert into inscripciones (idtbcentros, clave, idciclo_escolar, fecha_inscripcion, importe) values (1, 'C13061', 3, curdate(), 2400)");
+                "insert into inscripciones (idtbcentros, clave, idciclo_escolar, fecha_inscripcion, importe) values (1, 'C13061', 3, curdate(), 2400)",
+                "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13063, '00R13D', 'GRUPO 13 SIN CUOTA', 1)",
+                "insert into centros_grupos (idtbCentros, idgrupos) values (13000, 13063)",
+                "insert into cambio_ciclo (idgrupos_act, idgrupos_nvo, idcarreras_act, idcarreras_nvo) values (13063, 13064, 13059, 13060)",
+                "insert into alumnos (clave, nombre, apaterno, amaterno, curp, status, idtbcentros, idciclo_escolar, idgrupos, idcarreras, idtipo) values " +
+                "('C13062', 'CARLA', 'REINS', 'TRES', 'RETC100101MNLPRN03', 1, 1, 2, 13063, 13059, 3)");
             return Datos13.Abre(() => frmReferencias_Reins.GetChildInstance(), "m_frmReferencias_Reins");
         }
 
@@ -57,6 +62,23 @@ namespace Ixraro.Tests.Cobranza
             Assert.Contains("CONVENIO CIE : 1313131", texto);
             Assert.Contains("LIC. ADMINISTRADOR 13", texto);
             Assert.DoesNotContain("C13061", texto);
+        }
+
+        // Group 13063 passes to a next-cycle group with no re-enrolment fee window set: no references without validity or amount.
+        [Fact]
+        public void SinCuotaDelSiguienteCicloAvisaYNoGeneraReferencias()
+        {
+            Datos13.EnCentroPropio(() =>
+            {
+                var forma = Abre();
+                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CUOTA");
+                Entorno.Clic(forma, "cmdimp");
+                Entorno.Cierra(forma);
+            });
+
+            Assert.Equal(0, Datos13.Numero("select count(*) from referencias where clave='C13062'"));
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("No existen Datos de este Grupo para el siguiente Ciclo Escolar"));
+            Assert.Null(Entorno.Vista());
         }
 
         [Fact]
