@@ -713,7 +713,7 @@ namespace Ixraro.Reportes
       MyTemp = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
       lblfact2.Text = MyTemp.Table.Rows[0]["fact"].ToString();
       lblfact2.Visible = true;
-      if (lblfact2.Text.Substring(0, 10).ToString() == objFrmmain.nFecha)
+      if (lblfact2.Text.Length >= 10 && lblfact2.Text.Substring(0, 10).ToString() == objFrmmain.nFecha)
       {
         lblfact2.ForeColor = Color.Green;
       }
