@@ -134,7 +134,7 @@ namespace Ixraro.Reportes
             lblfact2.Text = MySelect.Table.Rows[0]["fact"].ToString();
             lblfact2.Visible = true;
 
-            if (lblfact2.Text.Substring(0, 10).ToString() == herpad.nFecha)
+            if (lblfact2.Text.Length >= 10 && lblfact2.Text.Substring(0, 10).ToString() == herpad.nFecha)
             {
                 lblfact2.ForeColor = Color.Green;
             }
