@@ -683,7 +683,7 @@ namespace Ixraro.Reportes
 			this.lblfact2.Text = this.MyTemp.Table.Rows[0]["fact"].ToString();
 			this.lblfact2.Visible = true;
 
-			if(this.lblfact2.Text.Substring(0,10).ToString() == herpad.nFecha)
+			if(this.lblfact2.Text.Length >= 10 && this.lblfact2.Text.Substring(0,10).ToString() == herpad.nFecha)
 			{
 				this.lblfact2.ForeColor = System.Drawing.Color.Green;
 			}
