@@ -395,7 +395,7 @@ namespace Ixraro.Reportes {
             MyTemp = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             lblfact2.Text = MyTemp.Table.Rows[0]["fact"].ToString();
             lblfact2.Visible = true;
-            if (lblfact2.Text.Substring(0, 10).ToString() == herpad.nFecha){
+            if (lblfact2.Text.Length >= 10 && lblfact2.Text.Substring(0, 10).ToString() == herpad.nFecha){
                 lblfact2.ForeColor = System.Drawing.Color.Green;    
             } else {
                 lblfact2.ForeColor = System.Drawing.Color.Tomato;
