@@ -131,11 +131,10 @@ namespace Ixraro.Catalogos
 
         public void car_pue()
         {
-            do
-            {
-                cad = "select idcategorias idcat,ucase(descripcion) des from categorias";
-                tbpue = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
-            } while (tbpue.errors.Length != 0);
+            cad = "select idcategorias idcat,ucase(descripcion) des from categorias";
+            tbpue = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
+            if (Checar.Error_Query(tbpue))
+                return;
             for (i = 0; i < tbpue.Table.Rows.Count; i++)
             {
             }
@@ -150,11 +149,10 @@ namespace Ixraro.Catalogos
                 fecha = cad;
                 obt_rfc(fecha);
             }
-            do
-            {
-                cad = "select date_format(current_date,'%d/%m/%Y') fa,(Year(current_date)-year('"+fecha+"'))-(right(current_date,5)<right('"+fecha+"',5)) eda";
-                tbedafa = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
-            } while (tbedafa.errors.Length != 0);
+            cad = "select date_format(current_date,'%d/%m/%Y') fa,(Year(current_date)-year('"+fecha+"'))-(right(current_date,5)<right('"+fecha+"',5)) eda";
+            tbedafa = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
+            if (Checar.Error_Query(tbedafa))
+                return;
         }
 
         public void carga_datos_aspirante()
@@ -192,12 +190,11 @@ namespace Ixraro.Catalogos
 
         public void car_esc()
         {
-            do
-            {
-                cad = "select a.idescolaridad idesc,a.descripcion des "
-                    + " from escolaridad a where STATUS=1";
-                tbesc = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
-            } while (tbesc.errors.Length != 0);
+            cad = "select a.idescolaridad idesc,a.descripcion des "
+                + " from escolaridad a where STATUS=1";
+            tbesc = herpad.varEntorno.SelectRQ(cad, herpad.varEntorno.conexion);
+            if (Checar.Error_Query(tbesc))
+                return;
             if (tbesc.Table.Rows.Count > 0)
             {
                 txtnivesc.Properties.Items.Clear();
