@@ -100,7 +100,7 @@ namespace Ixraro.Movimientos
                         if (FECHA > FECHA_FINAL)
                         {
                             NUMERO = Convert.ToDateTime(MyAgenda.Table.Rows[0]["fecha_final"].ToString()).ToString("yyyy-MM-dd");
-                            query = "select * from procesos_centros where tipo_proceso='Y' and month(fecha)=month(now()) and anio=year(now())";
+                            query = "select * from procesos_centros where tipo_proceso='Y' and idtbcentros = " + objFrmmain.nidtbCentros + " and month(fecha)=month(now()) and anio=year(now())";
                             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                             if (Checar.Error_Query(MySelect)) { return; }
                             if (MySelect.Table.Rows.Count == 0)
@@ -331,7 +331,7 @@ namespace Ixraro.Movimientos
                         {
                             NUMERO = Convert.ToDateTime(MyAgenda.Table.Rows[0]["fecha_final"].ToString()).ToString("yyyy-MM-dd");
 
-                            query = "select * from procesos_centros where tipo_proceso='Y' and month(fecha)=month(now()) and anio=year(now())";
+                            query = "select * from procesos_centros where tipo_proceso='Y' and idtbcentros = " + objFrmmain.nidtbCentros + " and month(fecha)=month(now()) and anio=year(now())";
                             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
                             if (Checar.Error_Query(MySelect)) { return; }
                             if (MySelect.Table.Rows.Count == 0)
