@@ -883,6 +883,8 @@ namespace Ixraro.Movimientos
             {
               if (che_inv_mes_ant("SALIDA DE PRODUCTOS") == false)
                 return;
+              if (grdlibros_.GetRowCellValue(grdlibros_.FocusedRowHandle, "idlib") == null)
+                return;
               habilita_salida();
               gpo_salida.Text = "Movimiento [" + txtmov.Text + "]";
               car_can_lib_cen();
