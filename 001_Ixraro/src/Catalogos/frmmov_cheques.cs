@@ -696,7 +696,7 @@ namespace Ixraro.Catalogos
 
         private void btnguardardepacta_Click(object sender, EventArgs e)
         {
-            if (cmbcondep.EditValue.ToString() != "0" && Convert.ToDateTime(datefecdepcta.EditValue).ToString("dd-MM-yyyy") != "" && Convert.ToDouble(spnimportedepacta.EditValue.ToString()) > 0.0)
+            if (cmbcondep.EditValue.ToString() != "0" && datefecdepcta.EditValue != null && datefecdepcta.EditValue.ToString() != "" && Convert.ToDouble(spnimportedepacta.EditValue.ToString()) > 0.0)
             {
                 guardar_captura_depacta(_tipomov, cmbcondep.EditValue.ToString(), cmbplantel.EditValue.ToString(), txtFolio_Dep.Text, "", spnimportedepacta.EditValue.ToString(), Convert.ToDateTime(datefecdepcta.EditValue).ToString("yyyy-MM-dd"), ctobsdepacta.Text.ToString(), "");
             }
@@ -742,7 +742,7 @@ namespace Ixraro.Catalogos
 
         private void btnguardartpositivo_Click(object sender, EventArgs e)
         {
-            if (cmbcontpositivo.EditValue.ToString() != "0" && ctnfoliotpositivo.Text != "" && Convert.ToDateTime(datefectpositivo.EditValue).ToString("dd-MM-yyyy") != "" && Convert.ToDouble(spnimportetpositivo.EditValue.ToString()) > 0.0)
+            if (cmbcontpositivo.EditValue.ToString() != "0" && ctnfoliotpositivo.Text != "" && datefectpositivo.EditValue != null && datefectpositivo.EditValue.ToString() != "" && Convert.ToDouble(spnimportetpositivo.EditValue.ToString()) > 0.0)
             {
                 guardar_captura_tpositivo(_tipomov, cmbcontpositivo.EditValue.ToString(), cmbplantel.EditValue.ToString(), ctnfoliotpositivo.Text, "", spnimportetpositivo.EditValue.ToString(), Convert.ToDateTime(datefectpositivo.EditValue).ToString("yyyy-MM-dd"), ctobstpositivo.Text.ToString(), "");
             }
