@@ -87,6 +87,15 @@ namespace Ixraro.Tests.Alumnos
             Datos.Cierra(forma, "m_nfrmMtoalumno");
         }
 
+        [Fact]
+        public void Rfc_toma_la_inicial_del_segundo_nombre_tras_un_nombre_comun()
+        {
+            var forma = Abre("0");
+            Captura(forma, "12003", "ALTA", "JOSE LUIS");
+            Assert.Equal("AAPL150310", Entorno.UI(() => Entorno.Campo<TextEdit>(forma, "txtRfc").Text));
+            Datos.Cierra(forma, "m_nfrmMtoalumno");
+        }
+
         private static string Contrasena()
         {
             var hoy = DateTime.Now;
