@@ -87,6 +87,17 @@ namespace Ixraro.Tests.Cobranza
         }
 
         [Fact]
+        public void ElProcesoDeOtroCentroNoCuentaComoHecho()
+        {
+            Prepara("", "curdate() - interval 1 day", -2);
+            Entorno.Ejecuta("insert into procesos_centros (idtbcentros, fecha, procesado, semana, anio, tipo_proceso) values (1, now(), 'S', month(now()), year(now()), 'X')");
+            Procesa();
+
+            RevisaReferencias();
+            Assert.Equal(1, Datos13.Numero("select count(*) from procesos_centros where tipo_proceso='X' and idtbcentros=13000 and month(fecha)=month(now()) and anio=year(now())"));
+        }
+
+        [Fact]
         public void NoProcesaEnPeriodoDeDescuentoNiDosVeces()
         {
             Prepara("X", "curdate() + interval 1 day", -2);
