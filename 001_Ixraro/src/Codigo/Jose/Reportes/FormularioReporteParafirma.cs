@@ -186,35 +186,35 @@ namespace Ixraro.Reportes
                         {
                             for (int y = 0; y < 16 - num_rows; y++)
                             {
-                                DataRow Malandrin = MySelect.Table.NewRow();
-                                Malandrin["idempleados"] = MySelect.Table.Rows[0]["idempleados"].ToString();
-                                Malandrin["nombre"] = MySelect.Table.Rows[0]["nombre"].ToString();
-                                Malandrin["curp"] = MySelect.Table.Rows[0]["curp"].ToString();
-                                Malandrin["hent_mat"] = "----";
-                                Malandrin["hsal_mat"] = "----";
-                                Malandrin["hent_ves"] = "----";
-                                Malandrin["hsal_ves"] = "----";
-                                Malandrin["ent_mat"] = "----";
-                                Malandrin["sal_mat"] = "----";
-                                Malandrin["ent_ves"] = "----";
-                                Malandrin["sal_ves"] = "----";
-                                Malandrin["fecha"] = "----";
-                                Malandrin["dia"] = "----";
-                                Malandrin["edad"] = "000";
-                                Malandrin["foto"] = MySelect.Table.Rows[0]["huella_imagen"];
-                                Malandrin["huella"] = MySelect.Table.Rows[0]["huella_imagen"];
-                                Malandrin["puesto"] = "----";
-                                MySelect.Table.Rows.Add(Malandrin);
+                                DataRow filaRelleno = MySelect.Table.NewRow();
+                                filaRelleno["idempleados"] = MySelect.Table.Rows[0]["idempleados"].ToString();
+                                filaRelleno["nombre"] = MySelect.Table.Rows[0]["nombre"].ToString();
+                                filaRelleno["curp"] = MySelect.Table.Rows[0]["curp"].ToString();
+                                filaRelleno["hent_mat"] = "----";
+                                filaRelleno["hsal_mat"] = "----";
+                                filaRelleno["hent_ves"] = "----";
+                                filaRelleno["hsal_ves"] = "----";
+                                filaRelleno["ent_mat"] = "----";
+                                filaRelleno["sal_mat"] = "----";
+                                filaRelleno["ent_ves"] = "----";
+                                filaRelleno["sal_ves"] = "----";
+                                filaRelleno["fecha"] = "----";
+                                filaRelleno["dia"] = "----";
+                                filaRelleno["edad"] = "000";
+                                filaRelleno["foto"] = MySelect.Table.Rows[0]["huella_imagen"];
+                                filaRelleno["huella"] = MySelect.Table.Rows[0]["huella_imagen"];
+                                filaRelleno["puesto"] = "----";
+                                MySelect.Table.Rows.Add(filaRelleno);
                             }
                         }
                         num_rows = MySelect.Table.Rows.Count;
                         for (int i = 0; i < MySelect.Table.Rows.Count; i++)
                         {
-                            DataRow Malandro = Mytabla.NewRow();
-                            Malandro["fecha"] = MySelect.Table.Rows[i]["fecha"].ToString();
-                            Malandro["idempleados2"] = MySelect.Table.Rows[i]["idempleados"].ToString();
-                            Malandro["idempleados"] = MySelect.Table.Rows[i]["idempleados"].ToString();
-                            Malandro["nombre"] = MySelect.Table.Rows[i]["nombre"].ToString();
+                            DataRow fila = Mytabla.NewRow();
+                            fila["fecha"] = MySelect.Table.Rows[i]["fecha"].ToString();
+                            fila["idempleados2"] = MySelect.Table.Rows[i]["idempleados"].ToString();
+                            fila["idempleados"] = MySelect.Table.Rows[i]["idempleados"].ToString();
+                            fila["nombre"] = MySelect.Table.Rows[i]["nombre"].ToString();
 
                             string th = MySelect.Table.Rows[i]["hent_mat"].ToString();
 
@@ -222,7 +222,7 @@ namespace Ixraro.Reportes
                             {
                                 if (retardo_ent(Convert.ToDateTime(MySelect.Table.Rows[i]["hent_mat"].ToString()), Convert.ToDateTime(MySelect.Table.Rows[i]["ent_mat"].ToString())))
                                 {
-                                    Malandro["ent_mat"] = "(" + MySelect.Table.Rows[i]["ent_mat"].ToString() + ")";
+                                    fila["ent_mat"] = "(" + MySelect.Table.Rows[i]["ent_mat"].ToString() + ")";
                                     retardos++;
                                 }
                                 else
@@ -231,15 +231,15 @@ namespace Ixraro.Reportes
                                     {
                                         faltas++;
                                         flag_falta = true;
-                                        Malandro["ent_mat"] = MySelect.Table.Rows[i]["ent_mat"].ToString() + " F";
+                                        fila["ent_mat"] = MySelect.Table.Rows[i]["ent_mat"].ToString() + " F";
                                     }
                                     else
-                                        Malandro["ent_mat"] = MySelect.Table.Rows[i]["ent_mat"].ToString();
+                                        fila["ent_mat"] = MySelect.Table.Rows[i]["ent_mat"].ToString();
                                 }
 
                                 if (retardo_ent(Convert.ToDateTime(MySelect.Table.Rows[i]["hent_ves"].ToString()), Convert.ToDateTime(MySelect.Table.Rows[i]["ent_ves"].ToString())))
                                 {
-                                    Malandro["ent_ves"] = "(" + MySelect.Table.Rows[i]["ent_ves"].ToString() + ")";
+                                    fila["ent_ves"] = "(" + MySelect.Table.Rows[i]["ent_ves"].ToString() + ")";
                                     retardos++;
                                 }
                                 else
@@ -247,28 +247,28 @@ namespace Ixraro.Reportes
                                     if (MySelect.Table.Rows[i]["ent_ves"].ToString() == "00:00" && flag_falta == false && MySelect.Table.Rows[i]["hent_ves"].ToString() != "00:00")
                                     {
                                         faltas++;
-                                        Malandro["ent_ves"] = MySelect.Table.Rows[i]["ent_ves"].ToString() + "F";
+                                        fila["ent_ves"] = MySelect.Table.Rows[i]["ent_ves"].ToString() + "F";
                                     }
                                     else
-                                        Malandro["ent_ves"] = MySelect.Table.Rows[i]["ent_ves"].ToString();
+                                        fila["ent_ves"] = MySelect.Table.Rows[i]["ent_ves"].ToString();
                                 }
                             }
                             flag_falta = false;
-                            Malandro["sal_mat"] = MySelect.Table.Rows[i]["sal_mat"].ToString();
-                            Malandro["sal_ves"] = MySelect.Table.Rows[i]["sal_ves"].ToString();
-                            Malandro["dia"] = Dia_sem(MySelect.Table.Rows[i]["dia"].ToString());
-                            Malandro["faltas"] = faltas;
-                            Malandro["retardos"] = retardos;
-                            Malandro["edad"] = MySelect.Table.Rows[i]["edad"].ToString();
-                            Malandro["puesto"] = MySelect.Table.Rows[i]["puesto"].ToString();
+                            fila["sal_mat"] = MySelect.Table.Rows[i]["sal_mat"].ToString();
+                            fila["sal_ves"] = MySelect.Table.Rows[i]["sal_ves"].ToString();
+                            fila["dia"] = Dia_sem(MySelect.Table.Rows[i]["dia"].ToString());
+                            fila["faltas"] = faltas;
+                            fila["retardos"] = retardos;
+                            fila["edad"] = MySelect.Table.Rows[i]["edad"].ToString();
+                            fila["puesto"] = MySelect.Table.Rows[i]["puesto"].ToString();
 
-                            Malandro["foto"] = MySelect.Table.Rows[i]["foto"];
+                            fila["foto"] = MySelect.Table.Rows[i]["foto"];
                             if (MySelect.Table.Rows[i]["huella_imagen"].ToString() != "")//huella
-                                Malandro["huella"] = (byte[])MySelect.Table.Rows[i]["huella_imagen"];
+                                fila["huella"] = (byte[])MySelect.Table.Rows[i]["huella_imagen"];
                            
-                            Malandro["curp"] = MySelect.Table.Rows[i]["curp"].ToString();
-                            Malandro["lblFecha"] = fec1;
-                            Mytabla.Rows.Add(Malandro);
+                            fila["curp"] = MySelect.Table.Rows[i]["curp"].ToString();
+                            fila["lblFecha"] = fec1;
+                            Mytabla.Rows.Add(fila);
                         }
                         
                         retardos = faltas = 0;
