@@ -109,7 +109,7 @@ namespace Ixraro.Movimientos
 
 
                 int mult1 = 0, multx1 = 0, totalimp1 = 0;
-                String carac1 = "", sum1affjgh;
+                String carac1 = "", sum1;
                 int sy = len1 - 1;
                 for (int y = 0; y < len1; y++)
                 {
@@ -142,9 +142,9 @@ namespace Ixraro.Movimientos
                 mult1 = totalimp1 % 10;
 
 
-                sum1affjgh = mult1.ToString();
+                sum1 = mult1.ToString();
 
-                ref2 = ref1 + fecha_enc + sum1affjgh;
+                ref2 = ref1 + fecha_enc + sum1;
 
                 ref2 += "2";
                 //'CALCULAR EL DIGITO DE CONTROL
