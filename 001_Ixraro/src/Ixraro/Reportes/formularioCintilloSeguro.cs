@@ -64,9 +64,9 @@ namespace Ixraro.Reportes
             txtcen.Enabled = Convert.ToBoolean(objFrmmain.nLoadcombos);
             car_cen();
             lblProgreso.Visible = false;
-            Random aleatoriedadumbrales = new Random();
+            Random aleatorio = new Random();
             //Generar un número con aleatoriedad (del 0 al 3).
-            numero = aleatoriedadumbrales.Next(0, 4);
+            numero = aleatorio.Next(0, 4);
             Cursor.Current = Cursors.Default;
         }
 
