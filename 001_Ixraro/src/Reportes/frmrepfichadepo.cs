@@ -386,14 +386,14 @@ namespace Ixraro.Reportes
 
 		private void cmdimp_Click(object sender, EventArgs e)
 		{
-            String croster = "";
+            String condicion = "";
             switch (GbRadioButtom.EditValue.ToString())
             {
                 case "1":
-                    croster = "x.fecha_dep != ''";
+                    condicion = "x.fecha_dep != ''";
                     break;
                 case "2":
-                    croster = "x.fecha_dep  = ''";
+                    condicion = "x.fecha_dep  = ''";
                     break;
             }
 			decimal sumdesc = 0,sumcol = 0,orig = 0;
@@ -408,7 +408,7 @@ namespace Ixraro.Reportes
 				frmrepfichadepo_ repadmins = new frmrepfichadepo_();
 				repadmins.lblpla.Text = "PLANTEL : " + tbpla.Table.Rows[txtcen.SelectedIndex]["Centro"].ToString();
 				repadmins.lblEmpresa.Text = tbpla.Table.Rows[txtcen.SelectedIndex]["nombre_escuela"].ToString();
-                cad = "SELECT *,if(x.atiempo=1,x.imptot,0) as importeAtiempo,if(x.atiempo=2,x.imptot,0) as importeADesTiempo from( select d.ciclo_escolar,CONCAT_WS(' - ',a.serie,a.folio) as folio,date_format(left(a.fecha,10),'%d/%m/%Y') as fec,if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y')) as fecha_dep,a.motivo_cancelacion as referencia,concat(a.clave,' ',b.apaterno,' ',b.amaterno,' ',b.nombre) as alu,if(c.com_ingles='N','CI',c.com_ingles) as tipalu,e.importe as imptot,if(cancelado='C',concat(a.descripcion,' ','*CANCELADO*'),a.descripcion) as con,a.importe_factura as imp,if(date(if(DATE(a.fecha_deposito)='2001-01-01',DATE(a.fecha),DATE(a.fecha_deposito)))<DATE(CONCAT(e.anio,'-',e.semana,'-11')),1,2) as atiempo from pagos as a INNER JOIN alumnos b USING(idtbcentros,clave) INNER JOIN tipo c on(a.tipo_alumno=c.idtipo) INNER JOIN ciclo_escolar d on(a.idciclo_escolar = d.idciclo_escolar) INNER JOIN detalle_pagos e on a.idpagos=e.idpagos and a.idtbCentros= e.idtbCentros  where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and e.idtipo in (65,21) order by a.fecha_deposito)as x where " + croster + " order by x.fec";
+                cad = "SELECT *,if(x.atiempo=1,x.imptot,0) as importeAtiempo,if(x.atiempo=2,x.imptot,0) as importeADesTiempo from( select d.ciclo_escolar,CONCAT_WS(' - ',a.serie,a.folio) as folio,date_format(left(a.fecha,10),'%d/%m/%Y') as fec,if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y')) as fecha_dep,a.motivo_cancelacion as referencia,concat(a.clave,' ',b.apaterno,' ',b.amaterno,' ',b.nombre) as alu,if(c.com_ingles='N','CI',c.com_ingles) as tipalu,e.importe as imptot,if(cancelado='C',concat(a.descripcion,' ','*CANCELADO*'),a.descripcion) as con,a.importe_factura as imp,if(date(if(DATE(a.fecha_deposito)='2001-01-01',DATE(a.fecha),DATE(a.fecha_deposito)))<DATE(CONCAT(e.anio,'-',e.semana,'-11')),1,2) as atiempo from pagos as a INNER JOIN alumnos b USING(idtbcentros,clave) INNER JOIN tipo c on(a.tipo_alumno=c.idtipo) INNER JOIN ciclo_escolar d on(a.idciclo_escolar = d.idciclo_escolar) INNER JOIN detalle_pagos e on a.idpagos=e.idpagos and a.idtbCentros= e.idtbCentros  where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and e.idtipo in (65,21) order by a.fecha_deposito)as x where " + condicion + " order by x.fec";
 				tbcen = herpad.varEntorno.SelectMQ(cad,herpad.varEntorno.conexion);
 				if(tbcen.Table.Rows.Count > 0)
 				{
@@ -417,7 +417,7 @@ namespace Ixraro.Reportes
 					repadmins.lblEmpresa.Text = tbpla.Table.Rows[txtcen.SelectedIndex]["nombre_escuela"].ToString();
 					cad = "select c.idtipo as id,c.descripcion as des,sum(b.importe) as tot0,sum(b.facturado) as tot1 from pagos as a "
 						+ "join detalle_pagos as b on a.idpagos = b.idpagos and a.idtbCentros = b.idtbCentros "
-						+ "join tipo as c on  b.idtipo=c.idtipo where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and " + croster.Replace("x.fecha_dep", "if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y'))") + " group by b.idtipo order by b.idtipo";
+						+ "join tipo as c on  b.idtipo=c.idtipo where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and " + condicion.Replace("x.fecha_dep", "if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y'))") + " group by b.idtipo order by b.idtipo";
 					tbc = herpad.varEntorno.SelectMQ(cad,herpad.varEntorno.conexion);
 					for(i = 0;i < tbc.Table.Rows.Count;i++)
 					{
@@ -457,7 +457,7 @@ namespace Ixraro.Reportes
 					sumcol = sumcol + sumdesc;
 					repadmins.lblotring.Text = string.Format("{0:n}",sumdesc);
 					repadmins.lblsubtot.Text = string.Format("{0:n}",sumcol);
-                    query = "select format(sum(importe_total),2) importe from pagos a where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and a.cancelado = 'C' and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and " + croster.Replace("x.fecha_dep", "if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y'))") + " group by cancelado";
+                    query = "select format(sum(importe_total),2) importe from pagos a where a.idtbCentros=" + tbpla.Table.Rows[txtcen.SelectedIndex]["idtbCentros"].ToString() + " and a.cancelado = 'C' and date_format(a.fecha,'%Y-%m-%d')>='" + fec0 + "' and date_format(a.fecha,'%Y-%m-%d')<='" + fec1 + "' and " + condicion.Replace("x.fecha_dep", "if(date_format(a.fecha_deposito,'%d/%m/%Y')='01/01/2001','',date_format(a.fecha_deposito,'%d/%m/%Y'))") + " group by cancelado";
 					MySelect = herpad.varEntorno.SelectMQ(query,herpad.varEntorno.conexion);
 					if(MySelect.Table.Rows.Count > 0)
 					{
