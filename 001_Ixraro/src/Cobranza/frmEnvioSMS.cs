@@ -78,7 +78,7 @@ namespace Ixraro.Uteleria
             string nplantel = MyPlantel.Table.Rows[0]["nombre_escuela"].ToString();
             string nconvenio = MyPlantel.Table.Rows[0]["convenio_cie"].ToString();
             string mnombre = "";
-            string mtelefono, mensaje, mclavetel, marente, msmsvalor, malumno;
+            string mtelefono, mensaje, mclavetel, mtutor, msmsvalor, malumno;
 
             // ALUMNOS
             query = "select a.clave, b.idcarreras, a.nombre as tutor, a.tel_msg, a.parentesco, b.nombre as alumno from tutores as a join alumnos as b on a.clave=b.clave where a.tel_msg <> '' and b.status=1 and b.idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and left(b.apaterno,1) <> '*' and b.adeudos = -2";
@@ -97,7 +97,7 @@ namespace Ixraro.Uteleria
                 mtelefono = MyAlumnos.Table.Rows[i]["tel_msg"].ToString().Trim();
                 
                 mclavetel = MyAlumnos.Table.Rows[i]["idcarreras"].ToString();
-                marente = MyAlumnos.Table.Rows[i]["tutor"].ToString().Trim(); 
+                mtutor = MyAlumnos.Table.Rows[i]["tutor"].ToString().Trim(); 
                 msmsvalor = MyAlumnos.Table.Rows[i]["parentesco"].ToString();
                 
                 malumno = MyAlumnos.Table.Rows[i]["alumno"].ToString();
@@ -162,7 +162,7 @@ namespace Ixraro.Uteleria
 
             //DECLARACION DE VARIABLES
             string clavecli, ntelefono, nreferencia, nimporte;
-            string mensaje, mclavetel, marente, msmsvalor, malumno;
+            string mensaje, mclavetel, mtutor, msmsvalor, malumno;
 
             //ALUMNOS
             query = "select a.clave, b.idcarreras, a.nombre as tutor, a.tel_msg, a.parentesco, b.nombre as alumno from tutores as a join alumnos_temp as b on a.clave=b.clave where a.tel_msg <> '' and b.status=1 and b.idciclo_escolar=" + objFrmmain.nidCiclo_esc + " and left(b.apaterno,1) <> '*' and b.adeudos = -1";
@@ -181,7 +181,7 @@ namespace Ixraro.Uteleria
                 clavecli = MyAlumnos.Table.Rows[i]["clave"].ToString();
                 ntelefono = MyAlumnos.Table.Rows[i]["tel_msg"].ToString().Trim();
                 mclavetel = MyAlumnos.Table.Rows[i]["idcarreras"].ToString();
-                marente = MyAlumnos.Table.Rows[i]["tutor"].ToString().Trim(); ;
+                mtutor = MyAlumnos.Table.Rows[i]["tutor"].ToString().Trim(); ;
                 msmsvalor = MyAlumnos.Table.Rows[i]["parentesco"].ToString();
                 malumno = MyAlumnos.Table.Rows[i]["alumno"].ToString();
 
@@ -234,12 +234,12 @@ namespace Ixraro.Uteleria
         private void cmdEnviar_Click(object sender, EventArgs e)
         {
             // ENVIO MENSAJE DE COLEGIATURA
-            string mclave, mtelefono, mensaje, mclavetel, marente, msmsvalor, malumno;
+            string mclave, mtelefono, mensaje, mclavetel, mtutor, msmsvalor, malumno;
             mclave = "";
             mtelefono = "";
             mensaje = "";
             mclavetel = "";
-            marente = "";
+            mtutor = "";
             msmsvalor = "";
             malumno = "";
 
@@ -268,7 +268,7 @@ namespace Ixraro.Uteleria
                 mclave = MySelect.Table.Rows[i]["clave"].ToString();
                 mtelefono = MySelect.Table.Rows[i]["tel_msg"].ToString();
                 mclavetel = MySelect.Table.Rows[i]["idcarreras"].ToString();
-                marente = MySelect.Table.Rows[i]["tutor"].ToString();
+                mtutor = MySelect.Table.Rows[i]["tutor"].ToString();
                 msmsvalor = MySelect.Table.Rows[i]["parentesco"].ToString();
                 malumno = MySelect.Table.Rows[i]["alumno"].ToString();
 
