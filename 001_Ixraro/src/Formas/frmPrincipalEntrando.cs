@@ -393,11 +393,11 @@ namespace Ixraro
                 StreamWriter m_streamWriter = new StreamWriter(fs);
                 m_streamWriter.WriteLine("@echo off" + Convert.ToChar(13) + Convert.ToChar(10) + "ping -n 5 localhost > nul" + Convert.ToChar(13) + Convert.ToChar(10) + "unrar.exe e -y Ixraro.rar" + Convert.ToChar(13) + Convert.ToChar(10) + "del Ixraro.rar" + Convert.ToChar(13) + Convert.ToChar(10) + "start Ixraro.exe" + Convert.ToChar(13) + Convert.ToChar(10) + "del act.bat" + Convert.ToChar(13) + Convert.ToChar(10) + "exit");
                 m_streamWriter.Close();
-                System.Diagnostics.Process deElDente = new System.Diagnostics.Process();
-                deElDente.StartInfo.FileName = Application.StartupPath + "\\act.bat";
-                deElDente.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+                System.Diagnostics.Process actualizador = new System.Diagnostics.Process();
+                actualizador.StartInfo.FileName = Application.StartupPath + "\\act.bat";
+                actualizador.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 MessageBox.Show("El sistema cerrara e iniciara Automaticamente para finalizar la Actualizacion. Gracias...", "Información del sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                deElDente.Start();
+                actualizador.Start();
                 proceso.Kill();
             }
             catch (Exception)
