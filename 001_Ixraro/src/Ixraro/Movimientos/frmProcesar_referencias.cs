@@ -76,7 +76,7 @@ namespace Ixraro.Movimientos
             int lvl = 0;
             int PROCESO = 0;
             string NUMERO;
-            Boolean lover = false;
+            Boolean procesado = false;
 
             query = "select * from procesos_centros where tipo_proceso='X' and idtbcentros = " + objFrmmain.nidtbCentros + " and month(fecha)=month(now()) and anio=year(now())";
             MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
@@ -336,8 +336,8 @@ namespace Ixraro.Movimientos
                             if (Checar.Error_Query(MySelect)) { return; }
                             if (MySelect.Table.Rows.Count == 0)
                             {
-                                lover = proceso10(PROCESO, NUMERO);
-                                if (lover == true)
+                                procesado = proceso10(PROCESO, NUMERO);
+                                if (procesado == true)
                                 {
                                     query = "insert into procesos_centros (idtbcentros,fecha,procesado,semana,anio,bajas_inicio,tipo_proceso,last_update) values(" + objFrmmain.nidtbCentros + ",now(),'S',month(now()),year(now()),0,'Y',now())";
                                     objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion);
