@@ -45,7 +45,7 @@ namespace Ixraro
         private string GetServerIP(string Centinela)
         {
             IPHostEntry ipHost = Dns.GetHostEntry(Centinela);
-            string PPPP = "";
+            string ip = "";
             string so = buscarSistemaOperativo();
 
             if (so.Split('|')[0].ToString().Trim() != "Microsoft Windows XP")
@@ -62,24 +62,24 @@ namespace Ixraro
             {
                 foreach (IPAddress a in ipHost.AddressList)
                 {
-                    PPPP = a.ToString();
+                    ip = a.ToString();
 
-                    return PPPP;
+                    return ip;
                 }
 
-                return PPPP;
+                return ip;
             }
 
             foreach (IPAddress a in ipHost.AddressList)
             {
                 if (a.AddressFamily != AddressFamily.InterNetwork) continue;
-                PPPP = a.ToString();
+                ip = a.ToString();
 
-                return PPPP;
+                return ip;
             }
 
 
-            return PPPP;
+            return ip;
         }
 
         /// <summary>
