@@ -28,7 +28,7 @@ namespace Ixraro.Movimientos
             e.Graph.BackColor = Color.White;
             string concepto = "";
             string address, colonia_CP, municipio_estado, valorNumero;
-            string efectivato;
+            string total;
             string montoPago;
             decimal total_pago = 0.00m;
             decimal montoEnviado = 0.00m;
@@ -99,9 +99,9 @@ namespace Ixraro.Movimientos
                 rc = new Rectangle(300, 245, 300, 15);
                 e.Graph.DrawString(valorNumero, Color.Black, rc, BorderSide.None);
 
-                efectivato = "Total= $ " + string.Format("{0:0.00}", montoEnviado);
+                total = "Total= $ " + string.Format("{0:0.00}", montoEnviado);
                 rc = new System.Drawing.Rectangle(620, 245, 120, 15);
-                e.Graph.DrawString(efectivato, Color.Black, rc, BorderSide.None);
+                e.Graph.DrawString(total, Color.Black, rc, BorderSide.None);
             }
             else
             {
@@ -238,9 +238,9 @@ namespace Ixraro.Movimientos
                 rc = new Rectangle(300, 250, 300, 15);
                 e.Graph.DrawString(valorNumero, Color.Black, rc, BorderSide.None);
 
-                efectivato = "Total= $ " + montoEnviado;
+                total = "Total= $ " + montoEnviado;
                 rc = new System.Drawing.Rectangle(620, 250, 120, 15);
-                e.Graph.DrawString(efectivato, Color.Black, rc, BorderSide.None);
+                e.Graph.DrawString(total, Color.Black, rc, BorderSide.None);
             }
 
             montoPago = "Grupo-Horario : " + lblGrupo.Text + "/" + lblHorario.Text;
