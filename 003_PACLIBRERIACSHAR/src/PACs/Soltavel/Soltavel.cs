@@ -94,25 +94,25 @@ namespace LibPAC
             try
             {
                 using (new SinContexto())
-                using (var wptoken = new srvSeguridad.SeguridadClient(bind, new EndpointAddress(webServiceWS + @"Seguridad/Seguridad.svc")))
+                using (var cliente = new srvSeguridad.SeguridadClient(bind, new EndpointAddress(webServiceWS + @"Seguridad/Seguridad.svc")))
                 {
-                    var token = wptoken.ObtenerToken(webServiceRFC, ref numeroTransaccion);
+                    var token = cliente.ObtenerToken(webServiceRFC, ref numeroTransaccion);
                     var json = string.Format(@"{{ ""{0}"": ""{1}"" }}", integradorId, token);
                     r.responseValidate = true;
                     r.responseObject = HashImageExtensions.ToSha1Hex(json);
                 }
             }
-            catch (FaultException<srvSeguridad.FallaServicio> ex13)
+            catch (FaultException<srvSeguridad.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvSeguridad.FallaSesion> ex24)
+            catch (FaultException<srvSeguridad.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (Exception ex35)
+            catch (Exception ex)
             {
-                r.responseError = ex35.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -134,28 +134,28 @@ namespace LibPAC
             {
                 var ticketResponse = new srvTimbrado.ComprobanteXML {DatosXML = xmlTimbrar};
                 using (new SinContexto())
-                using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
+                using (var cliente = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
-                    var validacion = wptoken.TimbraXML(ref ticketResponse, webServiceRFC, token, ref idTransaccion);
+                    var validacion = cliente.TimbraXML(ref ticketResponse, webServiceRFC, token, ref idTransaccion);
                     r.responseValidate = true;
                     r.responseObject = ticketResponse.DatosXML;
                 }
             }
-            catch (FaultException<srvTimbrado.FallaServicio> ex13)
+            catch (FaultException<srvTimbrado.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaSesion> ex24)
+            catch (FaultException<srvTimbrado.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaValidacion> ex35)
+            catch (FaultException<srvTimbrado.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -171,29 +171,29 @@ namespace LibPAC
             try
             {
                 using (new SinContexto())
-                using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
+                using (var cliente = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
-                    var qrcode = wptoken.ObtenerQRTimbrado(webServiceRFC, token, ref id, uuid);
+                    var qrcode = cliente.ObtenerQRTimbrado(webServiceRFC, token, ref id, uuid);
                     var mem = new MemoryStream(qrcode.Imagen);
                     r.responseImagenQr = HashImageExtensions.ToBase64Jpeg(new Bitmap(mem));
                     r.responseValidate = true;
                 }
             }
-            catch (FaultException<srvTimbrado.FallaServicio> ex13)
+            catch (FaultException<srvTimbrado.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaSesion> ex24)
+            catch (FaultException<srvTimbrado.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaValidacion> ex35)
+            catch (FaultException<srvTimbrado.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -215,27 +215,27 @@ namespace LibPAC
             {
                 var id = 0L;
                 using (new SinContexto())
-                using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
+                using (var cliente = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
-                    var Estatus1 = wptoken.CancelaTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, uuid);
+                    var Estatus1 = cliente.CancelaTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, uuid);
                     r.responseValidate = true;
                 }
             }
-            catch (FaultException<srvTimbrado.FallaServicio> ex13)
+            catch (FaultException<srvTimbrado.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaSesion> ex24)
+            catch (FaultException<srvTimbrado.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaValidacion> ex35)
+            catch (FaultException<srvTimbrado.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -262,9 +262,9 @@ namespace LibPAC
             {
                 var id = 0L;
                 using (new SinContexto())
-                using (var wptoken = new srvCancela.CancelacionesClient(bind, new EndpointAddress(webServiceWS + @"Cancelacion/Cancelaciones.svc")))
+                using (var cliente = new srvCancela.CancelacionesClient(bind, new EndpointAddress(webServiceWS + @"Cancelacion/Cancelaciones.svc")))
                 {
-                    var xml = wptoken.RecuperarAcuses(webServiceRFC, tokenGe.responseObject.ToString(), ref id, folio, out var respuestaCollecion);
+                    var xml = cliente.RecuperarAcuses(webServiceRFC, tokenGe.responseObject.ToString(), ref id, folio, out var respuestaCollecion);
                     if (xml == null)
                     {
                         xml = "";
@@ -273,21 +273,21 @@ namespace LibPAC
                     r.responseValidate = true;
                 }
             }
-            catch (FaultException<srvCancela.FallaServicio> ex13)
+            catch (FaultException<srvCancela.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvCancela.FallaSesion> ex24)
+            catch (FaultException<srvCancela.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvCancela.FallaValidacion> ex35)
+            catch (FaultException<srvCancela.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -313,28 +313,28 @@ namespace LibPAC
                 }
                 var id = 0L;
                 using (new SinContexto())
-                using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
+                using (var cliente = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
-                    var estatus = wptoken.EstatusTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, idtrasaccion, uuid);
+                    var estatus = cliente.EstatusTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, idtrasaccion, uuid);
                     r.responseObject = estatus.Descripcion;
                     r.responseValidate = true;
                 }
             }
-            catch (FaultException<srvTimbrado.FallaServicio> ex13)
+            catch (FaultException<srvTimbrado.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaSesion> ex24)
+            catch (FaultException<srvTimbrado.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaValidacion> ex35)
+            catch (FaultException<srvTimbrado.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -355,7 +355,7 @@ namespace LibPAC
             try
             {
                 using (new SinContexto())
-                using (var wptoken = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
+                using (var cliente = new srvTimbrado.TimbradoClient(bind, new EndpointAddress(webServiceWS + @"Timbrado/Timbrado.svc")))
                 {
                     var id = 0L;
                     var te = 0L;
@@ -363,26 +363,26 @@ namespace LibPAC
                     {
                         te = idtrasaccion;
                     }
-                    var respuestaErena = wptoken.ObtenerTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, te, uuid);
+                    var respuestaTimbrado = cliente.ObtenerTimbrado(webServiceRFC, tokenGe.responseObject.ToString(), ref id, te, uuid);
                     r.responseValidate = true;
-                    r.responseObject = respuestaErena.DatosXML;
+                    r.responseObject = respuestaTimbrado.DatosXML;
                 }
             }
-            catch (FaultException<srvTimbrado.FallaServicio> ex13)
+            catch (FaultException<srvTimbrado.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaSesion> ex24)
+            catch (FaultException<srvTimbrado.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvTimbrado.FallaValidacion> ex35)
+            catch (FaultException<srvTimbrado.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -403,10 +403,10 @@ namespace LibPAC
             try
             {
                 using (new SinContexto())
-                using (var wptoken = new srvClientes.ClientesClient(bind, new EndpointAddress(webServiceWS + @"Cliente/Clientes.svc")))
+                using (var cliente = new srvClientes.ClientesClient(bind, new EndpointAddress(webServiceWS + @"Cliente/Clientes.svc")))
                 {
                     var estado = 0L;
-                    var valorEstatus = wptoken.EstatusCuenta(webServiceRFC, tokenGe.responseObject.ToString(), ref estado);
+                    var valorEstatus = cliente.EstatusCuenta(webServiceRFC, tokenGe.responseObject.ToString(), ref estado);
                     r.responseValidate = true;
                     r.responseTimbresDisponibles = valorEstatus.TimbresDisponibles;
                     r.responseFechaCaducidad = valorEstatus.FechaFin;
@@ -414,21 +414,21 @@ namespace LibPAC
                     r.responseEstatusCuenta = valorEstatus.Descripcion;
                 }
             }
-            catch (FaultException<srvClientes.FallaServicio> ex13)
+            catch (FaultException<srvClientes.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvClientes.FallaSesion> ex24)
+            catch (FaultException<srvClientes.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvClientes.FallaValidacion> ex35)
+            catch (FaultException<srvClientes.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
@@ -449,31 +449,31 @@ namespace LibPAC
             try
             {
                 using (new SinContexto())
-                using (var wptoken = new srvClientes.ClientesClient(bind, new EndpointAddress(webServiceWS + @"Cliente/Clientes.svc")))
+                using (var cliente = new srvClientes.ClientesClient(bind, new EndpointAddress(webServiceWS + @"Cliente/Clientes.svc")))
                 {
                     var folios = 0L;
                     var saldo = 0;
                     var Token1 = tokenGe.responseObject.ToString();
-                    var valorEstatus = wptoken.AsignacionTimbres(webServiceRFC, timbres, ref Token1, ref folios, out saldo);
+                    var valorEstatus = cliente.AsignacionTimbres(webServiceRFC, timbres, ref Token1, ref folios, out saldo);
                     r.responseValidate = true;
                     r.responseTimbresDisponibles = saldo;
                 }
             }
-            catch (FaultException<srvClientes.FallaServicio> ex13)
+            catch (FaultException<srvClientes.FallaServicio> ex)
             {
-                r.responseError = FaultConverter.ToServiceError(ex13.Detail).Description;
+                r.responseError = FaultConverter.ToServiceError(ex.Detail).Description;
             }
-            catch (FaultException<srvClientes.FallaSesion> ex24)
+            catch (FaultException<srvClientes.FallaSesion> ex)
             {
-                r.responseError = FaultConverter.ToSessionError(ex24.Detail).Description;
+                r.responseError = FaultConverter.ToSessionError(ex.Detail).Description;
             }
-            catch (FaultException<srvClientes.FallaValidacion> ex35)
+            catch (FaultException<srvClientes.FallaValidacion> ex)
             {
-                r.responseError = FaultConverter.ToValidationError(ex35.Detail).Description;
+                r.responseError = FaultConverter.ToValidationError(ex.Detail).Description;
             }
-            catch (Exception ex46)
+            catch (Exception ex)
             {
-                r.responseError = ex46.Message;
+                r.responseError = ex.Message;
             }
             return r;
         }
