@@ -33,7 +33,7 @@ namespace LibExpress.clsElectronica
                 procesoOpenAsc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Minimized;
                 procesoOpenAsc.StartInfo.FileName = @"C:\Program Files (x86)\GnuWin32\bin\openssl.exe";
                 procesoOpenAsc.StartInfo.EnvironmentVariables["CSD_PASSWORD"] = pswd;
-                string argsopenasc = "pkcs8 -inform DET -in \"" + clave + "\" -passin env:CSD_PASSWORD -out \"" + pathRaiz + "\\aaa010101aaa_csd_01.key.pem\"";
+                string argsopenasc = "pkcs8 -inform DER -in \"" + clave + "\" -passin env:CSD_PASSWORD -out \"" + pathRaiz + "\\aaa010101aaa_csd_01.key.pem\"";
                 procesoOpenAsc.StartInfo.Arguments = argsopenasc;
                 procesoOpenAsc.StartInfo.WorkingDirectory = pathRaiz;
                 procesoOpenAsc.StartInfo.UseShellExecute = false;
