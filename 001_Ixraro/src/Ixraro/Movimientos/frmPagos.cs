@@ -17,46 +17,37 @@ namespace Ixraro.Movimientos
 		private void btnDerecha_Click(object sender, EventArgs e)
 		{
 			int num = this.gvProductos.FocusedRowHandle;
-			bool flag2 = num >= 0 && this.gvProductos.RowCount > 0;
-			if (flag2)
+			if (num >= 0 && this.gvProductos.RowCount > 0)
 			{
-				bool flag3 = this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "21" || this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "22";
-				if (flag3)
+				if (this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "21" || this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "22")
 				{
-					bool flag4 = Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m;
-					if (flag4)
+					if (Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m)
 					{
 						return;
 					}
-					bool flag5 = this.nPagos_pendientes == "0";
-					if (flag5)
+					if (this.nPagos_pendientes == "0")
 					{
 						MessageBox.Show("El Alumno ya ternimo de pagar el ciclo escolar, Por lo cual no se puede continuar con el cobro...", "Error de cobro");
 						this.finCancela();
 						return;
 					}
-					bool flag6 = this.MyAlumnos.Table.Rows[0]["idtipo_plan"].ToString() == "14" && this.MyAlumnos.Table.Rows[0]["pagos_pendientes"].ToString() == "0";
-					if (flag6)
+					if (this.MyAlumnos.Table.Rows[0]["idtipo_plan"].ToString() == "14" && this.MyAlumnos.Table.Rows[0]["pagos_pendientes"].ToString() == "0")
 					{
 						MessageBox.Show("El Alumno es de contado por lo cual no puedes cobrar colegiaturas....", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
 					}
 					this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = " + this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() + " order by anio desc,cantidad desc limit 0,1";
 					this.MySelect = this.objFrmmain.varEntorno.SelectRQ(this.query, this.objFrmmain.varEntorno.conexion);
-					bool flag7 = Checar.Error_Query(this.MySelect);
-					if (flag7)
+					if (Checar.Error_Query(this.MySelect))
 					{
 						return;
 					}
-					bool flag8 = this.MySelect.Table.Rows.Count > 0;
-					if (flag8)
+					if (this.MySelect.Table.Rows.Count > 0)
 					{
-						bool flag9 = int.Parse(this.gvProductos.GetRowCellValue(num, "anio").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["anio"].ToString());
-						if (flag9)
+						if (int.Parse(this.gvProductos.GetRowCellValue(num, "anio").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["anio"].ToString()))
 						{
 							int num2 = int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) - 12 + 1;
-							bool flag10 = num2 != int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString());
-							if (flag10)
+							if (num2 != int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString()))
 							{
 								MessageBox.Show("Numero de mes incorrecto", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
@@ -64,8 +55,7 @@ namespace Ixraro.Movimientos
 						}
 						else
 						{
-							bool flag11 = int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) + 1;
-							if (flag11)
+							if (int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) + 1)
 							{
 								MessageBox.Show("Numero de mes incorrecto", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
@@ -74,17 +64,14 @@ namespace Ixraro.Movimientos
 					}
 					else
 					{
-						bool flag12 = num > 0;
-						if (flag12)
+						if (num > 0)
 						{
-							bool flag13 = this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() != "22";
-							if (flag13)
+							if (this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() != "22")
 							{
 								MessageBox.Show("Es necesario cobrar el mes siguiente de su ultimo pago para continuar...", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							bool flag14 = Decimal.Parse(this.gvProductos.GetRowCellValue(num - 1, "importe").ToString()) > 0m;
-							if (flag14)
+							if (Decimal.Parse(this.gvProductos.GetRowCellValue(num - 1, "importe").ToString()) > 0m)
 							{
 								MessageBox.Show("Es necesario cobrar el mes anterior para continuar...", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
@@ -92,8 +79,7 @@ namespace Ixraro.Movimientos
 						}
 					}
 					string value = "0";
-					bool flag15 = this.MyAlumnos.Table.Rows[0]["idtipo_plan"].ToString() == "11" && this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "21";
-					if (flag15)
+					if (this.MyAlumnos.Table.Rows[0]["idtipo_plan"].ToString() == "11" && this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "21")
 					{
 						value = NumeroSql(Math.Round(Convert.ToDecimal(this.gvProductos.GetRowCellValue(num, "importe").ToString()) / 4m, 2));
 					}
@@ -122,8 +108,7 @@ namespace Ixraro.Movimientos
 						")"
 					});
 					this.MyInsert = this.objFrmmain.varEntorno.InsertRQ(this.query, this.objFrmmain.varEntorno.conexion, this.objFrmmain.varEntorno.MyTrans);
-					bool flag16 = Checar.Error_Query(this.MyInsert);
-					if (flag16)
+					if (Checar.Error_Query(this.MyInsert))
 					{
 						return;
 					}
@@ -131,13 +116,11 @@ namespace Ixraro.Movimientos
 				}
 				else
 				{
-					bool flag17 = this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "23";
-					if (flag17)
+					if (this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "23")
 					{
 						this.query = "select * from inventarios_libros where mes = if((month(now())-1)=0,12,month(now())-1) and anio = if((month(now())-1)=0,year(now())-1,year(now())) and idtbCentros = " + this.objFrmmain.nidtbCentros;
 						this.MySelect = this.objFrmmain.varEntorno.SelectRQ(this.query, this.objFrmmain.varEntorno.conexion);
-						bool flag18 = this.MySelect.Table.Rows.Count == 0;
-						if (flag18)
+						if (this.MySelect.Table.Rows.Count == 0)
 						{
 							MessageBox.Show("No has fijado el inventario del mes anterior por lo cual no puedes realizar venta de Productos", "Error de captura", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							this.grdProductos.DataSource = null;
@@ -156,19 +139,16 @@ namespace Ixraro.Movimientos
 							"'"
 						});
 						this.MySelect = this.objFrmmain.varEntorno.SelectRQ(this.query, this.objFrmmain.varEntorno.conexion);
-						bool flag19 = Checar.Error_Query(this.MySelect);
-						if (flag19)
+						if (Checar.Error_Query(this.MySelect))
 						{
 							return;
 						}
-						bool flag20 = int.Parse(this.gvProductos.GetRowCellValue(num, "existencia").ToString()) < 1;
-						if (flag20)
+						if (int.Parse(this.gvProductos.GetRowCellValue(num, "existencia").ToString()) < 1)
 						{
 							MessageBox.Show("La cantidad de venta del Producto es mayor a la existencia", "Error de captura", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						bool flag21 = this.MySelect.Table.Rows.Count == 0;
-						if (flag21)
+						if (this.MySelect.Table.Rows.Count == 0)
 						{
 							this.query = string.Concat(new object[]
 							{
@@ -189,16 +169,14 @@ namespace Ixraro.Movimientos
 								")"
 							});
 							this.MyInsert = this.objFrmmain.varEntorno.InsertRQ(this.query, this.objFrmmain.varEntorno.conexion, this.objFrmmain.varEntorno.MyTrans);
-							bool flag22 = Checar.Error_Query(this.MyInsert);
-							if (flag22)
+							if (Checar.Error_Query(this.MyInsert))
 							{
 								return;
 							}
 						}
 						else
 						{
-							bool flag24 = int.Parse(this.gvProductos.GetRowCellValue(num, "existencia").ToString()) < int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) + 1;
-							if (flag24)
+							if (int.Parse(this.gvProductos.GetRowCellValue(num, "existencia").ToString()) < int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) + 1)
 							{
 								MessageBox.Show("La cantidad de venta del Producto es mayor a la existencia", "Error de captura", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
@@ -219,8 +197,7 @@ namespace Ixraro.Movimientos
 								this.idcajas
 							});
 							this.MyUpdate = this.objFrmmain.varEntorno.UpdateRQ(this.query, this.objFrmmain.varEntorno.conexion, this.objFrmmain.varEntorno.MyTrans);
-							bool flag25 = Checar.Error_Query(this.MyUpdate);
-							if (flag25)
+							if (Checar.Error_Query(this.MyUpdate))
 							{
 								return;
 							}
@@ -229,11 +206,9 @@ namespace Ixraro.Movimientos
 					}
 					else
 					{
-						bool flag27 = this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "54" || this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "24";
-						if (flag27)
+						if (this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "54" || this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "24")
 						{
-							bool flag28 = Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m;
-							if (flag28)
+							if (Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m)
 							{
 								return;
 							}
@@ -258,8 +233,7 @@ namespace Ixraro.Movimientos
 								")"
 							});
 							this.MySel = this.objFrmmain.varEntorno.SelectMQ(this.query, this.objFrmmain.varEntorno.conexion);
-							bool flag29 = Checar.Error_Query(this.MySel);
-							if (flag29)
+							if (Checar.Error_Query(this.MySel))
 							{
 								return;
 							}
@@ -267,25 +241,20 @@ namespace Ixraro.Movimientos
 						}
 					}
 				}
-				bool flag30 = this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "57";
-				if (flag30)
+				if (this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "57")
 				{
-					bool flag31 = Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m;
-					if (flag31)
+					if (Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m)
 					{
 						return;
 					}
 					this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = " + this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() + " order by anio desc,cantidad desc limit 0,1";
 					this.MySelect = this.objFrmmain.varEntorno.SelectRQ(this.query, this.objFrmmain.varEntorno.conexion);
-					bool flag32 = this.MySelect.Table.Rows.Count > 0;
-					if (flag32)
+					if (this.MySelect.Table.Rows.Count > 0)
 					{
-						bool flag33 = int.Parse(this.gvProductos.GetRowCellValue(num, "anio").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["anio"].ToString());
-						if (flag33)
+						if (int.Parse(this.gvProductos.GetRowCellValue(num, "anio").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["anio"].ToString()))
 						{
 							int num2 = int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) - 12 + 1;
-							bool flag34 = num2 != int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString());
-							if (flag34)
+							if (num2 != int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString()))
 							{
 								MessageBox.Show("Numero de mes incorrecto", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
@@ -293,8 +262,7 @@ namespace Ixraro.Movimientos
 						}
 						else
 						{
-							bool flag35 = int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) + 1;
-							if (flag35)
+							if (int.Parse(this.gvProductos.GetRowCellValue(num, "numero").ToString()) > int.Parse(this.MySelect.Table.Rows[0]["cantidad"].ToString()) + 1)
 							{
 								MessageBox.Show("Numero de mes incorrecto", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
@@ -303,17 +271,14 @@ namespace Ixraro.Movimientos
 					}
 					else
 					{
-						bool flag36 = num > 0;
-						if (flag36)
+						if (num > 0)
 						{
-							bool flag37 = this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() != "22";
-							if (flag37)
+							if (this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() != "22")
 							{
 								MessageBox.Show("Es necesario cobrar el mes siguiente de su ultimo pago para continuar...", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							bool flag38 = Decimal.Parse(this.gvProductos.GetRowCellValue(num - 1, "importe").ToString()) > 0m;
-							if (flag38)
+							if (Decimal.Parse(this.gvProductos.GetRowCellValue(num - 1, "importe").ToString()) > 0m)
 							{
 								MessageBox.Show("Es necesario cobrar el mes anterior para continuar...", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
@@ -343,18 +308,15 @@ namespace Ixraro.Movimientos
 						")"
 					});
 					this.MyInsert = this.objFrmmain.varEntorno.InsertRQ(this.query, this.objFrmmain.varEntorno.conexion, this.objFrmmain.varEntorno.MyTrans);
-					bool flag39 = Checar.Error_Query(this.MyInsert);
-					if (flag39)
+					if (Checar.Error_Query(this.MyInsert))
 					{
 						return;
 					}
 					this.iniGrdfact();
 				}
-				bool flag40 = this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "65";
-				if (flag40)
+				if (this.MyConceptos.Table.Rows[this.cmbConceptos.SelectedIndex]["idtipo"].ToString() == "65")
 				{
-					bool flag41 = Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m;
-					if (flag41)
+					if (Decimal.Parse(this.gvProductos.GetRowCellValue(num, "importe").ToString()) == 0m)
 					{
 						return;
 					}
@@ -391,8 +353,7 @@ namespace Ixraro.Movimientos
 						")"
 					});
 					this.MySel = this.objFrmmain.varEntorno.SelectMQ(this.query, this.objFrmmain.varEntorno.conexion);
-					bool flag42 = Checar.Error_Query(this.MySel);
-					if (flag42)
+					if (Checar.Error_Query(this.MySel))
 					{
 						return;
 					}
@@ -406,36 +367,29 @@ namespace Ixraro.Movimientos
 		private void simpleButton1_Click(object sender, EventArgs e)
 		{
 			int num = this.gvFactura.FocusedRowHandle;
-			bool flag = num >= 0 && this.gvFactura.RowCount > 0;
-			if (flag)
+			if (num >= 0 && this.gvFactura.RowCount > 0)
 			{
-				bool flag2 = this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "21" || this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "57";
-				if (flag2)
+				if (this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "21" || this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "57")
 				{
-					bool flag3 = this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "21";
-					if (flag3)
+					if (this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "21")
 					{
 						this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = 21 order by anio desc,cantidad desc limit 0,1";
 					}
 					else
 					{
-						bool flag4 = this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "57";
-						if (flag4)
+						if (this.gvFactura.GetRowCellValue(num, "idtipo").ToString() == "57")
 						{
 							this.query = "select cantidad,anio from " + this.temporal + " where idcentros = " + this.objFrmmain.nidtbCentros + " and idtipo = 57 order by anio desc,cantidad desc limit 0,1";
 						}
 					}
 					this.MySelect = this.objFrmmain.varEntorno.SelectRQ(this.query, this.objFrmmain.varEntorno.conexion);
-					bool flag5 = Checar.Error_Query(this.MySelect);
-					if (flag5)
+					if (Checar.Error_Query(this.MySelect))
 					{
 						return;
 					}
-					bool flag6 = this.MySelect.Table.Rows.Count != 0;
-					if (flag6)
+					if (this.MySelect.Table.Rows.Count != 0)
 					{
-						bool flag7 = this.gvFactura.GetRowCellValue(num, "cantidad").ToString() != this.MySelect.Table.Rows[0]["cantidad"].ToString() || this.gvFactura.GetRowCellValue(num, "anio").ToString() != this.MySelect.Table.Rows[0]["anio"].ToString();
-						if (flag7)
+						if (this.gvFactura.GetRowCellValue(num, "cantidad").ToString() != this.MySelect.Table.Rows[0]["cantidad"].ToString() || this.gvFactura.GetRowCellValue(num, "anio").ToString() != this.MySelect.Table.Rows[0]["anio"].ToString())
 						{
 							MessageBox.Show("Necesitas elimintar la semana posterior...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
@@ -444,8 +398,7 @@ namespace Ixraro.Movimientos
 				}
 				this.query = "delete from " + this.temporal + " where idtipo = " + NumeroSql(this.gvFactura.GetRowCellValue(num, "idtipo")) + " and descripcion = '" + MySqlHelper.EscapeString(this.gvFactura.GetRowCellValue(num, "descripcion").ToString()) + "' and cantidad = " + NumeroSql(this.gvFactura.GetRowCellValue(num, "cantidad"));
 				this.MyDelete = this.objFrmmain.varEntorno.DeleteRQ(this.query, this.objFrmmain.varEntorno.conexion, this.objFrmmain.varEntorno.MyTrans);
-				bool flag8 = Checar.Error_Query(this.MyDelete);
-				if (!flag8)
+				if (!Checar.Error_Query(this.MyDelete))
 				{
 					this.iniGrdfact();
 				}
@@ -456,8 +409,7 @@ namespace Ixraro.Movimientos
 		{
 			this.query = "delete from " + this.temporal;
 			this.MyDelete = this.objFrmmain.varEntorno.DeleteRQ(this.query, this.objFrmmain.varEntorno.conexion, this.objFrmmain.varEntorno.MyTrans);
-			bool flag = Checar.Error_Query(this.MyDelete);
-			if (!flag)
+			if (!Checar.Error_Query(this.MyDelete))
 			{
 				this.finCancela();
 			}
