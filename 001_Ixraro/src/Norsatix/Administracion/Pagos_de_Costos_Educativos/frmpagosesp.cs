@@ -37,16 +37,16 @@ namespace Ixraro.Movimientos
             {
                 if (this.BoxNotFound)
                 {
-                    int num1 = (int)MessageBox.Show("La maquina no esta registrada como caja, no se puede efectuar el cobro", "Pagos", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("La maquina no esta registrada como caja, no se puede efectuar el cobro", "Pagos", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 else if (this.txtobserv.Text == "")
                 {
-                    int num2 = (int)MessageBox.Show("LA REFERENCIA DEL MOVIMIENTO ES INDISPENSABLE", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("LA REFERENCIA DEL MOVIMIENTO ES INDISPENSABLE", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     this.txtobserv.Focus();
                 }
                 else if (this.txtMotivo.Text == "")
                 {
-                    int num3 = (int)MessageBox.Show("EL MOTIVO DEL MOVIMIENTO ES INDISPENSABLE", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("EL MOTIVO DEL MOVIMIENTO ES INDISPENSABLE", "Error de entrada", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     this.txtMotivo.Focus();
                 }
                 else
@@ -59,7 +59,7 @@ namespace Ixraro.Movimientos
                             return;
                         if (this.MySelect.Table.Rows.Count == 0)
                         {
-                            int num1 = (int)MessageBox.Show("Es necesario agregar conceptos de cobro para poder continuar...", "Error de captura");
+                            MessageBox.Show("Es necesario agregar conceptos de cobro para poder continuar...", "Error de captura");
                             this.spnEfectivo.Focus();
                             this.pnlDinero.Visible = false;
                             return;
@@ -67,7 +67,7 @@ namespace Ixraro.Movimientos
                         this.nMonto_total = this.MySelect.Table.Rows[0]["total"].ToString();
                         if (this.nMonto_total == "")
                         {
-                            int num2 = (int)MessageBox.Show("Es necesario agregar conceptos de cobro para poder continuar... ", "Error de captura");
+                            MessageBox.Show("Es necesario agregar conceptos de cobro para poder continuar... ", "Error de captura");
                             this.spnEfectivo.Focus();
                             this.pnlDinero.Visible = false;
                             return;
@@ -75,14 +75,14 @@ namespace Ixraro.Movimientos
                         this.descuento = 0.0M;
                         if (this.spnEfectivo.Value < Convert.ToDecimal(this.nMonto_total))
                         {
-                            int num4 = (int)MessageBox.Show("El monto en efectivo no puede ser menor al monto cobrado... ", "Error de captura");
+                            MessageBox.Show("El monto en efectivo no puede ser menor al monto cobrado... ", "Error de captura");
                             this.spnEfectivo.Focus();
                             return;
                         }
                     }
                     catch (Exception ex)
                     {
-                        int num1 = (int)MessageBox.Show(ex.Message, "Error de administrador", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(ex.Message, "Error de administrador", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                     if (MessageBox.Show("Verifica la impresora y los folios de impresion...\nMonto Total a Cobrar: $ " + string.Format("{0:0.00}", (object)this.nMonto_total) + "\nEfectivo Recibido:      $" + string.Format("{0:0.00}", (object)this.spnEfectivo.Value.ToString()) + "\nCambio:                      $" + string.Format("{0:0.00}", (object)(this.spnEfectivo.Value - Convert.ToDecimal(this.nMonto_total))) + "\nSon Correctos los datos anteriores", "Cobrar...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
@@ -107,7 +107,7 @@ namespace Ixraro.Movimientos
             }
             else
             {
-                int num1 = (int)MessageBox.Show("Contraseña de Administrador Incorrecta, Intente de Nuervo...", "Error de Contraseña", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Contraseña de Administrador Incorrecta, Intente de Nuervo...", "Error de Contraseña", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.txtContra.Text = "";
                 this.txtContra.Focus();
             }
