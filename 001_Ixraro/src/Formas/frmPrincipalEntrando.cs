@@ -837,8 +837,7 @@ namespace Ixraro
     public string GetTotalName(string totalItem)
     {
         string[] details = totalItem.Split(this.delimitador);
-        string desc = details[0];
-        return desc;
+        return details[0];
     }
 
     /// <summary>

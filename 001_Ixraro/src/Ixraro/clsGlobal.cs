@@ -456,11 +456,11 @@ namespace Ixraro
             }
             if (num2 == num4)
             {
-                return Convert.ToString((int)(num - num3));
+                return Convert.ToString(num - num3);
             }
             if (num2 < num4)
             {
-                return Convert.ToString((int)(num - (num3 + 12)));
+                return Convert.ToString(num - (num3 + 12));
             }
             return Convert.ToString((int)((num + 12) - num3));
         }
@@ -483,11 +483,11 @@ namespace Ixraro
             }
             if (num2 == num4)
             {
-                return Convert.ToString((int)(num - num3));
+                return Convert.ToString(num - num3);
             }
             if (num2 < num4)
             {
-                return Convert.ToString((int)(num - (num3 + 12)));
+                return Convert.ToString(num - (num3 + 12));
             }
             return Convert.ToString((int)((num + 12) - num3));
         }
@@ -505,11 +505,11 @@ namespace Ixraro
             }
             if (num2 == num4)
             {
-                return Convert.ToString((int)(num - num3));
+                return Convert.ToString(num - num3);
             }
             if (num2 < num4)
             {
-                return Convert.ToString((int)(num - (num3 + 12)));
+                return Convert.ToString(num - (num3 + 12));
             }
             return Convert.ToString((int)((num + 12) - num3));
         }

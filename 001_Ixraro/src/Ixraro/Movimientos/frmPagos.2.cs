@@ -160,7 +160,7 @@ namespace Ixraro.Movimientos
             string mes, dia, anio, cantidad, year;
             decimal importe = 0;
             decimal importe2,multa;
-            if (((object)OpTipo_pago.Properties.Items[OpTipo_pago.SelectedIndex]).ToString().ToUpper() == "FICHA DE DEPOSITO")
+            if (OpTipo_pago.Properties.Items[OpTipo_pago.SelectedIndex].ToString().ToUpper() == "FICHA DE DEPOSITO")
             {
                 mes = DateTime.Now.Month.ToString();
                 dia = DateTime.Now.Day.ToString();

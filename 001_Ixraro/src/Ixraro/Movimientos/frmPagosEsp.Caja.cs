@@ -153,7 +153,7 @@ namespace Ixraro.Movimientos
                 query = "select Centro, date_format(NOW(),'%d-%m-%Y') as fecha,ifnull(folio_movimiento,0) as folio_movimiento from tbCentros where idtbCentros = " + objFrmmain.nidtbCentros;
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) return;
-                nFoliomovi = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folio_movimiento"].ToString());
+                nFoliomovi = Convert.ToInt32(MySelect.Table.Rows[0]["folio_movimiento"].ToString());
                 lblFecha.Text = MySelect.Table.Rows[0]["fecha"].ToString();
                 query = "select ifnull(folio,0) as folio,serie,ifnull(FolioNofact,0) as FolioNofact,SerieNofact from cajas where idtbcentros = " + objFrmmain.nidtbCentros + " and idcajas=" + idcajas;
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
@@ -176,9 +176,9 @@ namespace Ixraro.Movimientos
                 }
                 else
                 {
-                    nFolio = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folio"].ToString());
+                    nFolio = Convert.ToInt32(MySelect.Table.Rows[0]["folio"].ToString());
                     nSerie = MySelect.Table.Rows[0]["serie"].ToString();
-                    nFolioNofact = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folioNofact"].ToString());
+                    nFolioNofact = Convert.ToInt32(MySelect.Table.Rows[0]["folioNofact"].ToString());
                     nSerieNofact = MySelect.Table.Rows[0]["serieNofact"].ToString();
                     lblFolio.Text = nFolio.ToString();
                 }
@@ -189,9 +189,9 @@ namespace Ixraro.Movimientos
                 MySelect = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (MySelect.Table.Rows.Count == 0)
                 { MessageBox.Show("No se pudo actualizar el folio de cobro por favor ponte en contacto con el departamento de sistemas para la correcion...", "Error de folio", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
-                nFolio = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folio"].ToString());
+                nFolio = Convert.ToInt32(MySelect.Table.Rows[0]["folio"].ToString());
                 nSerie = MySelect.Table.Rows[0]["serie"].ToString();
-                nFolioNofact = (Int32)Convert.ToInt32(MySelect.Table.Rows[0]["folioNofact"].ToString());
+                nFolioNofact = Convert.ToInt32(MySelect.Table.Rows[0]["folioNofact"].ToString());
                 nSerieNofact = MySelect.Table.Rows[0]["serieNofact"].ToString();
                 lblFolio.Text = nFolio.ToString();
             }

@@ -21,7 +21,7 @@ namespace Common
             {
                 if (sha != null)
                 {
-                    ((IDisposable)sha).Dispose();
+                    sha.Dispose();
                 }
             }
         }
