@@ -1,4 +1,4 @@
--- Caja (issue 11): tables and columns used by the cashier screens frmPagos, frmPagosEsp,
+-- Caja: tables and columns used by the cashier screens frmPagos, frmPagosEsp,
 -- frmCancelarfolio and frmTransferencias, with the catalogue rows they need to start.
 -- Every table in union form (CREATE IF NOT EXISTS with its key, then ADD COLUMN IF NOT EXISTS),
 -- so that the other areas' files that define the same tables combine with this one in any order.

@@ -1,4 +1,4 @@
--- Ixraro: students (issue 12): student records (frmMtoalumno, frmAlumnos, frmfoto_alumno), group change
+-- Ixraro: students: student records (frmMtoalumno, frmAlumnos, frmfoto_alumno), group change
 -- (frmCambioGrupo_carr), drop and reactivation (frmBaja_Activacion), academies (frmAcademias), insurance
 -- (frmMtoseguro, frmEnvioSeguro), school supplies (frmRecepUtiles, frmMtorecepUtiles), phones (frmTelefono_msg).
 -- Every table in union form: other areas' files add their own columns to the same tables.

@@ -1,4 +1,4 @@
--- Cobranza (issue 13): tables and columns used by the collections screens frmAdeudosDiarios,
+-- Cobranza: tables and columns used by the collections screens frmAdeudosDiarios,
 -- frmProcesar_referencias, frmProcesar_pagos_CIE, frmEnvioSMS, frmReferencias_CieXgrupo,
 -- frmReferencias_Reins, frmReferencias_Seguro and frmrepfichadepo, with the catalogue rows they need.
 -- Every table in union form (CREATE IF NOT EXISTS with its key, then ADD COLUMN IF NOT EXISTS),

@@ -1,4 +1,4 @@
--- Facturacion (issue 14): tables and columns used by the e-invoicing screens (frmCierre, GenerarCFDI,
+-- Facturacion: tables and columns used by the e-invoicing screens (frmCierre, GenerarCFDI,
 -- formularioNotasDeCredito, frmConsultaFel, frmTicketsxFac, frmDatosfactu/frmMtodatosfactu, frmRepMensual),
 -- with the catalogue rows they need to start.
 -- Every table in union form (CREATE IF NOT EXISTS with its key, then ADD COLUMN IF NOT EXISTS),

@@ -1,4 +1,4 @@
--- Ixraro: staff (issue 15): employees (frmEmpleados, frmMtoEmpleados, frmIdent_Emp), work schedules
+-- Ixraro: staff: employees (frmEmpleados, frmMtoEmpleados, frmIdent_Emp), work schedules
 -- (frmEmp_horarios), the fingerprint time clock (frmChecador), the clock reports (frmRepRelojChec,
 -- FormularioReporteParafirma), the administrative payroll and fee receipts (frmImpNom_Adm, frmrepHono_Admin).
 -- Every table in union form: other areas' files add their own columns to the same tables.

@@ -1,4 +1,4 @@
--- Control escolar (issue 17): teacher assignments, documents, grades, report cards, grade summaries,
+-- Control escolar: teacher assignments, documents, grades, report cards, grade summaries,
 -- attendance lists. Every table in union form, so that the areas' files load in any order.
 USE ixraro_local;
 

@@ -1,4 +1,4 @@
--- Ixraro: tables and columns used by the payment and debt reports (issue 18): adeudos totales, adeudos por
+-- Ixraro: tables and columns used by the payment and debt reports: adeudos totales, adeudos por
 -- grupo, altas por fecha, inscripciones, detalle de pagos, ingresos totales y detallados, descuentos, academias,
 -- becas, cumpleanos. Union form: other areas define the same tables; each file adds only what it lacks.
 USE ixraro_local;

@@ -5,7 +5,7 @@ using Ixraro.Tests.Pantallas;
 
 namespace Ixraro.Tests.Alumnos
 {
-    // Test rows of the student screens: claves C12000..C12999 (issue 12's range) in centro 1, on the catalogue
+    // Test rows of the student screens: claves C12000..C12999 in centro 1, on the catalogue
     // 32_alumnos.sql seeds (course 2 PRIMARIA with groups 2 and 3, schedule 1, plan 2).
     public static class Datos
     {

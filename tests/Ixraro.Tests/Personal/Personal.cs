@@ -7,7 +7,7 @@ using Ixraro.Tests.Pantallas;
 
 namespace Ixraro.Tests.Personal
 {
-    // Staff screens' tests (issue 15): test rows with ids 15000-15999 (employees, schedules, payroll),
+    // Staff screens' tests: test rows with ids 15000-15999 (employees, schedules, payroll),
     // apellido paterno 'PRUEBA15' for the employees the screens add; es-MX dates (dd/MM/yyyy).
     public abstract class Personal : IDisposable
     {
