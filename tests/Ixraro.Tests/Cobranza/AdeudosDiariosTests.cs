@@ -11,12 +11,12 @@ namespace Ixraro.Tests.Cobranza
         // Last day of the previous month, as the screen reads it from the agenda.
         private static string FinMesAnterior()
         {
-            return Datos13.Texto("select date_format(fecha_final,'%Y-%m-%d') from agenda where tipo_agenda='m' and numero=month(curdate() - interval 1 month) and anio=year(curdate() - interval 1 month)");
+            return DatosCobranza.Texto("select date_format(fecha_final,'%Y-%m-%d') from agenda where tipo_agenda='m' and numero=month(curdate() - interval 1 month) and anio=year(curdate() - interval 1 month)");
         }
 
         private static void Procesa()
         {
-            var forma = Datos13.Abre(() => frmAdeudosDiarios.GetChildInstance(), "m_frmAdeudosDiarios");
+            var forma = DatosCobranza.Abre(() => frmAdeudosDiarios.GetChildInstance(), "m_frmAdeudosDiarios");
             Entorno.Clic(forma, "cmdimp");
             if (!forma.IsDisposed)
                 Entorno.Cierra(forma);
@@ -25,7 +25,7 @@ namespace Ixraro.Tests.Cobranza
         [Fact]
         public void GuardaLosAdeudosDelDiaPorGrupoUnaVezAlDia()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             string fin = FinMesAnterior();
             Entorno.Ejecuta(
                 "delete from procesos_centros where tipo_proceso='D' and date(fecha)=curdate()",
@@ -42,20 +42,20 @@ namespace Ixraro.Tests.Cobranza
             Assert.Equal(5, Convert.ToInt32(r["activos"]));
             Assert.Equal(1, Convert.ToInt32(r["iniciados"]));
             Assert.Equal(new[] { 1, 1, 1, 0, 1, 0, 1 }, new[] { "nodeben", "deben1", "deben2", "deben3", "debenmas3", "favor1", "favor2" }.Select(c => Convert.ToInt32(r[c])));
-            Assert.Equal(1, Datos13.Numero("select count(*) from procesos_centros where tipo_proceso='D' and date(fecha)=curdate() and idtbcentros=1"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from procesos_centros where tipo_proceso='D' and date(fecha)=curdate() and idtbcentros=1"));
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Proceso Realizado Correctamente"));
 
             // the same day again: refused, nothing more written
             Entorno.Limpia();
             Procesa();
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Ya fue Realizado el Proceso de Adeudos Diarios"));
-            Assert.Equal(1, Datos13.Numero("select count(*) from adeudos_diarios where idgrupos=13001 and proceso=1 and date(fecha)=curdate()"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from adeudos_diarios where idgrupos=13001 and proceso=1 and date(fecha)=curdate()"));
         }
 
         [Fact]
         public void ElProcesoDelDiaDeOtroCentroNoDetieneElDeEste()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             string fin = FinMesAnterior();
             Entorno.Ejecuta(
                 "delete from procesos_centros where tipo_proceso='D' and date(fecha)=curdate()",
@@ -66,13 +66,13 @@ namespace Ixraro.Tests.Cobranza
             Procesa();
             Entorno.Ejecuta("delete from procesos_centros where idtbcentros=13000");
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Proceso Realizado Correctamente"));
-            Assert.Equal(1, Datos13.Numero("select count(*) from adeudos_diarios where idgrupos=13001 and proceso=1 and date(fecha)=curdate()"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from adeudos_diarios where idgrupos=13001 and proceso=1 and date(fecha)=curdate()"));
         }
 
         [Fact]
         public void CierraElMesAnteriorConLosPagosHechosDespuesDelCierre()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             string fin = FinMesAnterior();
             var mes = DateTime.Parse(fin, System.Globalization.CultureInfo.InvariantCulture);
             Entorno.Ejecuta(

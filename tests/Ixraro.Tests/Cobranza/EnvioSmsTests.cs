@@ -13,9 +13,9 @@ namespace Ixraro.Tests.Cobranza
         // Opens the screen in the tests' centro with the message type chosen (0 GENERAL, 1 COBRANZA) and presses the button.
         private static void Envia(int tipo, string boton)
         {
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
-                var forma = Datos13.Abre(() => frmEnvioSMS.GetChildInstance(), "m_frmEnvioSMS");
+                var forma = DatosCobranza.Abre(() => frmEnvioSMS.GetChildInstance(), "m_frmEnvioSMS");
                 var combo = Entorno.Campo<ComboBox>(forma, "cmbTipomsg");
                 Entorno.UI(() => combo.SelectedIndex = tipo);
                 Entorno.Clic(forma, boton);
@@ -36,7 +36,7 @@ namespace Ixraro.Tests.Cobranza
         [Fact]
         public void EnviaElMensajeGeneralATodosLosTutores()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             Entorno.Ejecuta("insert into alumnos_temp (clave, nombre, apaterno, status, idciclo_escolar) values ('C13030', 'ANA', 'SMS', 1, 2)");
             Tutor("C13030", "8131111111");
             Entorno.Ejecuta("replace into sms_plantillas (idsms_plantillas, idtbcentros, mensaje) values (13000, 13000, 'AVISO 13 PARA LOS TUTORES')");
@@ -57,7 +57,7 @@ namespace Ixraro.Tests.Cobranza
         [Fact]
         public void RecuerdaLaColegiaturaConSuReferenciaALosQueDebenUnMes()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             var menu = Entorno.Menu();
             Entorno.Ejecuta(
                 "insert into alumnos_temp (clave, nombre, apaterno, status, idciclo_escolar, adeudos) values ('C13031', 'LUIS', 'SMS', 1, 2, -1), ('C13032', 'EVA', 'SMS', 1, 2, -1)",
@@ -67,16 +67,16 @@ namespace Ixraro.Tests.Cobranza
 
             Envia(1, "btnnodeben");
 
-            string mensaje = Datos13.Texto("select mensaje from sms_historial where clave='C13031' and tipo='COBRANZA' and tel_cel='8132222222'");
+            string mensaje = DatosCobranza.Texto("select mensaje from sms_historial where clave='C13031' and tipo='COBRANZA' and tel_cel='8132222222'");
             Assert.Matches("^COLEGIO IXRARO 13, pague colegiatura (CON DESCUENTO|COSTO NORMAL): LUIS al [0-9]{1,2}[A-Z]{3}[0-9]{4} CONV: 1313131 REF: R13031 IMPORTE \\$1100.00$", mensaje);
-            Assert.Equal(0, Datos13.Numero("select count(*) from sms_historial where clave='C13032'"));
+            Assert.Equal(0, DatosCobranza.Numero("select count(*) from sms_historial where clave='C13032'"));
             Assert.Contains(Entorno.Mensajes, m => m.Contains("1 Mensajes Enviados"));
         }
 
         [Fact]
         public void ElAvisoALosQueDebenDosVaAlTelefonoDelTutor()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             Entorno.Ejecuta("insert into alumnos (clave, nombre, apaterno, status, idtbcentros, idciclo_escolar, adeudos) values ('C13033', 'JUAN', 'SMS', 1, 1, 2, -2)");
             Tutor("C13033", "8133333333");
 

@@ -12,7 +12,7 @@ namespace Ixraro.Tests.Cobranza
         // tuition for two months ago (late), an enrolment, a cancelled tuition; and a card payment (no deposit slip).
         private static void Pagos()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             DateTime hoy = DateTime.Today, sig = hoy.AddMonths(1), ant = hoy.AddMonths(-2);
             Entorno.Ejecuta(
                 "insert into tipo (idtipo, descripcion, com_ingles) values (13001, 'ALUMNO 13', 'N')",
@@ -37,9 +37,9 @@ namespace Ixraro.Tests.Cobranza
         private static string Imprime(int tipo, int desde)
         {
             string texto = null;
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
-                var forma = Datos13.Abre(() => frmrepfichadepo.GetChildInstance(), "m_nfrmrepfichadepo");
+                var forma = DatosCobranza.Abre(() => frmrepfichadepo.GetChildInstance(), "m_nfrmrepfichadepo");
                 Entorno.UI(() =>
                 {
                     Entorno.Campo<DateEdit>(forma, "txtfecini").DateTime = DateTime.Today.AddDays(-desde);

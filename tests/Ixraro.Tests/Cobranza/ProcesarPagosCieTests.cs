@@ -11,7 +11,7 @@ namespace Ixraro.Tests.Cobranza
     {
         private static frmProcesar_pagos_CIE Abre()
         {
-            return Datos13.Abre(() => frmProcesar_pagos_CIE.GetChildInstance(), "m_frmProcesar_pagos_CIE");
+            return DatosCobranza.Abre(() => frmProcesar_pagos_CIE.GetChildInstance(), "m_frmProcesar_pagos_CIE");
         }
 
         private static void Alumno(string clave, int mes, int adeudos)
@@ -32,7 +32,7 @@ namespace Ixraro.Tests.Cobranza
         [Fact]
         public void RegistraLosPagosCieDelBanco()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             Alumno("C13020", 9, -2);
             Alumno("C13021", 9, 0);
             Alumno("C13022", 9, 0);
@@ -40,8 +40,8 @@ namespace Ixraro.Tests.Cobranza
             Pagada("C13020", "R13020B", 21, 2, 12, 1000);   // a later month: left to apply by hand
             Pagada("C13021", "R13021S", 24, 2, 0, 350);
             Pagada("C13022", "R13022R", 20, 3, 0, 2500);
-            int folio = Datos13.Numero("select folio_cie from cajas where idtbcentros=1");
-            string serie = Datos13.Texto("select serie_cie from cajas where idtbcentros=1");
+            int folio = DatosCobranza.Numero("select folio_cie from cajas where idtbcentros=1");
+            string serie = DatosCobranza.Texto("select serie_cie from cajas where idtbcentros=1");
 
             var forma = Abre();
             Assert.True(Entorno.Campo<Control>(forma, "BtnProcesar").Enabled);
@@ -60,24 +60,24 @@ namespace Ixraro.Tests.Cobranza
             Assert.Equal(10, Convert.ToInt32(alumno["mes_ultimo_pago"]));
             Assert.Equal(2, Convert.ToInt32(alumno["pagos_realizados"]));
             Assert.Equal(-1, Convert.ToInt32(alumno["adeudos"]));
-            Assert.Equal(1, Datos13.Numero("select count(*) from referenciasxaplicar where referencia='R13020B' and status=1"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from referenciasxaplicar where referencia='R13020B' and status=1"));
 
-            Assert.Equal("SEGURO ESCOLAR " + Entorno.Menu().nCiclo_descrip, Datos13.Texto("select descripcion from pagos where clave='C13021'"));
-            Assert.Equal(24, Datos13.Numero("select b.idtipo from pagos a join detalle_pagos b using (idpagos) where a.clave='C13021'"));
-            Assert.StartsWith("REINSCRIPCION AL CICLO ESCOLAR ", Datos13.Texto("select descripcion from pagos where clave='C13022'"));
+            Assert.Equal("SEGURO ESCOLAR " + Entorno.Menu().nCiclo_descrip, DatosCobranza.Texto("select descripcion from pagos where clave='C13021'"));
+            Assert.Equal(24, DatosCobranza.Numero("select b.idtipo from pagos a join detalle_pagos b using (idpagos) where a.clave='C13021'"));
+            Assert.StartsWith("REINSCRIPCION AL CICLO ESCOLAR ", DatosCobranza.Texto("select descripcion from pagos where clave='C13022'"));
             Assert.Equal(2500m, Convert.ToDecimal(Entorno.Valor("select importe from inscripciones where clave='C13022' and idciclo_escolar=3")));
 
             // one CIE folio per payment; every reference paid, every line of the file processed
-            Assert.Equal(folio + 3, Datos13.Numero("select folio_cie from cajas where idtbcentros=1"));
-            Assert.Equal(3, Datos13.Numero("select count(distinct folio) from pagos where clave like 'C1302%' and folio between " + folio + " and " + (folio + 2)));
-            Assert.Equal(0, Datos13.Numero("select count(*) from referencias where clave like 'C1302%' and status <> 3"));
-            Assert.Equal(0, Datos13.Numero("select count(*) from referencias_import where referencia like 'R1302%' and procesado <> 'S'"));
+            Assert.Equal(folio + 3, DatosCobranza.Numero("select folio_cie from cajas where idtbcentros=1"));
+            Assert.Equal(3, DatosCobranza.Numero("select count(distinct folio) from pagos where clave like 'C1302%' and folio between " + folio + " and " + (folio + 2)));
+            Assert.Equal(0, DatosCobranza.Numero("select count(*) from referencias where clave like 'C1302%' and status <> 3"));
+            Assert.Equal(0, DatosCobranza.Numero("select count(*) from referencias_import where referencia like 'R1302%' and procesado <> 'S'"));
         }
 
         [Fact]
         public void AplicaUnPagoPendienteSoloConPagosPorProcesar()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             Alumno("C13020", 9, -2);
             Pagada("C13020", "R13020B", 21, 2, 12, 1000);
             Entorno.Ejecuta(
@@ -107,10 +107,10 @@ namespace Ixraro.Tests.Cobranza
             Entorno.Cierra(forma);
 
             // back in the file for the next run, on the first pending date
-            Assert.Equal("N", Datos13.Texto("select procesado from referencias_import where referencia='R13020B'"));
+            Assert.Equal("N", DatosCobranza.Texto("select procesado from referencias_import where referencia='R13020B'"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Entorno.Valor("select fecha from referencias_import where referencia='R13020B'")));
-            Assert.Equal(2, Datos13.Numero("select status from referenciasxaplicar where referencia='R13020B'"));
-            Assert.Equal(1, Datos13.Numero("select status from referencias where referencia='R13020B'"));
+            Assert.Equal(2, DatosCobranza.Numero("select status from referenciasxaplicar where referencia='R13020B'"));
+            Assert.Equal(1, DatosCobranza.Numero("select status from referencias where referencia='R13020B'"));
         }
     }
 }

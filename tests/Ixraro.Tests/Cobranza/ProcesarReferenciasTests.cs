@@ -14,7 +14,7 @@ namespace Ixraro.Tests.Cobranza
         // A student of the current cycle who paid up to July (last month of the previous cycle) and owes since.
         private static void Prepara(string procesos, string pagoDescuento, int adeudos)
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             Entorno.Ejecuta(
                 "delete from procesos_centros where tipo_proceso in ('X','Y') and month(fecha)=month(now()) and anio=year(now())",
                 "update agenda set pago_descuento = " + pagoDescuento + " where " + MesActual,
@@ -28,9 +28,9 @@ namespace Ixraro.Tests.Cobranza
         private static void Procesa()
         {
             // in a centro of its own: the process runs over all the students of the centro
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
-                var forma = Datos13.Abre(() => frmProcesar_referencias.GetChildInstance(), "m_frmProcesar_referencias");
+                var forma = DatosCobranza.Abre(() => frmProcesar_referencias.GetChildInstance(), "m_frmProcesar_referencias");
                 try { Entorno.Clic(forma, "cmdimp"); }
                 finally
                 {
@@ -44,7 +44,7 @@ namespace Ixraro.Tests.Cobranza
         // each with its CIE reference: clave without the centro letter + concept + month + year + date + checks.
         private static void RevisaReferencias()
         {
-            int actual = Datos13.Numero("select idagenda from agenda where " + MesActual);
+            int actual = DatosCobranza.Numero("select idagenda from agenda where " + MesActual);
             DateTime finMes = Convert.ToDateTime(Entorno.Valor("select fecha_final from agenda where " + MesActual));
             var refs = Entorno.Consulta("select r.*, a.pago_descuento from referencias r join agenda a using (idagenda) where r.clave='C13010' and r.idtipo=21 order by r.idagenda");
             Assert.Equal(12, refs.Rows.Count);   // August to July
@@ -71,7 +71,7 @@ namespace Ixraro.Tests.Cobranza
             Procesa();
 
             RevisaReferencias();
-            Assert.Equal(1, Datos13.Numero("select count(*) from procesos_centros where tipo_proceso='X' and month(fecha)=month(now()) and anio=year(now())"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from procesos_centros where tipo_proceso='X' and month(fecha)=month(now()) and anio=year(now())"));
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Proceso Realizado Correctamente"));
         }
 
@@ -82,7 +82,7 @@ namespace Ixraro.Tests.Cobranza
             Procesa();
 
             RevisaReferencias();
-            Assert.Equal(1, Datos13.Numero("select count(*) from procesos_centros where tipo_proceso='Y' and month(fecha)=month(now()) and anio=year(now())"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from procesos_centros where tipo_proceso='Y' and month(fecha)=month(now()) and anio=year(now())"));
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Proceso Realizado Correctamente"));
         }
 
@@ -94,7 +94,7 @@ namespace Ixraro.Tests.Cobranza
             Procesa();
 
             RevisaReferencias();
-            Assert.Equal(1, Datos13.Numero("select count(*) from procesos_centros where tipo_proceso='X' and idtbcentros=13000 and month(fecha)=month(now()) and anio=year(now())"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from procesos_centros where tipo_proceso='X' and idtbcentros=13000 and month(fecha)=month(now()) and anio=year(now())"));
         }
 
         [Fact]
@@ -107,7 +107,7 @@ namespace Ixraro.Tests.Cobranza
             Prepara("XY", "curdate() - interval 1 day", -2);
             Procesa();
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Ya fue Realizado el Proceso"));
-            Assert.Equal(0, Datos13.Numero("select count(*) from referencias where clave='C13010'"));
+            Assert.Equal(0, DatosCobranza.Numero("select count(*) from referencias where clave='C13010'"));
         }
     }
 }

@@ -18,8 +18,8 @@ namespace Ixraro.Tests.Cobranza
         // up to date; group 13051 with no references.
         private static frmReferencias_CieXgrupo Abre()
         {
-            Datos13.Limpia();
-            string anio = Datos13.Texto("select anio from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=8");
+            DatosCobranza.Limpia();
+            string anio = DatosCobranza.Texto("select anio from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=8");
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13050, 'G13A', 'GRUPO 13 CIE', 1), (13051, 'G13B', 'GRUPO 13 SIN', 1)",
                 "insert into centros_grupos (idtbCentros, idgrupos) values (13000, 13050), (13000, 13051)",
@@ -30,20 +30,20 @@ namespace Ixraro.Tests.Cobranza
                 "select idagenda, 'C13050', 2, 13050, 21, numero, anio, pago_descuento, 1000, 1, concat('R1305000', numero), 'Descuento' from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero in (9, 10)",
                 "insert into referencias (idagenda, clave, idciclo_escolar, idgrupos, idtipo, semana, anio, vigencia, importe, status, referencia, tipo_referencia) " +
                 "select idagenda, 'C13051', 2, 13050, 21, numero, anio, pago_descuento, 1000, 1, 'R130510009', 'Descuento' from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=9");
-            return Datos13.Abre(() => frmReferencias_CieXgrupo.GetChildInstance(), "m_frmReferencias_CieXgrupo");
+            return DatosCobranza.Abre(() => frmReferencias_CieXgrupo.GetChildInstance(), "m_frmReferencias_CieXgrupo");
         }
 
         [Fact]
         public void ImprimeLasReferenciasDeLosAlumnosConAdeudoDelGrupo()
         {
-            Datos13.EnCentroPropio(Imprime);
+            DatosCobranza.EnCentroPropio(Imprime);
         }
 
         private static void Imprime()
         {
             var forma = Abre();
-            string anio = Datos13.Texto("select anio from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=9");
-            Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CIE");
+            string anio = DatosCobranza.Texto("select anio from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=9");
+            DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CIE");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
@@ -65,12 +65,12 @@ namespace Ixraro.Tests.Cobranza
         public void ImprimeConLosDatosDelCentroElegido()
         {
             string texto = null;
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
                 Entorno.Menu().nidtbCentros = "1";
                 var forma = Abre();
-                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 13");
-                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CIE");
+                DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 13");
+                DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CIE");
                 Entorno.Clic(forma, "cmdimp");
                 texto = Entorno.Vista();
                 Entorno.Cierra(forma);
@@ -85,10 +85,10 @@ namespace Ixraro.Tests.Cobranza
         [Fact]
         public void AvisaSiElGrupoNoTieneReferencias()
         {
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
                 var forma = Abre();
-                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN");
+                DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN");
                 Entorno.Clic(forma, "cmdimp");
                 Entorno.Cierra(forma);
             });
@@ -118,7 +118,7 @@ namespace Ixraro.Tests.Cobranza
                     servidor.StandardOutput.ReadLine();   // listening, certificate written
                     Correo.Limpia();
                     Entorno.Limpia();
-                    string anio = Datos13.Texto("select anio from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=8");
+                    string anio = DatosCobranza.Texto("select anio from agenda where idciclo_escolar=2 and tipo_agenda='m' and numero=8");
                     Entorno.Ejecuta(
                         "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13550, 'G13E', 'GRUPO 13 CORREO', 1)",
                         "insert into centros_grupos (idtbCentros, idgrupos) values (1, 13550)",
@@ -128,8 +128,8 @@ namespace Ixraro.Tests.Cobranza
                         "insert into referencias (idagenda, clave, idciclo_escolar, idgrupos, idtipo, semana, anio, vigencia, importe, status, referencia, tipo_referencia) " +
                         "select idagenda, clave, 2, 13550, 21, numero, anio, pago_descuento, 1000, 1, concat('R', clave, numero), 'Descuento' from agenda, " +
                         "(select 'C13550' as clave union select 'C13551') as c where idciclo_escolar=2 and tipo_agenda='m' and numero=9");
-                    var forma = Datos13.Abre(() => frmReferencias_CieXgrupo.GetChildInstance(), "m_frmReferencias_CieXgrupo");
-                    Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CORREO");
+                    var forma = DatosCobranza.Abre(() => frmReferencias_CieXgrupo.GetChildInstance(), "m_frmReferencias_CieXgrupo");
+                    DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 CORREO");
                     Entorno.Clic(forma, "btnEnviar");
                     Entorno.Cierra(forma);
                 }

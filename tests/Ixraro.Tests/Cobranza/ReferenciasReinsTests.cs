@@ -11,7 +11,7 @@ namespace Ixraro.Tests.Cobranza
         // two students is already enrolled there. Group 13062 has no next-cycle group.
         private static frmReferencias_Reins Abre()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13060, '00R13A', 'GRUPO 13 REINS', 1), (13061, '00R13B', 'GRUPO 13 NUEVO', 1), (13062, '00R13C', 'GRUPO 13 SIN CAMBIO', 1)",
                 "insert into centros_grupos (idtbCentros, idgrupos) values (13000, 13060), (13000, 13061), (13000, 13062)",
@@ -26,19 +26,19 @@ namespace Ixraro.Tests.Cobranza
                 "insert into cambio_ciclo (idgrupos_act, idgrupos_nvo, idcarreras_act, idcarreras_nvo) values (13063, 13064, 13059, 13060)",
                 "insert into alumnos (clave, nombre, apaterno, amaterno, curp, status, idtbcentros, idciclo_escolar, idgrupos, idcarreras, idtipo) values " +
                 "('C13062', 'CARLA', 'REINS', 'TRES', 'RETC100101MNLPRN03', 1, 1, 2, 13063, 13059, 3)");
-            return Datos13.Abre(() => frmReferencias_Reins.GetChildInstance(), "m_frmReferencias_Reins");
+            return DatosCobranza.Abre(() => frmReferencias_Reins.GetChildInstance(), "m_frmReferencias_Reins");
         }
 
         [Fact]
         public void GeneraEImprimeLasReferenciasDeReinscripcionDelGrupo()
         {
-            Datos13.EnCentroPropio(GeneraEImprime);
+            DatosCobranza.EnCentroPropio(GeneraEImprime);
         }
 
         private static void GeneraEImprime()
         {
             var forma = Abre();
-            Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 REINS");
+            DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 REINS");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
@@ -54,7 +54,7 @@ namespace Ixraro.Tests.Cobranza
             string referencia = r[0]["referencia"].ToString();
             Assert.Matches("^130602003" + r[0]["anio"].ToString().Substring(2) + "[0-9]{4}[0-9]2[0-9]{2}$", referencia);
 
-            string ciclo = Datos13.Texto("select ciclo_escolar from ciclo_escolar where idciclo_escolar=3");
+            string ciclo = DatosCobranza.Texto("select ciclo_escolar from ciclo_escolar where idciclo_escolar=3");
             Assert.Contains("MATRICULA INTERNA : C13060", texto);
             Assert.Contains("ALUMNO : ANA REINS UNO", texto);
             Assert.Contains("NIVEL : SECUNDARIA 13", texto);
@@ -68,15 +68,15 @@ namespace Ixraro.Tests.Cobranza
         [Fact]
         public void SinCuotaDelSiguienteCicloAvisaYNoGeneraReferencias()
         {
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
                 var forma = Abre();
-                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CUOTA");
+                DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CUOTA");
                 Entorno.Clic(forma, "cmdimp");
                 Entorno.Cierra(forma);
             });
 
-            Assert.Equal(0, Datos13.Numero("select count(*) from referencias where clave='C13062'"));
+            Assert.Equal(0, DatosCobranza.Numero("select count(*) from referencias where clave='C13062'"));
             Assert.Contains(Entorno.Mensajes, m => m.Contains("No existen Datos de este Grupo para el siguiente Ciclo Escolar"));
             Assert.Null(Entorno.Vista());
         }
@@ -84,10 +84,10 @@ namespace Ixraro.Tests.Cobranza
         [Fact]
         public void AvisaSiElGrupoNoPasaAlSiguienteCiclo()
         {
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
                 var forma = Abre();
-                Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CAMBIO");
+                DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SIN CAMBIO");
                 Entorno.Cierra(forma);
             });
 

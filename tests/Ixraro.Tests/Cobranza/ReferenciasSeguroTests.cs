@@ -12,7 +12,7 @@ namespace Ixraro.Tests.Cobranza
         // The references are made for every student of the centro without the insurance.
         private static frmReferencias_Seguro Abre()
         {
-            Datos13.Limpia();
+            DatosCobranza.Limpia();
             Entorno.Ejecuta(
                 "delete from procesos_centros where tipo_proceso='Z' and month(fecha)=month(now()) and anio=year(now())",
                 "insert into grupos (idgrupos, grupo, descripcion, vigente) values (13070, '00S13A', 'GRUPO 13 SEGURO', 1)",
@@ -21,19 +21,19 @@ namespace Ixraro.Tests.Cobranza
                 "('C13070', 'ANA', 'SEGURO', 'UNO', 'SEUA100101MNLPRN01', 1, 13000, 2, 13070, 3, -1, 'MARIA', 'UNO', '8134444444', 'PEDRO', 'SEGURO', '8135555555'), " +
                 "('C13071', 'BETO', 'SEGURO', 'DOS', 'SEDB100101HNLPRN02', 1, 13000, 2, 13070, 3, 0, '', '', '', '', '', '')",
                 "insert into pagos (clave, idtbcentros, serie, folio, idciclo_escolar, fecha, descripcion, importe_total) values ('C13071', 1, 'A', 13071, 2, now(), 'SEGURO ESCOLAR', 350)");
-            return Datos13.Abre(() => frmReferencias_Seguro.GetChildInstance(), "m_frmReferencias_Seguro");
+            return DatosCobranza.Abre(() => frmReferencias_Seguro.GetChildInstance(), "m_frmReferencias_Seguro");
         }
 
         [Fact]
         public void GeneraUnaVezAlMesEImprimeLasReferenciasDelSeguroDelGrupo()
         {
-            Datos13.EnCentroPropio(GeneraEImprime);
+            DatosCobranza.EnCentroPropio(GeneraEImprime);
         }
 
         private static void GeneraEImprime()
         {
             var forma = Abre();
-            Datos13.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SEGURO");
+            DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 SEGURO");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
 
@@ -46,7 +46,7 @@ namespace Ixraro.Tests.Cobranza
             Assert.Equal(r[0]["fecha_final"], r[0]["vigencia"]);
             string referencia = r[0]["referencia"].ToString();
             Assert.Matches("^1307024" + DateTime.Today.ToString("MMyy") + "[0-9]{4}[0-9]2[0-9]{2}$", referencia);
-            Assert.Equal(1, Datos13.Numero("select count(*) from procesos_centros where tipo_proceso='Z' and month(fecha)=month(now()) and anio=year(now())"));
+            Assert.Equal(1, DatosCobranza.Numero("select count(*) from procesos_centros where tipo_proceso='Z' and month(fecha)=month(now()) and anio=year(now())"));
 
             Assert.Contains("MATRICULA INTERNA : C13070", texto);
             Assert.Contains("GRUPO : GRUPO 13 SEGURO", texto);
@@ -58,7 +58,7 @@ namespace Ixraro.Tests.Cobranza
             Entorno.Ejecuta("delete from referencias where clave='C13070'");
             Entorno.Clic(forma, "cmdimp");
             Entorno.Cierra(forma);
-            Assert.Equal(0, Datos13.Numero("select count(*) from referencias where clave='C13070'"));
+            Assert.Equal(0, DatosCobranza.Numero("select count(*) from referencias where clave='C13070'"));
             Assert.Contains(Entorno.Mensajes, m => m.Contains("No existe Referencias por imprimir en el grupo : GRUPO 13 SEGURO"));
         }
 
@@ -66,7 +66,7 @@ namespace Ixraro.Tests.Cobranza
         public void ListaLosAlumnosQueNoHanPagadoElSeguro()
         {
             string texto = null;
-            Datos13.EnCentroPropio(() =>
+            DatosCobranza.EnCentroPropio(() =>
             {
                 var forma = Abre();
                 Entorno.Clic(forma, "btnListado");

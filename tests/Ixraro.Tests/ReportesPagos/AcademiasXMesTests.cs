@@ -11,7 +11,7 @@ namespace Ixraro.Tests.ReportesPagos
         // Eleven students paid September's swimming (one more payment is cancelled).
         private static formularioAdademiasPagadasXMes Abre()
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             var m = Entorno.Menu();
             var alumnos = new List<string>();
             var inscritos = new List<string>();
@@ -32,7 +32,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "insert into academias_alumnos (clave, idacademias, idciclo_escolar) values " + string.Join(", ", inscritos),
                 "insert into pagos (idpagos, clave, idtbCentros, idciclo_escolar, cancelado) values " + string.Join(", ", pagos),
                 "insert into detalle_pagos (idpagos, idtbCentros, idtipo, idlibros, semana, anio, importe) values " + string.Join(", ", detalle));
-            var forma = Datos18.Abre(() => formularioAdademiasPagadasXMes.GetChildInstance(), "m_frmRepRelojChec");
+            var forma = DatosReportesPagos.Abre(() => formularioAdademiasPagadasXMes.GetChildInstance(), "m_frmRepRelojChec");
             var academias = Entorno.Campo<ComboBox>(forma, "cmbAcademias");
             Entorno.UI(() => academias.SelectedIndex = academias.FindStringExact("NATACION 18"));
             return forma;

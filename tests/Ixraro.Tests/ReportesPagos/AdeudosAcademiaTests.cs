@@ -10,7 +10,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static formularioReporteDeAdeudosDeAcademia Abre()
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             string ciclo = Entorno.Menu().nidCiclo_esc;
             Entorno.Ejecuta(
                 "insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus, ultima_actualizacion) values (18001, 'PLANTEL 18', 'COLEGIO 18', 1, now())",
@@ -23,7 +23,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "insert into academias_alumnos (clave, idacademias, idtbCentros, idciclo_escolar, mes_ultimo_pago, adeudos, status) values " +
                 "('R18K01', 18101, 1, " + ciclo + ", 12, 0, 1), ('R18K02', 18101, 1, " + ciclo + ", 11, -1, 1), " +
                 "('R18K03', 18101, 1, " + ciclo + ", 10, -2, 1), ('R18K04', 18101, 1, " + ciclo + ", 7, -5, 1)");
-            return Datos18.Abre(() => formularioReporteDeAdeudosDeAcademia.GetChildInstance(), "m_frmRepRelojChec");
+            return DatosReportesPagos.Abre(() => formularioReporteDeAdeudosDeAcademia.GetChildInstance(), "m_frmRepRelojChec");
         }
 
         private static void Elige(Form forma, string academia)
@@ -40,7 +40,7 @@ namespace Ixraro.Tests.ReportesPagos
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
 
             Assert.Contains("ACADEMIA : PINTURA 18", texto);
             Assert.Matches(@"R18K02 +PINTOR UN ADEUDO +3K-18 +8130002 +11 +-1 +400\.00", texto);
@@ -56,14 +56,14 @@ namespace Ixraro.Tests.ReportesPagos
         public void OtroCentroListaSusAcademiasYAvisaSiNoTienenAlumnos()
         {
             var forma = Abre();
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 18");
             var academias = Entorno.Campo<ComboBox>(forma, "cmbAcademias");
             int pintura = Entorno.UI(() => academias.FindStringExact("PINTURA 18"));
             Elige(forma, "DANZA 18");
             Entorno.Clic(forma, "cmdimp");
             Entorno.Cierra(forma);
             var mensajes = new System.Collections.Generic.List<string>(Entorno.Mensajes);
-            Datos18.Limpia();   // the second centro goes at once
+            DatosReportesPagos.Limpia();   // the second centro goes at once
 
             Assert.Equal(-1, pintura);
             Assert.Contains(mensajes, m => m.Contains("No existen adeudos que procesar"));

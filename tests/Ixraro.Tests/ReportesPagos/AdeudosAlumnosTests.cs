@@ -9,7 +9,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static frmrepadealu Abre()
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion, vigente) values (18011, '2B', '2B-18', 1)",
                 "insert into centros_grupos (idtbCentros, idgrupos) values (1, 18011)",
@@ -25,15 +25,15 @@ namespace Ixraro.Tests.ReportesPagos
                 "('R18B03', 'GAMA', 'C', 'CARLA', -4, 1, 1, 18011, 18011, 18011, 18011, '8110003', 8, 2025), " +
                 "('R18B04', 'DELTA', 'D', 'DORA', -2, 0, 1, 18011, 18011, 18011, 18011, '8110004', 8, 2025)",
                 "insert into pagos_incompletos (clave, serie, importe) values ('R18B02', '', 300)");
-            return Datos18.Abre(() => frmrepadealu.GetChildInstance(), "m_frmrepadealu");
+            return DatosReportesPagos.Abre(() => frmrepadealu.GetChildInstance(), "m_frmrepadealu");
         }
 
         [Fact]
         public void ImprimeLosAdeudosDelGrupoYHorario()
         {
             var forma = Abre();
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "2B-18");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txthor"), "MATUTINO 18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "2B-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txthor"), "MATUTINO 18");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
@@ -56,8 +56,8 @@ namespace Ixraro.Tests.ReportesPagos
         {
             var forma = Abre();
             Entorno.Clic(forma, "cmdimp");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "2B-18");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txthor"), "VESPERTINO 18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "2B-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txthor"), "VESPERTINO 18");
             Entorno.Clic(forma, "cmdimp");
             Entorno.Cierra(forma);
 

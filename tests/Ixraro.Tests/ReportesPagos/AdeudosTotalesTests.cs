@@ -9,7 +9,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static reporteAdeudosTotales Abre()
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             string ciclo = Entorno.Menu().nidCiclo_esc;
             Entorno.Ejecuta(
                 "insert into tipo (idtipo, descripcion, tabla) values (18001, 'PLAN PRUEBA 18', 'planes'), (18002, 'PLAN VACIO 18', 'planes')",
@@ -21,7 +21,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "('R18A03', 'TRES', 'ALCORRIENTE', 'CARLA', 0, 1, 1, 18001, 18001, 1000, 1100, 1050)",
                 "insert into descuentos (clave, idciclo_escolar, des_col, importe_col) values ('R18A02', " + ciclo + ", 'S', 800)",
                 "insert into pagos (idpagos, clave, descripcion, idciclo_escolar, importe_total, fecha) values (18001, 'R18A01', 'INSCRIPCION', " + ciclo + ", 500, curdate())");
-            return Datos18.Abre(() => reporteAdeudosTotales.GetChildInstance(), "m_frmListaAcademias");
+            return DatosReportesPagos.Abre(() => reporteAdeudosTotales.GetChildInstance(), "m_frmListaAcademias");
         }
 
         [Fact]
@@ -29,7 +29,7 @@ namespace Ixraro.Tests.ReportesPagos
         {
             var forma = Abre();
             frmPrincipalmenu.nDia_Recargo = 31;   // before the surcharge day: tuition, or the discount when there is one
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbFormapago"), "PLAN PRUEBA 18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbFormapago"), "PLAN PRUEBA 18");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
@@ -47,7 +47,7 @@ namespace Ixraro.Tests.ReportesPagos
         public void SinDeudoresLoAvisaYNoDejaLasTablasDeTrabajo()
         {
             var forma = Abre();
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbFormapago"), "PLAN VACIO 18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbFormapago"), "PLAN VACIO 18");
             Entorno.Clic(forma, "cmdimp");
             Entorno.Cierra(forma);
 

@@ -9,7 +9,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static string Imprime(int opcion)
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             string ciclo = Entorno.Menu().nidCiclo_esc;
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion) values (18071, '1H18', '1H-18')",
@@ -17,7 +17,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "('R18H01', 'BECADO', 'SEP', 'ANA', 0, 1, 18071, 'BECADO', 'PEDRO', 'SEP', 'MARIA'), ('R18H02', 'CON', 'DESCUENTO', 'BETO', -1, 1, 18071, 'CON', 'JUAN', 'DESCUENTO', 'LUZ')",
                 "insert into descuentos (clave, idtbcentros, idciclo_escolar, idtipo, des_col, importe_col, des_ins, importe_ins) values " +
                 "('R18H01', 1, " + ciclo + ", 71, 'S', 500, 'N', 0), ('R18H02', 1, " + ciclo + ", 72, 'N', 0, 'S', 1000)");
-            var forma = Datos18.Abre(() => formularioReporteDeBecas.GetChildInstance(), "m_frmRepRelojChec");
+            var forma = DatosReportesPagos.Abre(() => formularioReporteDeBecas.GetChildInstance(), "m_frmRepRelojChec");
             Entorno.UI(() => Entorno.Campo<RadioGroup>(forma, "GbRadioButtom").EditValue = opcion);
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();

@@ -10,7 +10,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static frmrepcumplealu Abre()
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             Entorno.Ejecuta(
                 "insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus, ultima_actualizacion) values (18001, 'PLANTEL 18', 'COLEGIO 18', 1, now())",
                 "insert into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 18001, 1)",
@@ -22,7 +22,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "('R18L02', 'TAMBIEN', 'EN', 'MARZO', 1, 1, 18111, 18111, 18111, '2016-03-02', 9, 0, 8, 2025, 3, 2026), " +
                 "('R18L03', 'BAJA', 'EN', 'MARZO', 0, 1, 18111, 18111, 18111, '2015-03-20', 10, 0, 8, 2025, 3, 2026), " +
                 "('R18L04', 'CUMPLE', 'EN', 'ABRIL', 1, 1, 18111, 18111, 18111, '2015-04-01', 10, 0, 8, 2025, 3, 2026)");
-            return Datos18.Abre(() => frmrepcumplealu.GetChildInstance(), "m_frmrepcumplealu");
+            return DatosReportesPagos.Abre(() => frmrepcumplealu.GetChildInstance(), "m_frmrepcumplealu");
         }
 
         private static string Dia(int mes, int dia)
@@ -35,11 +35,11 @@ namespace Ixraro.Tests.ReportesPagos
         public void CumpleanerosDelMesConElDiaDeLaSemana()
         {
             var forma = Abre();
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbmes"), "MARZO");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbmes"), "MARZO");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
 
             Assert.Contains("MES: MARZO", texto);
             Assert.Matches(@"R18L01 +CUMPLE EN MARZO +-1 +10 AÑOS +8/2025 +2/2026 +" + Dia(3, 15) + " +4L18 +MATUTINO C18", texto);
@@ -53,12 +53,12 @@ namespace Ixraro.Tests.ReportesPagos
         {
             var forma = Abre();
             Entorno.Clic(forma, "cmdimp");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 18");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbmes"), "MARZO");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbmes"), "MARZO");
             Entorno.Clic(forma, "cmdimp");
             Entorno.Cierra(forma);
             var mensajes = new System.Collections.Generic.List<string>(Entorno.Mensajes);
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
 
             Assert.Contains(mensajes, m => m.Contains("Por favor introduzca el Mes"));
             Assert.Contains(mensajes, m => m.Contains("No existen alumnos que cumplen años en este mes"));

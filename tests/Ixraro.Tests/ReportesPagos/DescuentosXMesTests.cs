@@ -9,7 +9,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static FormularioReportePagosDescuentosXMes Abre()
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             string ciclo = Entorno.Menu().nidCiclo_esc;
             string anio = Entorno.Valor("select year(fecha_inicio) from ciclo_escolar where idciclo_escolar = " + ciclo).ToString();
             Entorno.Ejecuta(
@@ -22,7 +22,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "(18083, 'R18I02', 1, '" + anio + "-09-15', '" + anio + "-09-15', 'N', " + ciclo + ")",
                 "insert into detalle_pagos (idpagos, idtbCentros, idtipo, semana, anio, importe) values " +
                 "(18081, 1, 21, 9, " + anio + ", 900), (18082, 1, 21, 10, " + anio + ", 950), (18083, 1, 21, 9, " + anio + ", 990)");
-            return Datos18.Abre(() => FormularioReportePagosDescuentosXMes.GetChildInstance(), "m_frmRepDetalle_Pagos");
+            return DatosReportesPagos.Abre(() => FormularioReportePagosDescuentosXMes.GetChildInstance(), "m_frmRepDetalle_Pagos");
         }
 
         private static void Elige(Form forma, string tipo)

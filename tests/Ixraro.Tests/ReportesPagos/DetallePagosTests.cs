@@ -10,7 +10,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static frmRepDetalle_Pagos Abre()
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             string ciclo = Entorno.Menu().nidCiclo_esc;
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion, vigente) values (18041, '5E18', '5E-18', 1), (18042, '6E18', '6E-18', 1)",
@@ -23,14 +23,14 @@ namespace Ixraro.Tests.ReportesPagos
                 "insert into detalle_pagos (idpagos, idtbCentros, idtipo, semana, anio, serie, folio, importe) values " +
                 "(18041, 1, 20, 0, 2026, 'A', 101, 2000), (18041, 1, 21, 8, 2026, 'A', 102, 1000), (18042, 1, 21, 9, 2026, 'A', 103, 1000), " +
                 "(18043, 1, 21, 9, 2026, 'A', 104, 1000), (18043, 1, 58, 10, 2026, 'A', 105, 300), (18044, 1, 21, 8, 2026, 'B', 201, 1000)");
-            return Datos18.Abre(() => frmRepDetalle_Pagos.GetChildInstance(), "m_frmRepDetalle_Pagos");
+            return DatosReportesPagos.Abre(() => frmRepDetalle_Pagos.GetChildInstance(), "m_frmRepDetalle_Pagos");
         }
 
         [Fact]
         public void ReciboDeCadaMesDeLosActivosYRepetidos()
         {
             var forma = Abre();
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbGrupo"), "5E-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbGrupo"), "5E-18");
             Entorno.Clic(forma, "btnImprimir");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
@@ -46,10 +46,10 @@ namespace Ixraro.Tests.ReportesPagos
         {
             var forma = Abre();
             Entorno.UI(() => Entorno.Campo<CheckBox>(forma, "rdActivos").Checked = false);
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbGrupo"), "5E-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbGrupo"), "5E-18");
             Entorno.Clic(forma, "btnImprimir");
             string texto = Entorno.Vista();
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbGrupo"), "6E-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbGrupo"), "6E-18");
             Entorno.Clic(forma, "btnImprimir");
             Entorno.Cierra(forma);
 

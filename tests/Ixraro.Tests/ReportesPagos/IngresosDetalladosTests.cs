@@ -12,7 +12,7 @@ namespace Ixraro.Tests.ReportesPagos
         // July 2001 on the test's own caja and series: cash payments (one cancelled), one by card, an incomplete payment.
         private static frmrepdeting Abre(bool detallado)
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             Entorno.Ejecuta(
                 "insert into cajas (idcajas, idtbcentros, maquina, serie) values (18061, 1, 'CAJA18D', 'R18T')",
                 "insert into tipo (idtipo, descripcion, com_ingles) values (18061, 'ALUMNO 18', 'N')",
@@ -25,8 +25,8 @@ namespace Ixraro.Tests.ReportesPagos
                 "insert into detalle_pagos (idpagos, idtbCentros, idtipo, importe) values " +
                 "(18061, 1, 20, 1000), (18061, 1, 21, 800), (18062, 1, 23, 600), (18062, 1, 24, 350), (18063, 1, 21, 500), (18064, 1, 21, 700)",
                 "insert into pagos_incompletos (clave, idtbCentros, serie, fecha, importe, descripcion) values ('R18G02', 1, '', '2001-07-04', 250, 'COLEGIATURA INCOMPLETA')");
-            var forma = Datos18.Abre(() => frmrepdeting.GetChildInstance(), "m_nfrmrepdeting");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtCaja"), "CAJA18D");
+            var forma = DatosReportesPagos.Abre(() => frmrepdeting.GetChildInstance(), "m_nfrmrepdeting");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtCaja"), "CAJA18D");
             Entorno.UI(() =>
             {
                 Entorno.Campo<DateEdit>(forma, "txtfecini").DateTime = new DateTime(2001, 7, 1);

@@ -11,7 +11,7 @@ namespace Ixraro.Tests.ReportesPagos
         // June 2001 on the test's own caja and series.
         private static frmrepIngresosTot Abre(DateTime desde, DateTime hasta)
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             Entorno.Ejecuta(
                 "insert into cajas (idcajas, idtbcentros, maquina, serie, serie_cie) values (18051, 1, 'CAJA18', 'R18S', 'R18C')",
                 "insert into pagos (idpagos, clave, idtbCentros, serie, fecha, cancelado) values " +
@@ -21,8 +21,8 @@ namespace Ixraro.Tests.ReportesPagos
                 "(18051, 1, 20, 1000), (18051, 1, 21, 800), (18052, 1, 21, 800), (18052, 1, 23, 150), (18052, 1, 24, 50), " +
                 "(18053, 1, 21, 999), (18054, 1, 21, 700)",
                 "insert into pagos_incompletos (clave, idtbCentros, serie, fecha, importe) values ('R18F05', 1, '', '2001-06-05', 200)");
-            var forma = Datos18.Abre(() => frmrepIngresosTot.GetChildInstance(), "m_frmrepmovingtot");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtCaja"), "CAJA18");
+            var forma = DatosReportesPagos.Abre(() => frmrepIngresosTot.GetChildInstance(), "m_frmrepmovingtot");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtCaja"), "CAJA18");
             Entorno.UI(() =>
             {
                 Entorno.Campo<DateEdit>(forma, "txtfecini").DateTime = desde;

@@ -9,7 +9,7 @@ namespace Ixraro.Tests.ReportesPagos
     {
         private static frmRepInscripciones Abre(int opcion)
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             string ciclo = Entorno.Menu().nidCiclo_esc, anterior = (int.Parse(ciclo) - 1).ToString();
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion, vigente) values (18031, '4D18', '4D-18', 1), (18032, '3D18', '3D-18', 1)",
@@ -22,7 +22,7 @@ namespace Ixraro.Tests.ReportesPagos
                 "insert into cartas_compromiso (clave, idciclo_escolar, STATUS) values ('R18D04', " + ciclo + ", 1)",
                 "insert into descuentos (clave, idciclo_escolar, idtipo) values ('R18D05', " + ciclo + ", 70)",
                 "insert into cambio_ciclo (idtbcentros, idgrupos_act, idgrupos_nvo) values (1, 18032, 18031)");
-            var forma = Datos18.Abre(() => frmRepInscripciones.GetChildInstance(), "m_frmRepInscripciones");
+            var forma = DatosReportesPagos.Abre(() => frmRepInscripciones.GetChildInstance(), "m_frmRepInscripciones");
             Entorno.UI(() => Entorno.Campo<RadioGroup>(forma, "GbRadioButtom").EditValue = opcion);
             return forma;
         }
@@ -31,7 +31,7 @@ namespace Ixraro.Tests.ReportesPagos
         public void ActivosActualesConLosPromovidosDelCicloAnterior()
         {
             var forma = Abre(1);
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "4D-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "4D-18");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
@@ -47,7 +47,7 @@ namespace Ixraro.Tests.ReportesPagos
         public void TotalInscritosSonLosDeInscripcionCartaODescuentoSetenta()
         {
             var forma = Abre(2);
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "4D-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "4D-18");
             Entorno.Clic(forma, "cmdimp");
             string texto = Entorno.Vista();
             Entorno.Cierra(forma);
@@ -64,7 +64,7 @@ namespace Ixraro.Tests.ReportesPagos
         {
             var forma = Abre(1);
             Entorno.Clic(forma, "cmdimp");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "3D-18");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "3D-18");
             Entorno.Clic(forma, "cmdimp");
             Entorno.Cierra(forma);
 

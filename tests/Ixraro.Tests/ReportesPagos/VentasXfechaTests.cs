@@ -11,7 +11,7 @@ namespace Ixraro.Tests.ReportesPagos
         // Students registered in March 2001 (a month no other test uses), one of them with an enrolment and two part-payments.
         private static frmRepVentasXfecha Abre(string filtro, int orden, string desde, string hasta)
         {
-            Datos18.Limpia();
+            DatosReportesPagos.Limpia();
             Entorno.Ejecuta(
                 "insert into grupos (idgrupos, grupo, descripcion) values (18021, '3C18', '3C-18')",
                 "insert into alumnos (clave, apaterno, amaterno, nombre, idtbcentros, idgrupos, fecha_alta, idciclo_escolar) values " +
@@ -21,8 +21,8 @@ namespace Ixraro.Tests.ReportesPagos
                 "(18021, 'R18C01', 1, '2001-03-05', 'N', 2), (18022, 'R18C01', 1, '2001-03-20', 'N', 2), (18023, 'R18C01', 1, '2001-03-25', 'N', 2)",
                 "insert into detalle_pagos (idpagos, idtbCentros, idtipo, semana, anio, importe) values " +
                 "(18021, 1, 20, 3, 2001, 1500), (18022, 1, 58, 3, 2001, 200), (18023, 1, 58, 3, 2001, 300)");
-            var forma = Datos18.Abre(() => frmRepVentasXfecha.GetChildInstance(), "m_frmRepVentasXfecha");
-            Datos18.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbfiltro"), filtro);
+            var forma = DatosReportesPagos.Abre(() => frmRepVentasXfecha.GetChildInstance(), "m_frmRepVentasXfecha");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbfiltro"), filtro);
             Entorno.UI(() =>
             {
                 Entorno.Campo<RadioGroup>(forma, "GbRadioButtom").EditValue = orden;

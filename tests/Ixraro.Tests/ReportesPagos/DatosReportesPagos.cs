@@ -7,7 +7,7 @@ namespace Ixraro.Tests.ReportesPagos
 {
     // Rows of the payment-report tests: ids 18000-18899, claves 'R18...'; each test cleans them first
     // (ids 18900-18999 and claves 'M18...' are left for runs by hand).
-    public static class Datos18
+    public static class DatosReportesPagos
     {
         public static void Limpia()
         {

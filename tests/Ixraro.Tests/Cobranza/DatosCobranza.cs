@@ -7,7 +7,7 @@ using Ixraro.Tests.Pantallas;
 namespace Ixraro.Tests.Cobranza
 {
     // Rows of the collections tests: ids 13000-13999, claves 'C13...', references 'R13...'; each test cleans them first.
-    public static class Datos13
+    public static class DatosCobranza
     {
         public static void Limpia()
         {
