@@ -60,7 +60,7 @@ ALTER TABLE pagos
   ADD COLUMN IF NOT EXISTS last_update datetime NULL;
 
 -- detalle_pagos: the cashier screens insert it by position, 12 values in this order (the 10th and 11th are
--- facturado and idtipoalumno, as frmDesactivar_escuelas names them); no other column may be added to it.
+-- facturado and idtipoalumno, as frmProcesar_pagos_CIE names them); no other column may be added to it.
 CREATE TABLE IF NOT EXISTS detalle_pagos (
   idtbcentros int NOT NULL DEFAULT 1,
   folio int NOT NULL DEFAULT 0,

@@ -6,7 +6,7 @@ namespace Ixraro.Movimientos
 {
     // Pagos especiales: los metodos que sus piezas llaman y ninguna define (iniAlumnos, finCancela,
     // folioExiste, iniGrdfact), con la carga, la salida y el cierre de la pantalla; copiados de la
-    // pieza de frmPagos en Ixraro_Up_To_Date/Movimientos/frmPagos.cs, sobre los mismos campos.
+    // pieza principal de frmPagos (Movimientos/frmPagos.cs), sobre los mismos campos.
     // finCancela no limpia cmbGrupo: esta pantalla no tiene los combos de inscripcion.
     public partial class frmPagosEsp : DevExpress.XtraEditors.XtraForm
     {
