@@ -228,17 +228,7 @@ namespace Ixraro.ControlEscolar
             }
             cmbCentros.SelectedIndex = nConta;
 
-            query = "select a.idgrupos,a.grupo,a.descripcion from grupos a join centros_grupos b on a.idgrupos=b.idgrupos where b.idtbcentros=" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " order by a.idtipo,a.grupo";
-            MyGrupos = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
-
-            for (int i = 0; i < MyGrupos.Table.Rows.Count; i++)
-            {
-                cmbGrupos.Properties.Items.Add(MyGrupos.Table.Rows[i]["descripcion"].ToString());
-            }
-            if (cmbGrupos.Properties.Items.Count > 0)
-            {
-                cmbGrupos.SelectedIndex = 0;
-            }
+            cmbCentros_SelectedIndexChanged(cmbCentros, EventArgs.Empty);
             cmbCentros.SelectedIndexChanged += new System.EventHandler(this.cmbCentros_SelectedIndexChanged);
             Cursor.Current = Cursors.Default;
         }
