@@ -374,11 +374,10 @@ namespace Ixraro.Reportes
             tbcen = herpad.varEntorno.SelectMQ(cad, herpad.varEntorno.conexion);
             if (tbcen.Table.Rows.Count > 0)
             {
-                string anioActual = fec_hor_ser().Substring(6, 4).ToString();
+                int anio = int.Parse(fec_hor_ser().Substring(6, 4));
                 for (int j = 0; j < tbcen.Table.Rows.Count; j++)
                 {
                     string fecres = tbcen.Table.Rows[j]["fecha"].ToString();
-                    int anio = int.Parse(anioActual);
                     int mesfec = int.Parse(fecres.Substring(3, 2));
                     fec1 = new DateTime(anio, mesfec, Math.Min(int.Parse(fecres.Substring(0, 2)), DateTime.DaysInMonth(anio, mesfec)));
                     tbcen.Table.Rows[j]["fecha"] = calcula_fecha(fec1);
