@@ -104,6 +104,18 @@ namespace Ixraro
         }
 
         /// <summary>
+        /// Revisa que la contraseña sea la de un usuario activo del centro actual cuyo tipo carga todos los centros (administrador):
+        /// autoriza cancelar folios, pagos especiales y cambios a un alumno.
+        /// </summary>
+        public bool Autoriza(string password)
+        {
+            query = "select a.idusuarios from usuarios as a INNER JOIN usuarios_centros as b on a.idusuarios = b.idusuarios INNER JOIN tipo_usuario as d on b.idtipo_usuario = d.idtipo_usuario " +
+                    "where a.status = 1 and d.loadcombos = 1 and a.password = '" + varEntorno.Hash(password) + "' and b.idtbCentros = " + nidtbCentros;
+            clsGlobal.SelectRM MyUsuario = varEntorno.SelectMQ(query, varEntorno.conexion);
+            return !Checar.Error_Query(MyUsuario) && MyUsuario.Table.Rows.Count > 0;
+        }
+
+        /// <summary>
         /// Ciclo escolar vigente, año, mes, agenda del mes, bimestre y datos del centro.
         /// </summary>
         private bool Carga_periodo()

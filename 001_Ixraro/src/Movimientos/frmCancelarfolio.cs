@@ -833,9 +833,7 @@ namespace Ixraro.Movimientos {
 
         private void btnPagar_Click(object sender, EventArgs e)
         {
-            string pass = mes_letras(DateTime.Now.Month).Substring(0, 1) + (DateTime.Now.Month + 2).ToString() + (DateTime.Now.Day + 5).ToString();
-
-            if (txtpassword.Text == pass)
+            if (objFrmmain.Autoriza(txtpassword.Text))
             {
                 int mesesffp = 0;
                 string adeudos = "0";

@@ -1767,8 +1767,7 @@ namespace Ixraro.Movimientos
 
         private void btnPagar_Click(object sender, EventArgs e)
         {
-            string pass_final = mes_letras(System.DateTime.Now.Month).Substring(0, 1) + (System.DateTime.Now.Month + 2).ToString() + (System.DateTime.Now.Day + 5).ToString();
-            if (txtpassword.Text == pass_final)
+            if (objFrmmain.Autoriza(txtpassword.Text))
             {
                 string Fecha = dateFechanac.Text.Substring(6, 4) + "-" + dateFechanac.Text.Substring(3, 2) + "-" + this.dateFechanac.Text.Substring(0, 2);
 

@@ -32,8 +32,7 @@ namespace Ixraro.Movimientos
 
         private void btnPagar_Click(object sender, EventArgs e)
         {
-            string text1 = this.mes_letras(DateTime.Now.Month).Substring(0, 1) + (DateTime.Now.Month + 2).ToString() + (DateTime.Now.Day + 5).ToString();
-            if (this.txtContra.Text == text1)
+            if (this.objFrmmain.Autoriza(this.txtContra.Text))
             {
                 if (this.BoxNotFound)
                 {

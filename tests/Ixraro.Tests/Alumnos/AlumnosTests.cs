@@ -96,14 +96,14 @@ namespace Ixraro.Tests.Alumnos
             Datos.Cierra(forma, "m_nfrmMtoalumno");
         }
 
-        private static string Contrasena()
+        private static string ContrasenaDelDia()
         {
             var hoy = DateTime.Now;
             return new frmMtoalumno().mes_letras(hoy.Month).Substring(0, 1) + (hoy.Month + 2) + (hoy.Day + 5);
         }
 
         [Fact]
-        public void Modificar_desde_la_lista_con_la_contrasena_del_dia_actualiza_el_alumno()
+        public void Modificar_desde_la_lista_con_la_contrasena_del_administrador_actualiza_el_alumno()
         {
             Datos.Alumno("C12010", "EDITAR", "ANTES");
             var lista = Entorno.Abre(() => frmAlumnos.GetChildInstance());
@@ -119,12 +119,12 @@ namespace Ixraro.Tests.Alumnos
 
             Entorno.UI(() => Entorno.Campo<TextEdit>(forma, "txtNombre").Text = "DESPUES");
             Entorno.Llama(forma, "btnGuardar_Click");
-            Entorno.UI(() => forma.txtpassword.Text = "X1");
+            Entorno.UI(() => forma.txtpassword.Text = ContrasenaDelDia());
             Entorno.Llama(forma, "btnPagar_Click");
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Password Incorrecto"));
             Assert.Equal("ANTES", Entorno.Valor("select nombre from alumnos where clave='C12010'"));
 
-            Entorno.UI(() => forma.txtpassword.Text = Contrasena());
+            Entorno.UI(() => forma.txtpassword.Text = "ixraro");
             Entorno.Llama(forma, "btnPagar_Click");
             Assert.Equal("DESPUES", Entorno.Valor("select nombre from alumnos where clave='C12010'"));
             Assert.Equal("CALLE 1", Entorno.Valor("select direccion from alumnos where clave='C12010'"));

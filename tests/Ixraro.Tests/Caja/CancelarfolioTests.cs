@@ -65,7 +65,7 @@ namespace Ixraro.Tests.Caja
                 "(1, " + id + ", '" + serie + "', 11000, " + id + ", 23, 2, 0, 200)");
         }
 
-        private static string Password()
+        private static string PasswordDelDia()
         {
             DateTime hoy = DateTime.Now;
             return new frmCancelarfolio().mes_letras(hoy.Month).Substring(0, 1) + (hoy.Month + 2) + (hoy.Day + 5);
@@ -85,7 +85,7 @@ namespace Ixraro.Tests.Caja
         public void Cancela_el_folio_de_hoy_y_deshace_meses_y_libros()
         {
             Pago(11001, "now()", "COLEGIATURA FEB-MAR");
-            Cancela(11001, Password());
+            Cancela(11001, "ixraro");
 
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Proceso realizado con exito"));
             var pago = Entorno.Consulta("select cancelado, motivo_cancelacion from pagos where idpagos = 11001").Rows[0];
@@ -98,10 +98,10 @@ namespace Ixraro.Tests.Caja
         }
 
         [Fact]
-        public void Con_password_equivocado_no_cancela()
+        public void Con_password_equivocado_o_el_del_dia_no_cancela()
         {
             Pago(11002, "now()", "COLEGIATURA FEB-MAR");
-            Cancela(11002, "X000");
+            Cancela(11002, PasswordDelDia());
 
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Password Incorrecto"));
             Assert.Equal("", Entorno.Valor("select cancelado from pagos where idpagos = 11002"));
@@ -125,7 +125,7 @@ namespace Ixraro.Tests.Caja
                     "delete from facturas where folio between 11000 and 11099");
                 caso.Value();
                 Entorno.Limpia();
-                Cancela(11003, Password());
+                Cancela(11003, "ixraro");
                 Assert.True(Entorno.Mensajes.Exists(m => m.Contains(caso.Key.Replace("Folio no se encontro", "folio no se encontro"))), caso.Key + ": " + string.Join(" | ", Entorno.Mensajes));
                 Assert.Equal(0, Convert.ToInt32(Entorno.Valor("select count(*) from pagos where idpagos between 11000 and 11099 and cancelado = 'C'")));
             }

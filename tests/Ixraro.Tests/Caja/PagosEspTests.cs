@@ -80,17 +80,17 @@ namespace Ixraro.Tests.Caja
             Pulsa("btnPagar");
         }
 
-        private string Password()
+        private string PasswordDelDia()
         {
             DateTime hoy = DateTime.Now;
             return forma.mes_letras(hoy.Month).Substring(0, 1) + (hoy.Month + 2) + (hoy.Day + 5);
         }
 
         [Fact]
-        public void Pago_especial_con_password_del_dia_guarda_su_motivo_y_se_imprime()
+        public void Pago_especial_con_password_del_administrador_guarda_su_motivo_y_se_imprime()
         {
             DateTime marca = Impresora.Marca();
-            Cobra("AUTORIZO DIRECCION", Password());
+            Cobra("AUTORIZO DIRECCION", "ixraro");
 
             var pago = Entorno.Consulta("select idpagos, serie, folio, importe_total from pagos where clave = '0011500'").Rows[0];
             string importe = DateTime.Today.Day > frmPrincipalmenu.nDia_Recargo ? "1700.00" : "1500.00";   // this month: surcharged after nDia_Recargo
@@ -104,11 +104,11 @@ namespace Ixraro.Tests.Caja
         }
 
         [Fact]
-        public void Sin_el_password_del_dia_o_sin_motivo_no_cobra()
+        public void Sin_el_password_del_administrador_o_sin_motivo_no_cobra()
         {
-            Cobra("AUTORIZO DIRECCION", "X1");
+            Cobra("AUTORIZO DIRECCION", PasswordDelDia());
             Assert.Contains(Entorno.Mensajes, m => m.Contains("Contraseña de Administrador Incorrecta"));
-            Entorno.UI(() => { forma.txtContra.Text = Password(); forma.txtMotivo.Text = ""; });
+            Entorno.UI(() => { forma.txtContra.Text = "ixraro"; forma.txtMotivo.Text = ""; });
             Pulsa("btnPagar");
             Assert.Contains(Entorno.Mensajes, m => m.Contains("EL MOTIVO DEL MOVIMIENTO ES INDISPENSABLE"));
             Assert.Equal(0, Convert.ToInt32(Entorno.Valor("select count(*) from pagos where clave = '0011500'")));
