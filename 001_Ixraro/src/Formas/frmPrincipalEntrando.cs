@@ -377,14 +377,14 @@ namespace Ixraro
                     this.lblDesc_Act.Text = "Descargando Descompresor";
                     this.lblDesc_Act.Refresh();
                     this.nFile = Application.StartupPath + "\\UnRAR.exe";
-                    WebRequest WRRequest = WebRequest.Create("http://www.updates.example/update/UnRAR.exe");
+                    WebRequest WRRequest = WebRequest.Create("https://www.updates.example/update/UnRAR.exe");
                     WebResponse WRRespose = WRRequest.GetResponse();
                     archivoBinario(ref WRRespose);
                 }
                 this.lblDesc_Act.Text = "Descargando Actualizacion";
                 this.lblDesc_Act.Refresh();
                 this.nFile = Application.StartupPath + "\\Ixraro.rar";
-                WebRequest WRRequest1 = WebRequest.Create("http://www.updates.example/update/Ixraro.rar");
+                WebRequest WRRequest1 = WebRequest.Create("https://www.updates.example/update/Ixraro.rar");
                 WebResponse WRRespose1 = WRRequest1.GetResponse();
                 archivoBinario(ref WRRespose1);
                 this.lblDesc_Act.Text = "";
