@@ -658,7 +658,7 @@ namespace Ixraro
         public TTemplates[] getTemplates(MySqlConnection connex)
         {
             DataSet dataSet = new DataSet();
-            MySqlDataAdapter adapter = new MySqlDataAdapter("select * from tutores", connex);
+            MySqlDataAdapter adapter = new MySqlDataAdapter("select * from tutores where datos is not null", connex);
             adapter.Fill(dataSet);
             TTemplates[] arrayData;
             DataRowCollection rows = dataSet.Tables[0].Rows;
