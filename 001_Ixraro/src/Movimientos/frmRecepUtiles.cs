@@ -859,7 +859,7 @@ namespace Ixraro.Movimientos
 		#endregion
 		public void iniGrdalumnos(int index)
 		{
-			query = "select a.CLAVE,a.idlocalidades,a.idtbCentros,a.apaterno,a.amaterno,a.nombre,a.sexo,a.fecha_nacimiento,a.edad,a.rfc,a.empresa,a.domicilio_empresa,a.rfc_empresa,a.telefono_empresa,a.fecha_alta,a.curp,a.direccion,b.pais,b.estado,b.municipio,b.colonia,b.codigo_postal,c.idtipo,c.descripcion from alumnos as a inner join localidades as b on a.idlocalidades = b.idlocalidades inner join tipo as c on a.idtipo = c.idtipo left join utiles_recepcion as d on a.CLAVE=d.CLAVE where a.idtbCentros =" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and a.STATUS!=2 group by a.clave order by a.CLAVE";
+			query = "select a.CLAVE,a.idlocalidades,a.idtbCentros,a.apaterno,a.amaterno,a.nombre,a.sexo,a.fecha_nacimiento,a.edad,a.rfc,a.empresa,a.domicilio_empresa,a.rfc_empresa,a.telefono_empresa,a.fecha_alta,a.curp,a.direccion,b.pais,b.estado,b.municipio,b.colonia,b.codigo_postal,c.idtipo,c.descripcion,if(d.clave is null,'NO HA ENTREGADO','ENTREGADO') as recep from alumnos as a inner join localidades as b on a.idlocalidades = b.idlocalidades inner join tipo as c on a.idtipo = c.idtipo left join utiles_recepcion as d on a.CLAVE=d.CLAVE where a.idtbCentros =" + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and a.STATUS!=2 group by a.clave order by a.CLAVE";
 			MySelect = objFrmmain.varEntorno.SelectMQ(query, objFrmmain.varEntorno.conexion_local);
 			grdAlumnos.DataSource = MySelect.Table;		
 			if(gvAlumnos.RowCount>0)

@@ -45,6 +45,7 @@ namespace Ixraro.Tests.Alumnos
             var alumnos = Entorno.Campo<GridView>(lista, "gvAlumnos");
             int fila = Entorno.UI(() => Enumerable.Range(0, alumnos.RowCount).First(i => alumnos.GetRowCellValue(i, "CLAVE").ToString() == "C12301"));
             Entorno.UI(() => alumnos.FocusedRowHandle = fila);
+            Assert.Equal("NO HA ENTREGADO", Entorno.UI(() => alumnos.GetRowCellValue(fila, "recep")));
             Entorno.Llama(lista, "gvAlumnos_FocusedRowChanged", alumnos, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, fila));
             Entorno.Llama(lista, "btnModificar_Click");
             var abierta = Datos.Abierta(() => frmMtorecepUtiles.GetChildInstance(), "m_nfrmMtorecepUtiles");
@@ -61,6 +62,8 @@ namespace Ixraro.Tests.Alumnos
             Assert.Equal("False", d.Rows[1]["entrego"]);
             Assert.Equal(3, Convert.ToInt32(Entorno.Valor("select existencia from utiles_centros where idutiles=12001 and idtbcentros=1")));
             Assert.Equal(2, Convert.ToInt32(Entorno.Valor("select idgrupos from utiles_recepcion where clave='C12301'")));
+            Entorno.UI(() => lista.iniGrdalumnos(fila));
+            Assert.Equal("ENTREGADO", Entorno.UI(() => alumnos.GetRowCellValue(fila, "recep")));
 
             // the next delivery: what was delivered is ticked and locked, the rest is added
             forma = Recepcion("C12301");
