@@ -142,7 +142,7 @@ namespace Ixraro.Reportes
 				{
 					return;
 				}
-				int num = int.Parse(this.herpad.nidCiclo_esc) - 1;
+				int num = int.Parse(this.MyCiclo_esc.Table.Rows[this.txtciclo.SelectedIndex]["idciclo_escolar"].ToString()) - 1;
 				string text = this.GbRadioButtom.EditValue.ToString();
 				switch (text)
 				{
@@ -152,7 +152,7 @@ namespace Ixraro.Reportes
 							"insert into temp_inscritos (select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre) nombre,c.grupo from alumnos as a join grupos as c on a.idgrupos=c.idgrupos where a.idgrupos=",
 							this.MyGrupos.Table.Rows[this.txtgru.SelectedIndex]["idgrupos"].ToString(),
 							" and a.status=1 and a.idciclo_escolar='",
-							this.herpad.nidCiclo_esc,
+							this.MyCiclo_esc.Table.Rows[this.txtciclo.SelectedIndex]["idciclo_escolar"].ToString(),
 							"' and a.idtbcentros = ",
 							this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbcentros"].ToString(),
 							")"
@@ -179,13 +179,13 @@ namespace Ixraro.Reportes
 						}
 						break;
 					case "2":
-						this.query = "insert into temp_inscritos select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre),(select grupo from grupos where idgrupos=a.idgrupos) from alumnos a where a.idciclo_escolar=" + this.herpad.nidCiclo_esc + " and idgrupos=" + this.MyGrupos.Table.Rows[this.txtgru.SelectedIndex]["idgrupos"].ToString() + " and a.status=1  and a.idtbcentros=" + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " AND (clave= (SELECT clave from inscripciones where clave = a.clave and idciclo_escolar=a.idciclo_escolar) OR  clave=(SELECT clave from cartas_compromiso where clave = a.clave and idciclo_escolar=a.idciclo_escolar and `STATUS`=a.`STATUS`=1)) and a.`STATUS`=1 ORDER BY a.apaterno,a.amaterno,a.nombre";
+						this.query = "insert into temp_inscritos select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre),(select grupo from grupos where idgrupos=a.idgrupos) from alumnos a where a.idciclo_escolar=" + this.MyCiclo_esc.Table.Rows[this.txtciclo.SelectedIndex]["idciclo_escolar"].ToString() + " and idgrupos=" + this.MyGrupos.Table.Rows[this.txtgru.SelectedIndex]["idgrupos"].ToString() + " and a.status=1  and a.idtbcentros=" + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " AND (clave= (SELECT clave from inscripciones where clave = a.clave and idciclo_escolar=a.idciclo_escolar) OR  clave=(SELECT clave from cartas_compromiso where clave = a.clave and idciclo_escolar=a.idciclo_escolar and `STATUS`=a.`STATUS`=1)) and a.`STATUS`=1 ORDER BY a.apaterno,a.amaterno,a.nombre";
 						this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
 						if (Checar.Error_Query(this.MySelect))
 						{
 							return;
 						}
-						this.query = "insert into temp_inscritos select a.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre),(select grupo from grupos where idgrupos=b.idgrupos) from descuentos a join alumnos b on a.clave=b.clave and a.idciclo_escolar=b.idciclo_escolar where a.idtipo=70 and a.idciclo_escolar=" + this.herpad.nidCiclo_esc + " and b.idgrupos=" + this.MyGrupos.Table.Rows[this.txtgru.SelectedIndex]["idgrupos"].ToString() + " and b.STATUS=1  and b.idtbcentros=" + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " on duplicate key update clave=a.clave";
+						this.query = "insert into temp_inscritos select a.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre),(select grupo from grupos where idgrupos=b.idgrupos) from descuentos a join alumnos b on a.clave=b.clave and a.idciclo_escolar=b.idciclo_escolar where a.idtipo=70 and a.idciclo_escolar=" + this.MyCiclo_esc.Table.Rows[this.txtciclo.SelectedIndex]["idciclo_escolar"].ToString() + " and b.idgrupos=" + this.MyGrupos.Table.Rows[this.txtgru.SelectedIndex]["idgrupos"].ToString() + " and b.STATUS=1  and b.idtbcentros=" + this.MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbcentros"].ToString() + " on duplicate key update clave=a.clave";
 						this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
 						if (Checar.Error_Query(this.MySelect))
 						{

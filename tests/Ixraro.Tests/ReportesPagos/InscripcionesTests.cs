@@ -60,6 +60,30 @@ namespace Ixraro.Tests.ReportesPagos
         }
 
         [Fact]
+        public void OtroCicloElegidoTomaLosAlumnosDeEseCiclo()
+        {
+            Entorno.Ejecuta("insert into ciclo_escolar (idciclo_escolar, ciclo_escolar, fecha_inicio, fecha_fin, status) values (18003, 'CICLO 18003', '2099-08-01', '2100-07-31', 1)");
+            try
+            {
+                var forma = Abre(1);
+                Entorno.Ejecuta("insert into alumnos (clave, apaterno, amaterno, nombre, status, idtbcentros, idgrupos, idciclo_escolar) values ('R18D06', 'DEL', 'OTRO', 'CICLO', 1, 1, 18031, 18003)",
+                    "insert into inscripciones (clave, idciclo_escolar, fecha_inscripcion, importe, restante) values ('R18D06', 18003, '2027-08-10', 1800, 0)");
+                DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtciclo"), "CICLO 18003");
+                DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "4D-18");
+                Entorno.Clic(forma, "cmdimp");
+                string texto = Entorno.Vista();
+                Entorno.Cierra(forma);
+
+                Assert.Matches(@"R18D06 +DEL OTRO CICLO +4D18 +10/08/2027", texto);
+                Assert.DoesNotContain("R18D01", texto);
+            }
+            finally
+            {
+                Entorno.Ejecuta("delete from ciclo_escolar where idciclo_escolar = 18003");
+            }
+        }
+
+        [Fact]
         public void PideElGrupoYAvisaSiNoTieneAlumnos()
         {
             var forma = Abre(1);
