@@ -140,6 +140,20 @@ namespace Ixraro.Movimientos {
 
 		
 		private void cmbCentros_SelectedIndexChanged(object sender, System.EventArgs e) {
+           if (MyArchivo != null) {
+               //los archivos enviados son los del centro elegido
+               this.cmbArchivo.Properties.Items.Clear();
+               query = "select idenvio, nombre_archivo from seguro_escolar_envios where idciclo_escolar=" + objFrmmain.nidCiclo_esc +
+                       " and idtbcentros=" + MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbCentros"].ToString();
+               MyArchivo = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
+               if (Checar.Error_Query(MyArchivo)) {
+                   return;
+               }
+               for (int i = 0; i < MyArchivo.Table.Rows.Count; i++) {
+                   this.cmbArchivo.Properties.Items.Add(MyArchivo.Table.Rows[i]["nombre_archivo"].ToString());
+               }
+               this.cmbArchivo.SelectedIndex = MyArchivo.Table.Rows.Count > 0 ? 0 : -1;
+           }
            this.iniGrdalumnos();
 		}
 
@@ -172,7 +186,7 @@ namespace Ixraro.Movimientos {
                         "from seguro_escolar_detalle as a " +
                         "join alumnos as b on a.clave=b.clave " +
                         "join grupos as c on b.idgrupos=c.idgrupos " +
-                        "where a.idtbcentros=" + objFrmmain.nidtbCentros + " and a.idenvio=" + MyArchivo.Table.Rows[this.cmbArchivo.SelectedIndex]["idenvio"].ToString() +
+                        "where a.idtbcentros=" + MyCentros.Table.Rows[this.cmbCentros.SelectedIndex]["idtbCentros"].ToString() + " and a.idenvio=" + MyArchivo.Table.Rows[this.cmbArchivo.SelectedIndex]["idenvio"].ToString() +
                         " order by grupo,alumno";
 
                 this.MySelect = objFrmmain.varEntorno.SelectRQ(query,objFrmmain.varEntorno.conexion);

@@ -91,6 +91,32 @@ namespace Ixraro.Tests.Alumnos
         }
 
         [Fact]
+        public void Otro_centro_elegido_muestra_sus_envios_y_sus_alumnos()
+        {
+            Entorno.Ejecuta("insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus) values (12900, 'PLANTEL 12', 'COLEGIO 12', 1)",
+                "insert into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 12900, 1)",
+                "insert into seguro_escolar_envios set idenvio=12002, idciclo_escolar=2, fecha_envio=curdate(), idtbcentros=12900, nombre_archivo='PRUEBA12B_ALTA.csv', movimiento='ALTA', alumnos=1",
+                "insert into seguro_escolar_detalle set clave='C12213', idciclo_escolar=2, idtbcentros=12900, movimiento='ALTA', status=1, idenvio=12002");
+            try
+            {
+                var forma = Abre();
+                Datos.Alumno("C12213", "AAAASEGURO", "OTRO");
+                var centros = Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros");
+                Entorno.UI(() => centros.SelectedIndex = centros.Properties.Items.IndexOf("PLANTEL 12"));
+
+                var archivos = Entorno.Campo<ComboBoxEdit>(forma, "cmbArchivo");
+                Assert.Equal(new object[] { "PRUEBA12B_ALTA.csv" }, Entorno.UI(() => archivos.Properties.Items.Cast<object>().ToArray()));
+                var grid = Entorno.Campo<GridView>(forma, "gvAlumnos");
+                Assert.Equal("C12213", Entorno.UI(() => grid.RowCount == 1 ? grid.GetRowCellValue(0, "clave") : grid.RowCount));
+                Datos.Cierra(forma, "m_frmMtoseguro");
+            }
+            finally
+            {
+                Entorno.Ejecuta("delete from usuarios_centros where idtbCentros = 12900", "delete from tbCentros where idtbCentros = 12900");
+            }
+        }
+
+        [Fact]
         public void El_cintillo_lista_solo_a_quien_no_ha_pagado_el_seguro()
         {
             var forma = Abre();
