@@ -264,7 +264,7 @@ namespace Ixraro.Movimientos
             // txtpassword
             // 
             this.txtpassword.BackColor = System.Drawing.Color.White;
-            this.txtpassword.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtpassword.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
             this.txtpassword.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtpassword.Location = new System.Drawing.Point(110, 56);
             this.txtpassword.Name = "txtpassword";

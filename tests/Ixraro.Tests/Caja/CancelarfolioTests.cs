@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Ixraro.Tests.Caja
 {
-    // frmCancelarfolio: cancels today's receipt (folio) of a student behind the daily password and undoes
+    // frmCancelarfolio: cancels today's receipt (folio) of a student behind an administrator's password and undoes
     // what it charged. Rows 11000..11099 (alumnos.idalumnos, pagos.idpagos and folio, libros.idlibros, cajas.idcajas).
     public class CancelarfolioTests : IDisposable
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Ixraro.Tests.Caja
 {
-    // frmPagosEsp, the special payment: the cashier's charge behind the supervisor's daily password and
+    // frmPagosEsp, the special payment: the cashier's charge behind an administrator's password and
     // with its reason (pagos_especiales). Rows 11500..11599: alumno 0011500, plan, cajas 11500 for this machine.
     public class PagosEspTests : IDisposable
     {
