@@ -5,8 +5,12 @@ using Xunit;
 namespace Ixraro.Tests.ControlEscolar
 {
     // Group 17041 / schedule 17041, package ACTA and CURP: E17041 delivered only ACTA, E17042 both.
-    public class CintillasDocTests
+    public class CintillasDocTests : System.IDisposable
     {
+        // herpad.nFecha (dd/MM/yyyy) is read with the thread's culture, as under LANG=es_MX.UTF-8.
+        private readonly System.Globalization.CultureInfo cultura = Alumnos.Datos.Mexico(new System.Globalization.CultureInfo("es-MX"));
+        public void Dispose() { Alumnos.Datos.Mexico(cultura); }
+
         public CintillasDocTests()
         {
             Escolar.Limpia();
