@@ -364,7 +364,7 @@ namespace Ixraro.Reportes
                 return;
             }
             query = "select b.clave,concat_ws(' ',b.apaterno,b.amaterno,b.nombre)nombre,b.sexo,date_format(b.fecha_nacimiento,'%d-%m-%Y')fecha_nacimiento,b.edad "+
-                "from temp_inscritos a join alumnos b on a.clave=b.clave "+
+                "from temp_inscritos a join alumnos b on a.clave=b.clave and b.idciclo_escolar=(select max(idciclo_escolar) from alumnos where clave=a.clave and idciclo_escolar<=" + herpad.nidCiclo_esc + ") "+
             "where a.idgrupos="+MyGrupos.Table.Rows[txtgru.SelectedIndex]["idgrupos"].ToString()+" and a.idhorarios="+
             MyHorarios.Table.Rows[txthor.SelectedIndex]["idhorarios"].ToString()+" order by b.apaterno,b.amaterno,b.nombre";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -425,7 +425,7 @@ namespace Ixraro.Reportes
                 xrt.DataSource = dtstabla;
 
                 query="select count(b.edad)registros,b.sexo,b.edad "+
-                    "from temp_inscritos a join alumnos b on a.clave=b.clave "+
+                    "from temp_inscritos a join alumnos b on a.clave=b.clave and b.idciclo_escolar=(select max(idciclo_escolar) from alumnos where clave=a.clave and idciclo_escolar<=" + herpad.nidCiclo_esc + ") "+
                 "where a.idgrupos="+MyGrupos.Table.Rows[txtgru.SelectedIndex]["idgrupos"].ToString()+" and a.idhorarios="+
                 MyHorarios.Table.Rows[txthor.SelectedIndex]["idhorarios"].ToString()+" "+
                 "group by b.edad,b.sexo order by b.edad,b.sexo";

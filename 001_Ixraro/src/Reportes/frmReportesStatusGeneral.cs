@@ -484,7 +484,7 @@ namespace Ixraro.Reportes
 								System.Collections.ArrayList edades = new System.Collections.ArrayList();
 								for (int k = 0; k < this.MyGrupos.Table.Rows.Count; k++)
 								{
-									this.query = "select count(b.clave)registros,b.sexo,b.edad,b.idgrupos,c.grupo from temp_inscritos a join alumnos b on a.clave=b.clave join grupos c on b.idgrupos=c.idgrupos where a.idhorarios=1 and a.idgrupos=" + this.MyGrupos.Table.Rows[k]["idgrupos"].ToString() + " group by b.edad,b.sexo order by c.idtipo,c.grupo,b.edad,b.sexo";
+									this.query = "select count(b.clave)registros,b.sexo,b.edad,b.idgrupos,c.grupo from temp_inscritos a join alumnos b on a.clave=b.clave and b.idciclo_escolar=(select max(idciclo_escolar) from alumnos where clave=a.clave and idciclo_escolar<=" + this.herpad.nidCiclo_esc + ") join grupos c on b.idgrupos=c.idgrupos where a.idhorarios=1 and a.idgrupos=" + this.MyGrupos.Table.Rows[k]["idgrupos"].ToString() + " group by b.edad,b.sexo order by c.idtipo,c.grupo,b.edad,b.sexo";
 									this.MySelect = this.herpad.varEntorno.SelectMQ(this.query, this.herpad.varEntorno.conexion);
 									if (Checar.Error_Query(this.MySelect))
 									{

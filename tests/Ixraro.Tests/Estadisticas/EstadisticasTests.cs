@@ -123,6 +123,8 @@ namespace Ixraro.Tests.Estadisticas
             Alumno("E19012", "DOS", 19001, "FEMENINO", 6);
             Alumno("E19013", "TRES", 19001, "MASCULINO", 7);
             Alumno("E19014", "OTROGRUPO", 19002, "MASCULINO", 7);
+            // last cycle's row of a student: listed and counted once
+            Entorno.Ejecuta("insert into alumnos (clave, idtbcentros, idciclo_escolar, idgrupos, status, apaterno, amaterno, nombre, sexo, edad) values ('E19011', 1, " + Ciclo + " - 1, 19001, 0, 'UNO', 'PRUEBA', 'ALUMNO', 'FEMENINO', 5)");
             Entorno.Ejecuta("insert into empleados (idempleados, nombre, apaterno, amaterno) values (19001, 'MAESTRA', 'E19', 'PRUEBA')",
                 "insert into asignaciones (idempleados, idgrupos) values (19001, 19001)");
             var forma = Entorno.Abre(() => frmEstadisticasXgrupo.GetChildInstance());
@@ -138,6 +140,8 @@ namespace Ixraro.Tests.Estadisticas
             var renglones = vista.Split('\n').Select(l => string.Join(" ", l.Split(new[] { ' ', '\r' }, StringSplitOptions.RemoveEmptyEntries))).ToList();
             Assert.Contains("6 2 2", renglones);
             Assert.Contains("7 1 1", renglones);
+            Assert.Single(renglones, r => r.Contains("UNO PRUEBA ALUMNO"));
+            Assert.DoesNotContain(renglones, r => r.StartsWith("5 "));
             Entorno.Cierra(forma);
         }
 
@@ -149,7 +153,8 @@ namespace Ixraro.Tests.Estadisticas
             Alumno("E19022", "B", 19001, "MASCULINO", 6);
             Alumno("E19023", "C", 19002, "MASCULINO", 6);
             Alumno("E19024", "D", 19002, "MASCULINO", 7);
-            Entorno.Ejecuta("update alumnos set idhorarios = 1 where clave like 'E1902%'");
+            Entorno.Ejecuta("update alumnos set idhorarios = 1 where clave like 'E1902%'",
+                "insert into alumnos (clave, idtbcentros, idciclo_escolar, idgrupos, status, sexo, edad) values ('E19021', 1, " + Ciclo + " - 1, 19001, 0, 'FEMENINO', 6)");
             var forma = Entorno.Abre(() => frmEstadisticasXnivel.GetChildInstance());
             Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbNivel"), "PRIMARIA E19");
             Entorno.Clic(forma, "cmdimp");
