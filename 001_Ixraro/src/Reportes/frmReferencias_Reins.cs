@@ -396,9 +396,10 @@ namespace Ixraro.Reportes
 
                 query = "select * from tbcentros as a join localidades as b on a.idlocalidades=b.idlocalidades where idtbcentros = " + MyCentros.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString();
                 MySelect = herpad.varEntorno.SelectRQ(query, herpad.varEntorno.conexion);
-                if (MySelect.errors.Length != 0)
+                if (MySelect.errors.Length != 0 || MySelect.Table.Rows.Count == 0)
                 {
-                    MessageBox.Show(MySelect.errors[0], "Imposible obtener datos del plantel...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(MySelect.errors.Length != 0 ? MySelect.errors[0] : "El plantel no tiene localidad", "Imposible obtener datos del plantel...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 frmR.picLogo.ImageUrl = "logofac.JPG";
                 frmR.lblEscuela.Text = MySelect.Table.Rows[0]["nombre_escuela"].ToString();

@@ -81,6 +81,23 @@ namespace Ixraro.Tests.Cobranza
             Assert.Null(Entorno.Vista());
         }
 
+        // the centro's locality is not in localidades: no school data, so no print
+        [Fact]
+        public void SinDatosDelPlantelAvisaYNoImprime()
+        {
+            DatosCobranza.EnCentroPropio(() =>
+            {
+                var forma = Abre();
+                Entorno.Ejecuta("update tbCentros set idlocalidades=0 where idtbCentros=13000");
+                DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 REINS");
+                Entorno.Clic(forma, "cmdimp");
+                Entorno.Cierra(forma);
+            });
+
+            Assert.Contains(Entorno.Mensajes, m => m.Contains("Imposible obtener datos del plantel"));
+            Assert.Null(Entorno.Vista());
+        }
+
         [Fact]
         public void AvisaSiElGrupoNoPasaAlSiguienteCiclo()
         {
