@@ -898,7 +898,7 @@ namespace Ixraro.Movimientos
 		private void btnModificar_Click(object sender, System.EventArgs e)
 		{
 			int index = gvAlumnos.FocusedRowHandle;
-			if(index>=0)
+			if(index>=0 && gvGrupo.FocusedRowHandle>=0)
 			{
 				frmMtorecepUtiles frMtorecepUtiles = frmMtorecepUtiles.GetChildInstance();			
 				frMtorecepUtiles.objFrmmain = objFrmmain;

@@ -75,5 +75,21 @@ namespace Ixraro.Tests.Alumnos
             Assert.Equal(2, Convert.ToInt32(Entorno.Valor("select existencia from utiles_centros where idutiles=12002 and idtbcentros=1")));
             Datos.Cierra(lista, "m_nfrmRecepUtiles");
         }
+
+        // a student whose schedule is not in horarios: no group row, so Recepción does not open
+        [Fact]
+        public void Sin_grupo_la_recepcion_no_se_abre()
+        {
+            Datos.Alumno("C12302", "UTILES", "SINHORARIO");
+            Entorno.Ejecuta("update alumnos set idhorarios=0 where clave='C12302'");
+            var lista = Entorno.Abre(() => frmRecepUtiles.GetChildInstance());
+            var alumnos = Entorno.Campo<GridView>(lista, "gvAlumnos");
+            int fila = Entorno.UI(() => Enumerable.Range(0, alumnos.RowCount).First(i => alumnos.GetRowCellValue(i, "CLAVE").ToString() == "C12302"));
+            Entorno.UI(() => alumnos.FocusedRowHandle = fila);
+            Entorno.Llama(lista, "gvAlumnos_FocusedRowChanged", alumnos, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, fila));
+            Entorno.Llama(lista, "btnModificar_Click");
+            Assert.True(Entorno.UI(() => lista.Visible));
+            Datos.Cierra(lista, "m_nfrmRecepUtiles");
+        }
     }
 }
