@@ -244,6 +244,8 @@ namespace Ixraro.Movimientos {
 
 
             private void btnGuardar_Click(object sender, System.EventArgs e) {
+                if (this.cmbArchivo.SelectedIndex < 0)
+                    return;
                 this.query = "update seguro_escolar_envios set poliza ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(this.txtPoliza.Text) + "', vigencia_del='" + this.txtVigencia_del.DateTime.ToString("yyyy-MM-dd") + "', vigencia_al='" + this.txtVigencia_al.DateTime.ToString("yyyy-MM-dd") + "' where idenvio=" + MyArchivo.Table.Rows[this.cmbArchivo.SelectedIndex]["idenvio"].ToString();
                 this.MyUpdate = objFrmmain.varEntorno.SelectRQ(query, objFrmmain.varEntorno.conexion);
                 if (Checar.Error_Query(MyUpdate)) {

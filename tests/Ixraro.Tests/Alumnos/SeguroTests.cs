@@ -91,6 +91,16 @@ namespace Ixraro.Tests.Alumnos
         }
 
         [Fact]
+        public void Sin_envios_del_centro_Editar_y_Guardar_no_guarda_nada()
+        {
+            var forma = Entorno.Abre(() => frmMtoseguro.GetChildInstance());
+            Entorno.Clic(forma, "btnModificar");
+            Entorno.Clic(forma, "btnGuardar");
+            Assert.DoesNotContain(Entorno.Mensajes, m => m.Contains("Datos Fuardados"));
+            Datos.Cierra(forma, "m_frmMtoseguro");
+        }
+
+        [Fact]
         public void Otro_centro_elegido_muestra_sus_envios_y_sus_alumnos()
         {
             Entorno.Ejecuta("insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus) values (12900, 'PLANTEL 12', 'COLEGIO 12', 1)",
