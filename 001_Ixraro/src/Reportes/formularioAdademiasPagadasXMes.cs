@@ -102,6 +102,8 @@ namespace Ixraro.Reportes
                 MessageBox.Show("Seleccione un mes", "Adeudos", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
+            if (cmbAcademias.SelectedIndex < 0)
+                return;
             Cursor.Current = Cursors.WaitCursor;
             query = "SELECT  CONCAT(d.apaterno,' ',d.amaterno,' ',d.nombre) as nombre,c.clave,b.semana, e.descripcion as academia, CONCAT(d.madre_telefono_casa,' ',d.padre_telefono_casa) as telefono, f.descripcion as gradoGrupo, e.costo from pagos as a INNER JOIN detalle_pagos as b USING(idpagos) LEFT JOIN academias_alumnos as c on(c.clave=a.CLAVE and a.idciclo_escolar=c.idciclo_escolar and c.idacademias=b.idlibros) LEFT JOIN alumnos as d on (d.clave=a.clave and d.idciclo_escolar=a.idciclo_escolar) LEFT JOIN academias e on e.idacademias=c.idacademias JOIN grupos f on f.idgrupos=d.idgrupos  where idlibros=" + MyCategorias.Table.Rows[cmbAcademias.SelectedIndex]["idacademias"].ToString() + " and b.idtipo=65 and a.idciclo_escolar=" + herpad.nidCiclo_esc + " and b.semana=" + cmbMeses.SelectedItem.ToString() + " and a.cancelado<>'C' and b.anio=" + herpad.nAnio + " ORDER BY d.idcarreras,f.descripcion,apaterno,amaterno,nombre;";
 

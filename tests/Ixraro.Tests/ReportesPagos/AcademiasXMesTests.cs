@@ -68,5 +68,22 @@ namespace Ixraro.Tests.ReportesPagos
             Assert.Contains(Entorno.Mensajes, m => m.Contains("No existen adeudos que procesar"));
             Assert.Null(Entorno.Vista());
         }
+
+        [Fact]
+        public void SinAcademiasEnElCentroNoImprime()
+        {
+            var menu = Entorno.Menu();
+            string centro = menu.nidtbCentros;
+            menu.nidtbCentros = "18899";
+            try
+            {
+                var forma = DatosReportesPagos.Abre(() => formularioAdademiasPagadasXMes.GetChildInstance(), "m_frmRepRelojChec");
+                Entorno.UI(() => Entorno.Campo<ComboBox>(forma, "cmbMeses").SelectedItem = "09");
+                Entorno.Clic(forma, "cmdimp");
+                Entorno.Cierra(forma);
+            }
+            finally { menu.nidtbCentros = centro; }
+            Assert.Null(Entorno.Vista());
+        }
     }
 }
