@@ -1782,12 +1782,16 @@ namespace Ixraro.Movimientos
                 {
                     query = "insert into localidades values('','" + sqlTexto(cmbPais.SelectedItem) + "','" + sqlTexto(cmbEstado.SelectedItem) + "','" + sqlTexto(cmbMunicipio.SelectedItem) + "','" + sqlTexto(cmbColonia.Text) + "','" + sqlTexto(cmbCodigo.Text) + "',now())";
                     MyInsert = objFrmmain.varEntorno.InsertRQ(query, objFrmmain.varEntorno.conexion, objFrmmain.varEntorno.MyTrans);
+                    if (Checar.Error_Query(MyInsert))
+                        return;
                     nlocaidades = MyInsert.InsertId;
                 }
 
                 query = "update alumnos set idlocalidades=" + nlocaidades + ",apaterno='" + sqlTexto(txtApepat.Text) + "',amaterno='" + sqlTexto(txtApemat.Text) + "',nombre='" + sqlTexto(txtNombre.Text) + "',sexo='" + sqlTexto(cmbSexo.SelectedItem) + "',fecha_nacimiento='" + sqlTexto(Fecha) + "',edad = " + lblEdad.Text + ", rfc='" + sqlTexto(txtRfc.Text) + "',estado_civil_padres='" + sqlTexto(cmbEdocivil.SelectedItem) + "',madre_apaterno='" + sqlTexto(txtPatmad.Text) + "', madre_amaterno='" + sqlTexto(txtMatmad.Text)
                         + "', madre_nombre='" + sqlTexto(txtNommad.Text) + "',madre_telefono_casa='" + sqlTexto(txtTelmad.Text) + "', madre_telefono_cel='" + sqlTexto(txtTelcelmad.Text) + "', madre_telefono_trab='" + sqlTexto(txtTeltramad.Text) + "',madre_email='" + sqlTexto(txtMailmad.Text) + "', padre_apaterno='" + sqlTexto(txtPatpad.Text) + "', padre_amaterno='" + sqlTexto(txtMatpad.Text) + "', padre_nombre='" + sqlTexto(txtNompad.Text) + "',padre_telefono_casa='" + sqlTexto(txtTelpad.Text) + "', padre_telefono_cel='" + sqlTexto(txtTelcelpad.Text) + "', padre_telefono_trab='" + sqlTexto(txtTeltrapad.Text) + "',padre_email='" + sqlTexto(txtMailpad.Text) + "',curp='" + sqlTexto(txtCurp.Text) + "',direccion='" + sqlTexto(txtCalle.Text) + "',recomendadode='" + sqlTexto(lblrecomendadode.Text) + "', clavesep='" + sqlTexto(txtClavesep.Text) + "' ,last_update = now() where CLAVE = '" + sqlTexto(nAlumno) + "'";
                 MyUpdate = objFrmmain.varEntorno.UpdateRQ(query, objFrmmain.varEntorno.conexion, objFrmmain.varEntorno.MyTrans);
+                if (Checar.Error_Query(MyUpdate))
+                    return;
 
                 MessageBox.Show("Los datos han sido actualizados.... ", "Datos Guardados...");
 
