@@ -281,6 +281,11 @@ namespace Ixraro
                 ErrorSocket(se.Message, "Error de conexion");
                 return false;
             }
+            catch (IOException se)
+            {
+                ErrorSocket(se.Message, "Error de conexion");
+                return false;
+            }
         }
 
         /// <summary>
