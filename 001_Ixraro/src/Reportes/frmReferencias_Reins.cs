@@ -383,7 +383,7 @@ namespace Ixraro.Reportes
                     dr["clave"] = "MATRICULA INTERNA : " + MyAlumnos.Table.Rows[i]["clave"].ToString();
                     dr["nombre"] = "ALUMNO : " + MyAlumnos.Table.Rows[i]["nombre"].ToString();
                     dr["curp"] = "CURP : " + MyAlumnos.Table.Rows[i]["curp"].ToString();
-                    dr["grupo"] = "NIVEL : " + MyNivel.Table.Rows[0]["nivel"].ToString();
+                    dr["grupo"] = "NIVEL : " + (MyNivel.Table.Rows.Count > 0 ? MyNivel.Table.Rows[0]["nivel"].ToString() : "");
                     dr["ciclo_escolar"] = "CICLO ESCOLAR :" + MyAlumnos.Table.Rows[i]["ciclo_escolar"].ToString();
                     dr["fecha"] = "FECHA DE EMISIÓN : " + Convert.ToDateTime(MyAlumnos.Table.Rows[i]["fecha"].ToString()).ToString("dd/MM/yyyy");
                     dr["tipo1"] = MyAlumnos.Table.Rows[i]["tipo_referencia"].ToString();

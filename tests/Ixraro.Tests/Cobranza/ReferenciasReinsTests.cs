@@ -64,6 +64,27 @@ namespace Ixraro.Tests.Cobranza
             Assert.DoesNotContain("C13061", texto);
         }
 
+        // A student of the group in a career that its level change does not list: his reference prints, with no level.
+        [Fact]
+        public void AlumnoSinCambioDeNivelImprimeSuReferencia()
+        {
+            string texto = null;
+            DatosCobranza.EnCentroPropio(() =>
+            {
+                var forma = Abre();
+                Entorno.Ejecuta("insert into alumnos (clave, nombre, apaterno, amaterno, curp, status, idtbcentros, idciclo_escolar, idgrupos, idcarreras, idtipo) values " +
+                    "('C13064', 'DANIEL', 'REINS', 'CUATRO', 'RECD100101HNLPRN04', 1, 1, 2, 13060, 13058, 3)");
+                DatosCobranza.Elige(Entorno.Campo<ComboBoxEdit>(forma, "txtgru"), "GRUPO 13 REINS");
+                Entorno.Clic(forma, "cmdimp");
+                texto = Entorno.Vista();
+                Entorno.Cierra(forma);
+            });
+
+            Assert.Contains("MATRICULA INTERNA : C13064", texto);
+            Assert.Contains("MATRICULA INTERNA : C13060", texto);
+            Assert.Contains("NIVEL : SECUNDARIA 13", texto);
+        }
+
         // Group 13063 passes to a next-cycle group with no re-enrolment fee window set: no references without validity or amount.
         [Fact]
         public void SinCuotaDelSiguienteCicloAvisaYNoGeneraReferencias()
