@@ -80,11 +80,16 @@ namespace Ixraro.Reportes
 
         void cargar_categorias()
         {
-            query = "SELECT * from academias where idtbcentros="+herpad.nidtbCentros+ " and `status`=1";
+            query = "SELECT * from academias where idtbcentros="+tbpla.Table.Rows[cmbCentros.SelectedIndex]["idtbCentros"].ToString()+ " and `status`=1";
             MyCategorias = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             cmbAcademias.DisplayMember = "descripcion";
             cmbAcademias.DataSource = MyCategorias.Table;
             cmbAcademias.SelectedIndex = -1;
+        }
+
+        private void cmbCentros_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cargar_categorias();
         }
 
         private void cmdsal_Click(object sender, EventArgs e)
@@ -277,6 +282,7 @@ namespace Ixraro.Reportes
             this.cmbCentros.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbCentros.Size = new System.Drawing.Size(200, 20);
             this.cmbCentros.TabIndex = 57;
+            this.cmbCentros.SelectedIndexChanged += new System.EventHandler(this.cmbCentros_SelectedIndexChanged);
             // 
             // label13
             // 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Ixraro.Reportes;
 using Ixraro.Tests.Pantallas;
 using Xunit;
@@ -69,9 +70,44 @@ namespace Ixraro.Tests.ReportesPagos
             Assert.Null(Entorno.Vista());
         }
 
+        // A user with the centro combo picks another centro: its academies, and their payments, are the ones printed.
+        [Fact]
+        public void OtroCentroImprimeLosPagosDeSusAcademias()
+        {
+            DatosReportesPagos.Limpia();
+            var m = Entorno.Menu();
+            Entorno.Ejecuta(
+                "insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus, ultima_actualizacion) values (18001, 'PLANTEL 18', 'COLEGIO 18', 1, now())",
+                "insert into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 18001, 1)",
+                "insert into grupos (idgrupos, grupo, descripcion) values (18093, '3J18', '3J-18')",
+                "insert into academias (idacademias, descripcion, costo, status, idtbcentros) values (18093, 'BALLET 18', 300, 1, 18001)",
+                "insert into alumnos (clave, apaterno, amaterno, nombre, idtbcentros, idgrupos, idciclo_escolar) values ('R18J21', 'BAILARINA', 'DEL', 'PLANTEL', 18001, 18093, " + m.nidCiclo_esc + ")",
+                "insert into academias_alumnos (clave, idacademias, idciclo_escolar) values ('R18J21', 18093, " + m.nidCiclo_esc + ")",
+                "insert into pagos (idpagos, clave, idtbCentros, idciclo_escolar, cancelado) values (18093, 'R18J21', 18001, " + m.nidCiclo_esc + ", 'N')",
+                "insert into detalle_pagos (idpagos, idtbCentros, idtipo, idlibros, semana, anio, importe) values (18093, 18001, 65, 18093, 9, " + m.nAnio + ", 300)");
+            var forma = DatosReportesPagos.Abre(() => formularioAdademiasPagadasXMes.GetChildInstance(), "m_frmRepRelojChec");
+            DatosReportesPagos.Elige(Entorno.Campo<ComboBoxEdit>(forma, "cmbCentros"), "PLANTEL 18");
+            var academias = Entorno.Campo<ComboBox>(forma, "cmbAcademias");
+            Entorno.UI(() => academias.SelectedIndex = academias.FindStringExact("BALLET 18"));
+            Entorno.UI(() => Entorno.Campo<ComboBox>(forma, "cmbMeses").SelectedItem = "09");
+            Entorno.Clic(forma, "cmdimp");
+            string texto = Entorno.Vista();
+            Entorno.Cierra(forma);
+            DatosReportesPagos.Limpia();
+
+            Assert.Contains("PLANTEL :  PLANTEL 18", texto);
+            Assert.Contains("REPORTE DE PAGOS DE BALLET 18", texto);
+            Assert.Contains("R18J21", texto);
+        }
+
+        // The user's centro 18899 has no academy.
         [Fact]
         public void SinAcademiasEnElCentroNoImprime()
         {
+            DatosReportesPagos.Limpia();
+            Entorno.Ejecuta(
+                "insert into tbCentros (idtbCentros, Centro, nombre_escuela, idstatus, ultima_actualizacion) values (18899, 'PLANTEL 18 SIN ACADEMIAS', 'COLEGIO 18', 1, now())",
+                "insert into usuarios_centros (idusuarios, idtbCentros, idtipo_usuario) values (1, 18899, 1)");
             var menu = Entorno.Menu();
             string centro = menu.nidtbCentros;
             menu.nidtbCentros = "18899";
@@ -82,7 +118,7 @@ namespace Ixraro.Tests.ReportesPagos
                 Entorno.Clic(forma, "cmdimp");
                 Entorno.Cierra(forma);
             }
-            finally { menu.nidtbCentros = centro; }
+            finally { menu.nidtbCentros = centro; DatosReportesPagos.Limpia(); }
             Assert.Null(Entorno.Vista());
         }
     }
